@@ -1,0 +1,45 @@
+// Pending handlers of the Purchase page: each is replaced by the real one in FPMain.Purchase.cs.
+using System;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace FolderProtect
+{
+    public partial class FPMain
+    {
+        private void cmdLicenseCancel_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdLicenseOK_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdLicense_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdPurchase_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void linkGetLicenseKey_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void linkMainPage_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void tmrVersionUp_Tick(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

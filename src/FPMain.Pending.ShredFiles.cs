@@ -1,0 +1,55 @@
+// Pending handlers of the ShredFiles page: each is replaced by the real one in FPMain.ShredFiles.cs.
+using System;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace FolderProtect
+{
+    public partial class FPMain
+    {
+        private void cmdShredAddItems_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdShredDeleteItems_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdShredFiles_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdShredFreeSpace_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdShredRecycleBin_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void cmdShredSelectAll_Click(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void gridShred_Resize(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void gridShred_RowsChanged(object sender, GridViewCollectionChangedEventArgs)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void gridShred_SelectionChanged(object sender, EventArgs)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
