@@ -7,6 +7,11 @@ namespace FolderProtect
 {
     public partial class FPMain
     {
+        // Called by FPMain_Load: loads the page from the database.
+        private void LoadExternalDevice()
+        {
+        }
+
         private void chkDisableBluetooth_ToggleStateChanged(object sender, StateChangedEventArgs)
         {
             throw new NotImplementedException();

@@ -7,6 +7,11 @@ namespace FolderProtect
 {
     public partial class FPMain
     {
+        // Called by FPMain_Load: loads the page from the database.
+        private void LoadFolderControl()
+        {
+        }
+
         private string ConvertPreDefinedLanguage(string szLanguage, string szPath)
         {
             throw new NotImplementedException();

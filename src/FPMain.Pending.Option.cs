@@ -7,6 +7,11 @@ namespace FolderProtect
 {
     public partial class FPMain
     {
+        // Called by FPMain_Load: loads the page from the database.
+        private void LoadOption()
+        {
+        }
+
         private void cboHotKey_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs)
         {
             throw new NotImplementedException();

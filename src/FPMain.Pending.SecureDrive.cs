@@ -7,6 +7,11 @@ namespace FolderProtect
 {
     public partial class FPMain
     {
+        // Called by FPMain_Load: loads the page from the database.
+        private void LoadSecureDrive()
+        {
+        }
+
         private void InitializeLanguage_CreateVDS()
         {
             throw new NotImplementedException();
