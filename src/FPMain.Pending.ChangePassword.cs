@@ -12,22 +12,22 @@ namespace FolderProtect
         {
         }
 
-        private void cmdChangePassword_Click(object sender, EventArgs)
+        private void cmdChangePassword_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdUpdateEMail_Click(object sender, EventArgs)
+        private void cmdUpdateEMail_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void txtCurPassword_TextChanged(object sender, EventArgs)
+        private void txtCurPassword_TextChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void txtUpdateEMail_TextChanged(object sender, EventArgs)
+        private void txtUpdateEMail_TextChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }

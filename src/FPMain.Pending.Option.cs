@@ -12,57 +12,57 @@ namespace FolderProtect
         {
         }
 
-        private void cboHotKey_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs)
+        private void cboHotKey_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cboLanguage_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs)
+        private void cboLanguage_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkAlt_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkAlt_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkAutoRun_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkAutoRun_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkCtrl_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkCtrl_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkShift_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkShift_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkUsingHotKey_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkUsingHotKey_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void chkUsingIdleTime_ToggleStateChanged(object sender, StateChangedEventArgs)
+        private void chkUsingIdleTime_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdOptionApply_Click(object sender, EventArgs)
+        private void cmdOptionApply_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdOptionCancel_Click(object sender, EventArgs)
+        private void cmdOptionCancel_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void intIdleTime_ValueChanged(object sender, EventArgs)
+        private void intIdleTime_ValueChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }

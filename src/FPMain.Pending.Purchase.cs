@@ -12,37 +12,37 @@ namespace FolderProtect
         {
         }
 
-        private void cmdLicenseCancel_Click(object sender, EventArgs)
+        private void cmdLicenseCancel_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdLicenseOK_Click(object sender, EventArgs)
+        private void cmdLicenseOK_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdLicense_Click(object sender, EventArgs)
+        private void cmdLicense_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdPurchase_Click(object sender, EventArgs)
+        private void cmdPurchase_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void linkGetLicenseKey_Click(object sender, EventArgs)
+        private void linkGetLicenseKey_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void linkMainPage_Click(object sender, EventArgs)
+        private void linkMainPage_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void tmrVersionUp_Tick(object sender, EventArgs)
+        private void tmrVersionUp_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }

@@ -12,47 +12,47 @@ namespace FolderProtect
         {
         }
 
-        private void cmdShredAddItems_Click(object sender, EventArgs)
+        private void cmdShredAddItems_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdShredDeleteItems_Click(object sender, EventArgs)
+        private void cmdShredDeleteItems_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdShredFiles_Click(object sender, EventArgs)
+        private void cmdShredFiles_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdShredFreeSpace_Click(object sender, EventArgs)
+        private void cmdShredFreeSpace_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdShredRecycleBin_Click(object sender, EventArgs)
+        private void cmdShredRecycleBin_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void cmdShredSelectAll_Click(object sender, EventArgs)
+        private void cmdShredSelectAll_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void gridShred_Resize(object sender, EventArgs)
+        private void gridShred_Resize(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void gridShred_RowsChanged(object sender, GridViewCollectionChangedEventArgs)
+        private void gridShred_RowsChanged(object sender, GridViewCollectionChangedEventArgs e)
         {
             throw new NotImplementedException();
         }
 
-        private void gridShred_SelectionChanged(object sender, EventArgs)
+        private void gridShred_SelectionChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
