@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds the stand-ins, the program and the tests, then runs the tests under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build tests/FolderProtect.Tests.csproj -c Release -nologo -v q
+packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
+export MONO_IOMAP=all
+xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    tests/bin/Release/net48/FolderProtect.Tests.dll -parallel none "$@"
