@@ -1,0 +1,308 @@
+// Stand-in for Telerik UI for WinForms (assembly Telerik.WinControls.UI): text, masked, spin
+// and drop-down editors, built on TextBox, MaskedTextBox, NumericUpDown and ComboBox.
+using System;
+using System.Collections.ObjectModel;
+using System.Windows.Forms;
+using Telerik.WinControls.UI.Data;
+
+namespace Telerik.WinControls.UI
+{
+    /// <summary>A text box on a hosted TextBox; TextChanged fires as the user types.</summary>
+    public partial class RadTextBoxBase : RadControl
+    {
+        protected readonly TextBox textBox = new TextBox();
+
+        public RadTextBoxBase()
+        {
+            Host(textBox);
+            textBox.TextChanged += (s, e) => OnTextChanged(e);
+        }
+
+        public override string Text
+        {
+            get { return textBox.Text; }
+            set { textBox.Text = value; }
+        }
+
+        public int MaxLength
+        {
+            get { return textBox.MaxLength; }
+            set { textBox.MaxLength = value; }
+        }
+
+        public char PasswordChar
+        {
+            get { return textBox.PasswordChar; }
+            set { textBox.PasswordChar = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return textBox.ReadOnly; }
+            set { textBox.ReadOnly = value; }
+        }
+    }
+
+    public partial class RadTextBox : RadTextBoxBase
+    {
+    }
+
+    /// <summary>How RadMaskedEditBox reads its Mask; the stand-in knows the standard mask only.</summary>
+    public enum MaskType
+    {
+        None,
+        Standard
+    }
+
+    /// <summary>A masked text box on a hosted MaskedTextBox.</summary>
+    public partial class RadMaskedEditBox : RadControl
+    {
+        private readonly MaskedTextBox maskedTextBox = new MaskedTextBox();
+        private MaskType maskType;
+        private string mask = "";
+
+        public RadMaskedEditBox()
+        {
+            Host(maskedTextBox);
+            maskedTextBox.TextChanged += (s, e) => OnTextChanged(e);
+            maskedTextBox.KeyPress += (s, e) =>
+            {
+                if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
+                else if (CharacterCasing == CharacterCasing.Lower) e.KeyChar = char.ToLower(e.KeyChar);
+            };
+        }
+
+        public override string Text
+        {
+            get { return maskedTextBox.Text; }
+            set { maskedTextBox.Text = value; }
+        }
+
+        public string Mask
+        {
+            get { return mask; }
+            set
+            {
+                mask = value ?? "";
+                ApplyMask();
+            }
+        }
+
+        public MaskType MaskType
+        {
+            get { return maskType; }
+            set
+            {
+                maskType = value;
+                ApplyMask();
+            }
+        }
+
+        public MaskFormat TextMaskFormat
+        {
+            get { return maskedTextBox.TextMaskFormat; }
+            set { maskedTextBox.TextMaskFormat = value; }
+        }
+
+        public CharacterCasing CharacterCasing { get; set; }
+
+        public bool UseGenericBorderPaint { get; set; }
+
+        private void ApplyMask()
+        {
+            maskedTextBox.Mask = maskType == MaskType.Standard ? mask : "";
+        }
+    }
+
+    /// <summary>A number editor on a hosted NumericUpDown.</summary>
+    public partial class RadSpinEditor : RadControl
+    {
+        private readonly NumericUpDown numericUpDown = new NumericUpDown();
+
+        public event EventHandler ValueChanged;
+
+        public RadSpinEditor()
+        {
+            Host(numericUpDown);
+            numericUpDown.ValueChanged += (s, e) =>
+            {
+                var handler = ValueChanged;
+                if (handler != null) handler(this, e);
+            };
+        }
+
+        public decimal Minimum
+        {
+            get { return numericUpDown.Minimum; }
+            set { numericUpDown.Minimum = value; }
+        }
+
+        public decimal Maximum
+        {
+            get { return numericUpDown.Maximum; }
+            set { numericUpDown.Maximum = value; }
+        }
+
+        public decimal Value
+        {
+            get { return numericUpDown.Value; }
+            set { numericUpDown.Value = value; }
+        }
+
+        public decimal? NullableValue
+        {
+            get { return numericUpDown.Value; }
+            set { numericUpDown.Value = value ?? numericUpDown.Minimum; }
+        }
+
+        public bool ThousandsSeparator
+        {
+            get { return numericUpDown.ThousandsSeparator; }
+            set { numericUpDown.ThousandsSeparator = value; }
+        }
+
+        public HorizontalAlignment TextAlignment
+        {
+            get { return numericUpDown.TextAlign; }
+            set { numericUpDown.TextAlign = value; }
+        }
+    }
+
+    /// <summary>One entry of a RadDropDownList: its text, an optional value and a tag.</summary>
+    public partial class RadListDataItem
+    {
+        public RadListDataItem()
+        {
+        }
+
+        public RadListDataItem(string text)
+        {
+            Text = text;
+        }
+
+        public RadListDataItem(string text, object value)
+        {
+            Text = text;
+            Value = value;
+        }
+
+        public string Text { get; set; }
+
+        public object Value { get; set; }
+
+        public object Tag { get; set; }
+
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+
+    /// <summary>The entries of a RadDropDownList, kept in step with the hosted ComboBox.</summary>
+    public partial class RadListDataItemCollection : Collection<RadListDataItem>
+    {
+        private readonly ComboBox comboBox;
+
+        public RadListDataItemCollection(ComboBox comboBox)
+        {
+            this.comboBox = comboBox;
+        }
+
+        public RadListDataItem Add(string text)
+        {
+            var item = new RadListDataItem(text);
+            Add(item);
+            return item;
+        }
+
+        protected override void InsertItem(int index, RadListDataItem item)
+        {
+            base.InsertItem(index, item);
+            comboBox.Items.Insert(index, item);
+        }
+
+        protected override void SetItem(int index, RadListDataItem item)
+        {
+            base.SetItem(index, item);
+            comboBox.Items[index] = item;
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            comboBox.Items.RemoveAt(index);
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            comboBox.Items.Clear();
+        }
+    }
+
+    /// <summary>A drop-down list on a hosted ComboBox; picking an entry raises SelectedIndexChanged.</summary>
+    public partial class RadDropDownList : RadControl
+    {
+        private readonly ComboBox comboBox = new ComboBox();
+        private readonly RadListDataItemCollection items;
+
+        public event PositionChangedEventHandler SelectedIndexChanged;
+
+        public RadDropDownList()
+        {
+            items = new RadListDataItemCollection(comboBox);
+            Host(comboBox);
+            comboBox.SelectedIndexChanged += (s, e) =>
+            {
+                var handler = SelectedIndexChanged;
+                if (handler != null) handler(this, new PositionChangedEventArgs(comboBox.SelectedIndex));
+            };
+            comboBox.TextChanged += (s, e) => OnTextChanged(e);
+        }
+
+        public RadListDataItemCollection Items
+        {
+            get { return items; }
+        }
+
+        public override string Text
+        {
+            get { return comboBox.Text; }
+            set { comboBox.Text = value; }
+        }
+
+        public int SelectedIndex
+        {
+            get { return comboBox.SelectedIndex; }
+            set { comboBox.SelectedIndex = value; }
+        }
+
+        public RadListDataItem SelectedItem
+        {
+            get { return comboBox.SelectedItem as RadListDataItem; }
+            set { comboBox.SelectedItem = value; }
+        }
+
+        public RadDropDownStyle DropDownStyle
+        {
+            get { return comboBox.DropDownStyle == ComboBoxStyle.DropDownList ? RadDropDownStyle.DropDownList : RadDropDownStyle.DropDown; }
+            set { comboBox.DropDownStyle = value == RadDropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+    }
+}
+
+namespace Telerik.WinControls.UI.Data
+{
+    public delegate void PositionChangedEventHandler(object sender, PositionChangedEventArgs e);
+
+    /// <summary>The new position of a list's current entry.</summary>
+    public partial class PositionChangedEventArgs : EventArgs
+    {
+        public PositionChangedEventArgs(int position)
+        {
+            Position = position;
+        }
+
+        public int Position { get; private set; }
+    }
+}

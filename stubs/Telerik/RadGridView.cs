@@ -1,0 +1,762 @@
+// Stand-in for Telerik UI for WinForms (assembly Telerik.WinControls.UI): the grid, built on a
+// hosted DataGridView, with the columns, rows, cells and events that FolderProtect uses.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Telerik.WinControls.Data;
+using Telerik.WinControls.Enumerations;
+
+namespace Telerik.WinControls.Data
+{
+    /// <summary>What changed in a grid's rows.</summary>
+    public enum NotifyCollectionChangedAction
+    {
+        Add,
+        Remove,
+        Replace,
+        Move,
+        Reset
+    }
+}
+
+namespace Telerik.WinControls.UI
+{
+    #region Columns
+
+    /// <summary>A grid column; it wraps the DataGridViewColumn that shows it.</summary>
+    public partial class GridViewDataColumn
+    {
+        internal readonly DataGridViewColumn column;
+
+        public GridViewDataColumn() : this(new DataGridViewTextBoxColumn())
+        {
+        }
+
+        protected GridViewDataColumn(DataGridViewColumn column)
+        {
+            this.column = column;
+            column.Tag = this;
+        }
+
+        public string Name
+        {
+            get { return column.Name; }
+            set { column.Name = value; }
+        }
+
+        public string HeaderText
+        {
+            get { return column.HeaderText; }
+            set { column.HeaderText = value; }
+        }
+
+        public string FieldName
+        {
+            get { return column.DataPropertyName; }
+            set { column.DataPropertyName = value; }
+        }
+
+        public int Width
+        {
+            get { return column.Width; }
+            set { column.Width = value; }
+        }
+
+        public bool IsVisible
+        {
+            get { return column.Visible; }
+            set { column.Visible = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return column.ReadOnly; }
+            set { column.ReadOnly = value; }
+        }
+
+        public int Index
+        {
+            get { return column.Index; }
+        }
+
+        public ContentAlignment TextAlignment
+        {
+            get { return (ContentAlignment)(int)column.DefaultCellStyle.Alignment; }
+            set { column.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)(int)value; }
+        }
+
+        public bool WrapText
+        {
+            get { return column.DefaultCellStyle.WrapMode == DataGridViewTriState.True; }
+            set { column.DefaultCellStyle.WrapMode = value ? DataGridViewTriState.True : DataGridViewTriState.False; }
+        }
+    }
+
+    public partial class GridViewTextBoxColumn : GridViewDataColumn
+    {
+        public bool Multiline { get; set; }
+    }
+
+    /// <summary>A column of bool values; EnableHeaderCheckBox puts a check box in its header.</summary>
+    public partial class GridViewCheckBoxColumn : GridViewDataColumn
+    {
+        public GridViewCheckBoxColumn() : base(new DataGridViewCheckBoxColumn())
+        {
+        }
+
+        public bool EnableHeaderCheckBox { get; set; }
+
+        internal ToggleState HeaderState { get; set; }
+    }
+
+    /// <summary>A column of paths (shown as text).</summary>
+    public partial class GridViewBrowseColumn : GridViewDataColumn
+    {
+    }
+
+    /// <summary>A column of DateTime values.</summary>
+    public partial class GridViewDateTimeColumn : GridViewDataColumn
+    {
+    }
+
+    /// <summary>The columns of a grid, in step with the DataGridView's.</summary>
+    public partial class GridViewColumnCollection : Collection<GridViewDataColumn>
+    {
+        private readonly DataGridView grid;
+
+        internal GridViewColumnCollection(DataGridView grid)
+        {
+            this.grid = grid;
+        }
+
+        public GridViewDataColumn this[string name]
+        {
+            get
+            {
+                foreach (var column in this)
+                {
+                    if (column.Name == name) return column;
+                }
+                return null;
+            }
+        }
+
+        public void AddRange(params GridViewDataColumn[] columns)
+        {
+            foreach (var column in columns) Add(column);
+        }
+
+        protected override void InsertItem(int index, GridViewDataColumn item)
+        {
+            base.InsertItem(index, item);
+            grid.Columns.Insert(index, item.column);
+        }
+
+        protected override void SetItem(int index, GridViewDataColumn item)
+        {
+            RemoveItem(index);
+            InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            grid.Columns.Remove(this[index].column);
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            grid.Columns.Clear();
+            base.ClearItems();
+        }
+    }
+
+    /// <summary>The grid's view settings (the stand-in has one table view).</summary>
+    public partial class TableViewDefinition
+    {
+    }
+
+    /// <summary>The grid's master template: its columns and the Allow* flags.</summary>
+    public partial class GridViewTemplate : ISupportInitialize
+    {
+        private readonly DataGridView grid;
+        private readonly GridViewColumnCollection columns;
+
+        internal GridViewTemplate(DataGridView grid)
+        {
+            this.grid = grid;
+            columns = new GridViewColumnCollection(grid);
+        }
+
+        public GridViewColumnCollection Columns
+        {
+            get { return columns; }
+        }
+
+        public bool AllowAddNewRow
+        {
+            get { return grid.AllowUserToAddRows; }
+            set { grid.AllowUserToAddRows = value; }
+        }
+
+        public bool MultiSelect
+        {
+            get { return grid.MultiSelect; }
+            set { grid.MultiSelect = value; }
+        }
+
+        public bool AllowCellContextMenu { get; set; }
+
+        public bool AllowColumnHeaderContextMenu { get; set; }
+
+        public bool AllowDragToGroup { get; set; }
+
+        public bool AllowRowHeaderContextMenu { get; set; }
+
+        public bool ShowGroupedColumns { get; set; }
+
+        public TableViewDefinition ViewDefinition { get; set; }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
+
+    #endregion
+
+    #region Rows and cells
+
+    /// <summary>A cell of a row: its value.</summary>
+    public partial class GridViewCellInfo
+    {
+        private readonly DataGridViewCell cell;
+
+        internal GridViewCellInfo(DataGridViewCell cell)
+        {
+            this.cell = cell;
+        }
+
+        public object Value
+        {
+            get { return cell.Value; }
+            set { cell.Value = value; }
+        }
+    }
+
+    /// <summary>The cells of a row, by column index or column name.</summary>
+    public partial class GridViewCellInfoCollection
+    {
+        private readonly DataGridViewRow row;
+
+        internal GridViewCellInfoCollection(DataGridViewRow row)
+        {
+            this.row = row;
+        }
+
+        public GridViewCellInfo this[int index]
+        {
+            get { return new GridViewCellInfo(row.Cells[index]); }
+        }
+
+        public GridViewCellInfo this[string name]
+        {
+            get { return new GridViewCellInfo(row.Cells[name]); }
+        }
+
+        public int Count
+        {
+            get { return row.Cells.Count; }
+        }
+    }
+
+    /// <summary>A data row of the grid.</summary>
+    public partial class GridViewRowInfo
+    {
+        internal readonly DataGridViewRow row;
+
+        private GridViewRowInfo(DataGridViewRow row)
+        {
+            this.row = row;
+        }
+
+        internal static GridViewRowInfo Of(DataGridViewRow row)
+        {
+            if (row == null) return null;
+            var info = row.Tag as GridViewRowInfo;
+            if (info == null)
+            {
+                info = new GridViewRowInfo(row);
+                row.Tag = info;
+            }
+            return info;
+        }
+
+        public GridViewCellInfoCollection Cells
+        {
+            get { return new GridViewCellInfoCollection(row); }
+        }
+
+        public int Index
+        {
+            get { return row.Index; }
+        }
+
+        public bool IsSelected
+        {
+            get { return row.Selected; }
+            set { row.Selected = value; }
+        }
+
+        public bool IsCurrent
+        {
+            get { return row.DataGridView != null && row.DataGridView.CurrentRow == row; }
+        }
+
+        public object Tag { get; set; }
+
+        public int Height
+        {
+            get { return row.Height; }
+            set { row.Height = value; }
+        }
+    }
+
+    /// <summary>The rows of a grid; every Add, Remove and Clear raises the grid's RowsChanged.</summary>
+    public partial class GridViewRowCollection : IEnumerable<GridViewRowInfo>
+    {
+        private readonly RadGridView owner;
+        private readonly DataGridView grid;
+
+        internal GridViewRowCollection(RadGridView owner, DataGridView grid)
+        {
+            this.owner = owner;
+            this.grid = grid;
+        }
+
+        public int Count
+        {
+            get { return grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0); }
+        }
+
+        public GridViewRowInfo this[int index]
+        {
+            get { return GridViewRowInfo.Of(grid.Rows[index]); }
+        }
+
+        public GridViewRowInfo Add(params object[] values)
+        {
+            var row = GridViewRowInfo.Of(grid.Rows[grid.Rows.Add(values)]);
+            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Add);
+            return row;
+        }
+
+        public GridViewRowInfo AddNew()
+        {
+            var row = GridViewRowInfo.Of(grid.Rows[grid.Rows.Add()]);
+            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Add);
+            return row;
+        }
+
+        public void Remove(GridViewRowInfo row)
+        {
+            grid.Rows.Remove(row.row);
+            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Remove);
+        }
+
+        public void RemoveAt(int index)
+        {
+            Remove(this[index]);
+        }
+
+        public void Clear()
+        {
+            grid.Rows.Clear();
+            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Reset);
+        }
+
+        public IEnumerator<GridViewRowInfo> GetEnumerator()
+        {
+            for (int i = 0; i < Count; i++) yield return this[i];
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    #endregion
+
+    #region Event arguments
+
+    /// <summary>The shown cell being formatted: its Text and ForeColor may be changed.</summary>
+    public partial class GridCellElement
+    {
+        private readonly DataGridViewCellFormattingEventArgs args;
+
+        internal GridCellElement(DataGridViewCellFormattingEventArgs args, object value)
+        {
+            this.args = args;
+            Value = value;
+        }
+
+        public object Value { get; private set; }
+
+        public string Text
+        {
+            get { return args.Value == null ? "" : args.Value.ToString(); }
+            set
+            {
+                args.Value = value;
+                args.FormattingApplied = true;
+            }
+        }
+
+        public Color ForeColor
+        {
+            get { return args.CellStyle.ForeColor; }
+            set { args.CellStyle.ForeColor = value; }
+        }
+    }
+
+    public delegate void CellFormattingEventHandler(object sender, CellFormattingEventArgs e);
+
+    public partial class CellFormattingEventArgs : EventArgs
+    {
+        public CellFormattingEventArgs(GridCellElement cellElement, GridViewRowInfo row, GridViewDataColumn column)
+        {
+            CellElement = cellElement;
+            Row = row;
+            Column = column;
+        }
+
+        public GridCellElement CellElement { get; private set; }
+
+        public GridViewRowInfo Row { get; private set; }
+
+        public GridViewDataColumn Column { get; private set; }
+
+        public int RowIndex
+        {
+            get { return Row.Index; }
+        }
+
+        public int ColumnIndex
+        {
+            get { return Column.Index; }
+        }
+    }
+
+    public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
+
+    /// <summary>A clicked cell; on a header cell RowIndex is -1 and Row is null.</summary>
+    public partial class GridViewCellEventArgs : EventArgs
+    {
+        public GridViewCellEventArgs(GridViewRowInfo row, GridViewDataColumn column)
+        {
+            Row = row;
+            Column = column;
+        }
+
+        public GridViewRowInfo Row { get; private set; }
+
+        public GridViewDataColumn Column { get; private set; }
+
+        public int RowIndex
+        {
+            get { return Row == null ? -1 : Row.Index; }
+        }
+
+        public int ColumnIndex
+        {
+            get { return Column == null ? -1 : Column.Index; }
+        }
+
+        public object Value
+        {
+            get { return Row == null || Column == null ? null : Row.Cells[Column.Index].Value; }
+        }
+    }
+
+    public delegate void GridViewCustomSortingEventHandler(object sender, GridViewCustomSortingEventArgs e);
+
+    /// <summary>Two rows to compare: set SortResult (-1, 0, 1) and Handled.</summary>
+    public partial class GridViewCustomSortingEventArgs : EventArgs
+    {
+        public GridViewCustomSortingEventArgs(GridViewRowInfo row1, GridViewRowInfo row2)
+        {
+            Row1 = row1;
+            Row2 = row2;
+        }
+
+        public GridViewRowInfo Row1 { get; private set; }
+
+        public GridViewRowInfo Row2 { get; private set; }
+
+        public int SortResult { get; set; }
+
+        public bool Handled { get; set; }
+    }
+
+    public delegate void GridViewCollectionChangedEventHandler(object sender, GridViewCollectionChangedEventArgs e);
+
+    public partial class GridViewCollectionChangedEventArgs : EventArgs
+    {
+        public GridViewCollectionChangedEventArgs(NotifyCollectionChangedAction action)
+        {
+            Action = action;
+        }
+
+        public NotifyCollectionChangedAction Action { get; private set; }
+    }
+
+    public delegate void GridViewCreateRowEventHandler(object sender, GridViewCreateRowEventArgs e);
+
+    /// <summary>A row that is being added to the grid.</summary>
+    public partial class GridViewCreateRowEventArgs : EventArgs
+    {
+        public GridViewCreateRowEventArgs(GridViewRowInfo rowInfo)
+        {
+            RowInfo = rowInfo;
+        }
+
+        public GridViewRowInfo RowInfo { get; private set; }
+    }
+
+    public delegate void HeaderCellToggleStateChangedEventHandler(object sender, GridViewHeaderCellEventArgs e);
+
+    /// <summary>The header check box of a column and its new state.</summary>
+    public partial class GridViewHeaderCellEventArgs : EventArgs
+    {
+        public GridViewHeaderCellEventArgs(GridViewDataColumn column, ToggleState state)
+        {
+            Column = column;
+            State = state;
+        }
+
+        public GridViewDataColumn Column { get; private set; }
+
+        public ToggleState State { get; private set; }
+    }
+
+    #endregion
+
+    /// <summary>
+    /// The grid, on a hosted DataGridView: full-row selection, no row headers, rows added and
+    /// removed only through Rows. A check box column with EnableHeaderCheckBox draws a check box
+    /// in its header; clicking it sets the whole column and raises HeaderCellToggleStateChanged.
+    /// </summary>
+    public partial class RadGridView : RadControl
+    {
+        private readonly DataGridView grid = new DataGridView();
+        private readonly GridViewTemplate masterTemplate;
+        private readonly GridViewRowCollection rows;
+
+        public event CellFormattingEventHandler CellFormatting;
+        public event GridViewCellEventHandler CellClick;
+        public event GridViewCellEventHandler CellDoubleClick;
+        public event GridViewCustomSortingEventHandler CustomSorting;
+        public event EventHandler SelectionChanged;
+        public event GridViewCollectionChangedEventHandler RowsChanged;
+        public event GridViewCreateRowEventHandler CreateRow;
+        public event HeaderCellToggleStateChangedEventHandler HeaderCellToggleStateChanged;
+
+        public RadGridView()
+        {
+            masterTemplate = new GridViewTemplate(grid);
+            rows = new GridViewRowCollection(this, grid);
+            grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.AllowUserToResizeRows = false;
+            grid.RowHeadersVisible = false;
+            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            grid.BackgroundColor = SystemColors.Window;
+            grid.DataError += (s, e) => e.ThrowException = false;
+            grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell)
+                    grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            grid.CellFormatting += grid_CellFormatting;
+            grid.CellClick += (s, e) => RaiseCellEvent(CellClick, e);
+            grid.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e);
+            grid.SortCompare += grid_SortCompare;
+            grid.SelectionChanged += (s, e) =>
+            {
+                var handler = SelectionChanged;
+                if (handler != null) handler(this, e);
+            };
+            grid.RowsAdded += grid_RowsAdded;
+            grid.CellPainting += grid_CellPainting;
+            grid.ColumnHeaderMouseClick += grid_ColumnHeaderMouseClick;
+            Host(grid);
+        }
+
+        public GridViewTemplate MasterTemplate
+        {
+            get { return masterTemplate; }
+        }
+
+        public GridViewColumnCollection Columns
+        {
+            get { return masterTemplate.Columns; }
+        }
+
+        public GridViewRowCollection Rows
+        {
+            get { return rows; }
+        }
+
+        public GridViewRowInfo CurrentRow
+        {
+            get { return GridViewRowInfo.Of(grid.CurrentRow); }
+            set
+            {
+                if (value == null)
+                {
+                    grid.CurrentCell = null;
+                    return;
+                }
+                foreach (DataGridViewCell cell in value.row.Cells)
+                {
+                    if (cell.Visible)
+                    {
+                        grid.CurrentCell = cell;
+                        return;
+                    }
+                }
+            }
+        }
+
+        public List<GridViewRowInfo> SelectedRows
+        {
+            get
+            {
+                var selected = new List<GridViewRowInfo>();
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (row.Selected) selected.Add(GridViewRowInfo.Of(row));
+                }
+                return selected;
+            }
+        }
+
+        public bool MultiSelect
+        {
+            get { return grid.MultiSelect; }
+            set { grid.MultiSelect = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return grid.ReadOnly; }
+            set { grid.ReadOnly = value; }
+        }
+
+        public bool ShowGroupPanel { get; set; }
+
+        public bool ShowNoDataText { get; set; }
+
+        public void BeginUpdate()
+        {
+            grid.SuspendLayout();
+        }
+
+        public void EndUpdate()
+        {
+            grid.ResumeLayout();
+            grid.Invalidate();
+        }
+
+        public void SelectAll()
+        {
+            grid.SelectAll();
+        }
+
+        public void ClearSelection()
+        {
+            grid.ClearSelection();
+        }
+
+        internal void RaiseRowsChanged(NotifyCollectionChangedAction action)
+        {
+            var handler = RowsChanged;
+            if (handler != null) handler(this, new GridViewCollectionChangedEventArgs(action));
+        }
+
+        private static GridViewDataColumn ColumnOf(DataGridViewColumn column)
+        {
+            return column == null ? null : column.Tag as GridViewDataColumn;
+        }
+
+        private void RaiseCellEvent(GridViewCellEventHandler handler, DataGridViewCellEventArgs e)
+        {
+            if (handler == null || e.ColumnIndex < 0) return;
+            var row = e.RowIndex < 0 ? null : GridViewRowInfo.Of(grid.Rows[e.RowIndex]);
+            handler(this, new GridViewCellEventArgs(row, ColumnOf(grid.Columns[e.ColumnIndex])));
+        }
+
+        private void grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var handler = CellFormatting;
+            if (handler == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var row = grid.Rows[e.RowIndex];
+            var element = new GridCellElement(e, row.Cells[e.ColumnIndex].Value);
+            handler(this, new CellFormattingEventArgs(element, GridViewRowInfo.Of(row), ColumnOf(grid.Columns[e.ColumnIndex])));
+        }
+
+        private void grid_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        {
+            var handler = CustomSorting;
+            if (handler == null) return;
+            var args = new GridViewCustomSortingEventArgs(GridViewRowInfo.Of(grid.Rows[e.RowIndex1]),
+                GridViewRowInfo.Of(grid.Rows[e.RowIndex2]));
+            handler(this, args);
+            if (!args.Handled) return;
+            e.SortResult = args.SortResult;
+            e.Handled = true;
+        }
+
+        private void grid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        {
+            var handler = CreateRow;
+            if (handler == null) return;
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                handler(this, new GridViewCreateRowEventArgs(GridViewRowInfo.Of(grid.Rows[i])));
+        }
+
+        private void grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex >= 0 || e.ColumnIndex < 0) return;
+            var column = ColumnOf(grid.Columns[e.ColumnIndex]) as GridViewCheckBoxColumn;
+            if (column == null || !column.EnableHeaderCheckBox) return;
+            e.PaintBackground(e.ClipBounds, false);
+            var box = new Rectangle(e.CellBounds.X + 4, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, box, column.HeaderState == ToggleState.On ? ButtonState.Checked : ButtonState.Normal);
+            var text = new Rectangle(box.Right + 2, e.CellBounds.Y, e.CellBounds.Right - box.Right - 2, e.CellBounds.Height);
+            TextRenderer.DrawText(e.Graphics, column.HeaderText, e.CellStyle.Font, text, e.CellStyle.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
+        }
+
+        private void grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var column = ColumnOf(grid.Columns[e.ColumnIndex]) as GridViewCheckBoxColumn;
+            if (column == null || !column.EnableHeaderCheckBox) return;
+            grid.EndEdit();
+            column.HeaderState = column.HeaderState == ToggleState.On ? ToggleState.Off : ToggleState.On;
+            foreach (var row in rows) row.Cells[column.Index].Value = column.HeaderState == ToggleState.On;
+            grid.InvalidateColumn(column.Index);
+            var handler = HeaderCellToggleStateChanged;
+            if (handler != null) handler(this, new GridViewHeaderCellEventArgs(column, column.HeaderState));
+        }
+    }
+}

@@ -1,0 +1,294 @@
+// Stand-in for Telerik UI for WinForms (assembly Telerik.WinControls.UI): group box, progress
+// bar, PDF viewer (renders nothing, shows the loaded file's name) and the page view (a strip of
+// page buttons over Panel pages).
+using System;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Telerik.WinControls.Layouts;
+
+namespace Telerik.WinControls.UI
+{
+    /// <summary>A group box on a hosted GroupBox.</summary>
+    public partial class RadGroupBox : RadControl
+    {
+        private readonly GroupBox groupBox = new GroupBox();
+
+        public RadGroupBox()
+        {
+            Host(groupBox);
+        }
+
+        public string HeaderText
+        {
+            get { return groupBox.Text; }
+            set { groupBox.Text = value; }
+        }
+    }
+
+    /// <summary>A progress bar on a hosted ProgressBar; Value1 is the bar's value.</summary>
+    public partial class RadProgressBar : RadControl
+    {
+        private readonly ProgressBar progressBar = new ProgressBar();
+
+        public RadProgressBar()
+        {
+            Host(progressBar);
+        }
+
+        public int Value1
+        {
+            get { return progressBar.Value; }
+            set { progressBar.Value = value; }
+        }
+
+        public int Maximum
+        {
+            get { return progressBar.Maximum; }
+            set { progressBar.Maximum = value; }
+        }
+
+        public bool ShowProgressIndicators { get; set; }
+    }
+
+    public enum FixedDocumentViewerMode
+    {
+        None,
+        Pan,
+        TextSelection
+    }
+
+    /// <summary>
+    /// The PDF viewer: it renders nothing; LoadDocument keeps the file and shows its name as the
+    /// control's Text.
+    /// </summary>
+    public partial class RadPdfViewer : RadControl
+    {
+        private readonly Label label = new Label();
+
+        public RadPdfViewer()
+        {
+            label.TextAlign = ContentAlignment.MiddleCenter;
+            Host(label);
+        }
+
+        public override string Text
+        {
+            get { return label.Text; }
+            set { label.Text = value; }
+        }
+
+        public FixedDocumentViewerMode ViewerMode { get; set; }
+
+        public void LoadDocument(string path)
+        {
+            Text = Path.GetFileName(path);
+        }
+    }
+
+    /// <summary>The strip button of a page; DrawFill shows its BackColor.</summary>
+    public partial class RadPageViewItem : Button
+    {
+        private bool drawFill;
+
+        public RadPageViewItem()
+        {
+            FlatStyle = FlatStyle.Flat;
+            FlatAppearance.BorderSize = 0;
+            TextImageRelation = TextImageRelation.ImageBeforeText;
+            UseVisualStyleBackColor = true;
+        }
+
+        public bool DrawFill
+        {
+            get { return drawFill; }
+            set
+            {
+                drawFill = value;
+                UseVisualStyleBackColor = !value;
+            }
+        }
+
+        public GradientStyles GradientStyle { get; set; }
+    }
+
+    /// <summary>A page of a RadPageView: a Panel with the text, image and size of its strip button.</summary>
+    public partial class RadPageViewPage : Panel
+    {
+        private readonly RadPageViewItem item = new RadPageViewItem();
+        private SizeF itemSize;
+
+        public RadPageViewPage()
+        {
+            item.AutoSize = true;
+            item.Click += (s, e) =>
+            {
+                var owner = Parent as RadPageView;
+                if (owner != null) owner.SelectedPage = this;
+            };
+        }
+
+        public override string Text
+        {
+            get { return item.Text; }
+            set { item.Text = value; }
+        }
+
+        public Image Image
+        {
+            get { return item.Image; }
+            set { item.Image = value; }
+        }
+
+        public SizeF ItemSize
+        {
+            get { return itemSize; }
+            set
+            {
+                itemSize = value;
+                item.AutoSize = value.IsEmpty;
+                if (!value.IsEmpty) item.Size = Size.Round(value);
+                if (Parent != null) Parent.PerformLayout();
+            }
+        }
+
+        public RadPageViewItem Item
+        {
+            get { return item; }
+        }
+    }
+
+    /// <summary>The pages of a RadPageView; adding one adds it to the view's controls.</summary>
+    public partial class RadPageViewPageCollection : Collection<RadPageViewPage>
+    {
+        private readonly RadPageView owner;
+
+        public RadPageViewPageCollection(RadPageView owner)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, RadPageViewPage page)
+        {
+            base.InsertItem(index, page);
+            if (page.Parent != owner) owner.Controls.Add(page);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            var page = this[index];
+            base.RemoveItem(index);
+            if (page.Parent == owner) owner.Controls.Remove(page);
+        }
+
+        protected override void ClearItems()
+        {
+            while (Count > 0) RemoveItem(Count - 1);
+        }
+    }
+
+    /// <summary>
+    /// A page view: one button per page in a strip, and the selected page's panel below or beside
+    /// it. Pages whose ItemSize is set (the main navigation) get their strip on the left, others
+    /// on top. Pages join by Pages.Add or Controls.Add.
+    /// </summary>
+    public partial class RadPageView : RadControl
+    {
+        private readonly PageStripPanel strip = new PageStripPanel();
+        private readonly RadPageViewPageCollection pages;
+        private RadPageViewPage selectedPage;
+
+        public event EventHandler SelectedPageChanged;
+
+        public RadPageView()
+        {
+            pages = new RadPageViewPageCollection(this);
+            Controls.Add(strip);
+        }
+
+        public RadPageViewPageCollection Pages
+        {
+            get { return pages; }
+        }
+
+        public RadPageViewPage SelectedPage
+        {
+            get { return selectedPage; }
+            set
+            {
+                if (value == selectedPage || (value != null && !pages.Contains(value))) return;
+                selectedPage = value;
+                foreach (var page in pages)
+                {
+                    page.Visible = page == value;
+                    page.Item.FlatAppearance.BorderSize = page == value ? 2 : 0;
+                }
+                var handler = SelectedPageChanged;
+                if (handler != null) handler(this, EventArgs.Empty);
+            }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            var page = e.Control as RadPageViewPage;
+            if (page == null) return;
+            if (!pages.Contains(page)) pages.Add(page);
+            strip.Controls.Add(page.Item);
+            strip.Controls.SetChildIndex(page.Item, pages.IndexOf(page));
+            page.Visible = false;
+            if (selectedPage == null) SelectedPage = page;
+            PerformLayout();
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            var page = e.Control as RadPageViewPage;
+            if (page == null) return;
+            pages.Remove(page);
+            strip.Controls.Remove(page.Item);
+            if (page == selectedPage)
+            {
+                selectedPage = null;
+                SelectedPage = pages.Count > 0 ? pages[0] : null;
+            }
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            bool bLeft = false;
+            foreach (var page in pages) bLeft |= !page.ItemSize.IsEmpty;
+            strip.Dock = bLeft ? DockStyle.Left : DockStyle.Top;
+            strip.FlowDirection = bLeft ? FlowDirection.TopDown : FlowDirection.LeftToRight;
+            base.OnLayout(levent);
+            var area = DisplayRectangle;
+            if (bLeft)
+            {
+                area.X += strip.Width;
+                area.Width -= strip.Width;
+            }
+            else
+            {
+                area.Y += strip.Height;
+                area.Height -= strip.Height;
+            }
+            foreach (var page in pages) page.Bounds = area;
+        }
+    }
+}
+
+namespace Telerik.WinControls.Layouts
+{
+    /// <summary>The strip that lines up the page buttons of a RadPageView.</summary>
+    public partial class PageStripPanel : FlowLayoutPanel
+    {
+        public PageStripPanel()
+        {
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            WrapContents = false;
+        }
+    }
+}
