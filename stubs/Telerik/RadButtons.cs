@@ -176,6 +176,7 @@ namespace Telerik.WinControls.UI
         public RadCheckBox()
         {
             Host(checkBox);
+            checkBox.CheckedChanged += (s, e) => CheckState = checkBox.CheckState;
             checkBox.CheckStateChanged += (s, e) => CheckState = checkBox.CheckState;
         }
 

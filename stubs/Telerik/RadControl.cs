@@ -22,6 +22,7 @@ namespace Telerik.WinControls
         {
             // The hosted control takes the focus and the tab stops.
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public string ThemeName { get; set; }

@@ -40,6 +40,7 @@ namespace Telerik.WinControls.UI
         {
             this.column = column;
             column.Tag = this;
+            if (!(column is DataGridViewCheckBoxColumn)) column.SortMode = DataGridViewColumnSortMode.Programmatic;
         }
 
         public string Name
@@ -588,7 +589,6 @@ namespace Telerik.WinControls.UI
             grid.CellFormatting += grid_CellFormatting;
             grid.CellClick += (s, e) => RaiseCellEvent(CellClick, e);
             grid.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e);
-            grid.SortCompare += grid_SortCompare;
             grid.SelectionChanged += (s, e) =>
             {
                 var handler = SelectionChanged;
@@ -713,16 +713,52 @@ namespace Telerik.WinControls.UI
             handler(this, new CellFormattingEventArgs(element, GridViewRowInfo.Of(row), ColumnOf(grid.Columns[e.ColumnIndex])));
         }
 
-        private void grid_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
+        /// <summary>
+        /// Sorts the rows by a column (a header click; again for the other direction). Each pair
+        /// of rows goes to CustomSorting first: its SortResult orders them ascending when Handled.
+        /// </summary>
+        private void SortBy(DataGridViewColumn column)
+        {
+            var direction = column.HeaderCell.SortGlyphDirection == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
+            grid.Sort(new RowComparer(this, column.Index, direction == SortOrder.Ascending ? 1 : -1));
+            foreach (DataGridViewColumn other in grid.Columns)
+            {
+                if (other.SortMode == DataGridViewColumnSortMode.Programmatic) other.HeaderCell.SortGlyphDirection = SortOrder.None;
+            }
+            column.HeaderCell.SortGlyphDirection = direction;
+        }
+
+        private int CompareRows(DataGridViewRow row1, DataGridViewRow row2, int nColumn)
         {
             var handler = CustomSorting;
-            if (handler == null) return;
-            var args = new GridViewCustomSortingEventArgs(GridViewRowInfo.Of(grid.Rows[e.RowIndex1]),
-                GridViewRowInfo.Of(grid.Rows[e.RowIndex2]));
-            handler(this, args);
-            if (!args.Handled) return;
-            e.SortResult = args.SortResult;
-            e.Handled = true;
+            if (handler != null)
+            {
+                var args = new GridViewCustomSortingEventArgs(GridViewRowInfo.Of(row1), GridViewRowInfo.Of(row2));
+                handler(this, args);
+                if (args.Handled) return args.SortResult;
+            }
+            object value1 = row1.Cells[nColumn].Value, value2 = row2.Cells[nColumn].Value;
+            var comparable = value1 as IComparable;
+            if (comparable != null && value2 != null && value1.GetType() == value2.GetType()) return comparable.CompareTo(value2);
+            return string.Compare(Convert.ToString(value1), Convert.ToString(value2), StringComparison.CurrentCulture);
+        }
+
+        private class RowComparer : IComparer
+        {
+            private readonly RadGridView owner;
+            private readonly int nColumn, nDirection;
+
+            public RowComparer(RadGridView owner, int nColumn, int nDirection)
+            {
+                this.owner = owner;
+                this.nColumn = nColumn;
+                this.nDirection = nDirection;
+            }
+
+            public int Compare(object x, object y)
+            {
+                return owner.CompareRows((DataGridViewRow)x, (DataGridViewRow)y, nColumn) * nDirection;
+            }
         }
 
         private void grid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -749,6 +785,8 @@ namespace Telerik.WinControls.UI
 
         private void grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.ColumnIndex < 0) return;
+            if (grid.Columns[e.ColumnIndex].SortMode == DataGridViewColumnSortMode.Programmatic) SortBy(grid.Columns[e.ColumnIndex]);
             var column = ColumnOf(grid.Columns[e.ColumnIndex]) as GridViewCheckBoxColumn;
             if (column == null || !column.EnableHeaderCheckBox) return;
             grid.EndEdit();
