@@ -11,7 +11,7 @@ namespace Telerik.WinControls.UI
     /// <summary>A push button on a hosted Button.</summary>
     public partial class RadButtonBase : RadControl
     {
-        protected readonly Button button = new Button();
+        private readonly Button button = new Button();
         private readonly RadButtonElement buttonElement;
 
         public RadButtonBase()

@@ -10,7 +10,7 @@ namespace Telerik.WinControls.UI
     /// <summary>A text box on a hosted TextBox; TextChanged fires as the user types.</summary>
     public partial class RadTextBoxBase : RadControl
     {
-        protected readonly TextBox textBox = new TextBox();
+        private readonly TextBox textBox = new TextBox();
 
         public RadTextBoxBase()
         {
