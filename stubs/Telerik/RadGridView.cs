@@ -21,6 +21,20 @@ namespace Telerik.WinControls.Data
         Move,
         Reset
     }
+
+    /// <summary>The column a grid is sorted by, and the direction.</summary>
+    public partial class SortDescriptor
+    {
+        public SortDescriptor(string propertyName, ListSortDirection direction)
+        {
+            PropertyName = propertyName;
+            Direction = direction;
+        }
+
+        public string PropertyName { get; set; }
+
+        public ListSortDirection Direction { get; set; }
+    }
 }
 
 namespace Telerik.WinControls.UI
@@ -186,6 +200,7 @@ namespace Telerik.WinControls.UI
     {
         private readonly DataGridView grid;
         private readonly GridViewColumnCollection columns;
+        private readonly List<SortDescriptor> sortDescriptors = new List<SortDescriptor>();
 
         internal GridViewTemplate(DataGridView grid)
         {
@@ -221,6 +236,14 @@ namespace Telerik.WinControls.UI
         public bool ShowGroupedColumns { get; set; }
 
         public TableViewDefinition ViewDefinition { get; set; }
+
+        /// <summary>When set, each pair of rows being sorted goes to the grid's CustomSorting.</summary>
+        public bool EnableCustomSorting { get; set; }
+
+        public List<SortDescriptor> SortDescriptors
+        {
+            get { return sortDescriptors; }
+        }
 
         void ISupportInitialize.BeginInit()
         {
@@ -402,14 +425,42 @@ namespace Telerik.WinControls.UI
     public partial class GridCellElement
     {
         private readonly DataGridViewCellFormattingEventArgs args;
+        private readonly DataGridViewCell cell;
 
-        internal GridCellElement(DataGridViewCellFormattingEventArgs args, object value)
+        internal GridCellElement(DataGridViewCellFormattingEventArgs args, DataGridViewCell cell)
         {
             this.args = args;
-            Value = value;
+            this.cell = cell;
         }
 
-        public object Value { get; private set; }
+        public object Value
+        {
+            get { return cell.Value; }
+        }
+
+        public int ColumnIndex
+        {
+            get { return cell.ColumnIndex; }
+        }
+
+        public GridViewRowInfo RowInfo
+        {
+            get { return GridViewRowInfo.Of(cell.OwningRow); }
+        }
+
+        public GridViewDataColumn ColumnInfo
+        {
+            get { return cell.OwningColumn.Tag as GridViewDataColumn; }
+        }
+
+        public string ToolTipText
+        {
+            get { return cell.ToolTipText; }
+            set
+            {
+                if (cell.ToolTipText != value) cell.ToolTipText = value;
+            }
+        }
 
         public string Text
         {
@@ -489,14 +540,20 @@ namespace Telerik.WinControls.UI
 
     public delegate void GridViewCustomSortingEventHandler(object sender, GridViewCustomSortingEventArgs e);
 
-    /// <summary>Two rows to compare: set SortResult (-1, 0, 1) and Handled.</summary>
+    /// <summary>
+    /// Two rows to compare while the grid sorts by Template.SortDescriptors[0]: set SortResult
+    /// (-1, 0, 1, for the descriptor's direction) and Handled.
+    /// </summary>
     public partial class GridViewCustomSortingEventArgs : EventArgs
     {
-        public GridViewCustomSortingEventArgs(GridViewRowInfo row1, GridViewRowInfo row2)
+        public GridViewCustomSortingEventArgs(GridViewTemplate template, GridViewRowInfo row1, GridViewRowInfo row2)
         {
+            Template = template;
             Row1 = row1;
             Row2 = row2;
         }
+
+        public GridViewTemplate Template { get; private set; }
 
         public GridViewRowInfo Row1 { get; private set; }
 
@@ -564,6 +621,7 @@ namespace Telerik.WinControls.UI
         public event CellFormattingEventHandler CellFormatting;
         public event GridViewCellEventHandler CellClick;
         public event GridViewCellEventHandler CellDoubleClick;
+        public event GridViewCellEventHandler CellValueChanged;
         public event GridViewCustomSortingEventHandler CustomSorting;
         public event EventHandler SelectionChanged;
         public event GridViewCollectionChangedEventHandler RowsChanged;
@@ -589,6 +647,10 @@ namespace Telerik.WinControls.UI
             grid.CellFormatting += grid_CellFormatting;
             grid.CellClick += (s, e) => RaiseCellEvent(CellClick, e);
             grid.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e);
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex >= 0) RaiseCellEvent(CellValueChanged, e);
+            };
             grid.SelectionChanged += (s, e) =>
             {
                 var handler = SelectionChanged;
@@ -709,18 +771,21 @@ namespace Telerik.WinControls.UI
             var handler = CellFormatting;
             if (handler == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var row = grid.Rows[e.RowIndex];
-            var element = new GridCellElement(e, row.Cells[e.ColumnIndex].Value);
+            var element = new GridCellElement(e, row.Cells[e.ColumnIndex]);
             handler(this, new CellFormattingEventArgs(element, GridViewRowInfo.Of(row), ColumnOf(grid.Columns[e.ColumnIndex])));
         }
 
         /// <summary>
-        /// Sorts the rows by a column (a header click; again for the other direction). Each pair
-        /// of rows goes to CustomSorting first: its SortResult orders them ascending when Handled.
+        /// Sorts the rows by a column (a header click; again for the other direction) and keeps
+        /// the column and direction in MasterTemplate.SortDescriptors.
         /// </summary>
         private void SortBy(DataGridViewColumn column)
         {
             var direction = column.HeaderCell.SortGlyphDirection == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
-            grid.Sort(new RowComparer(this, column.Index, direction == SortOrder.Ascending ? 1 : -1));
+            var sort = new SortDescriptor(column.Name, direction == SortOrder.Ascending ? ListSortDirection.Ascending : ListSortDirection.Descending);
+            masterTemplate.SortDescriptors.Clear();
+            masterTemplate.SortDescriptors.Add(sort);
+            grid.Sort(new RowComparer(this, column.Index, sort.Direction));
             foreach (DataGridViewColumn other in grid.Columns)
             {
                 if (other.SortMode == DataGridViewColumnSortMode.Programmatic) other.HeaderCell.SortGlyphDirection = SortOrder.None;
@@ -728,36 +793,39 @@ namespace Telerik.WinControls.UI
             column.HeaderCell.SortGlyphDirection = direction;
         }
 
-        private int CompareRows(DataGridViewRow row1, DataGridViewRow row2, int nColumn)
+        private int CompareRows(DataGridViewRow row1, DataGridViewRow row2, int nColumn, ListSortDirection direction)
         {
             var handler = CustomSorting;
-            if (handler != null)
+            if (handler != null && masterTemplate.EnableCustomSorting)
             {
-                var args = new GridViewCustomSortingEventArgs(GridViewRowInfo.Of(row1), GridViewRowInfo.Of(row2));
+                var args = new GridViewCustomSortingEventArgs(masterTemplate, GridViewRowInfo.Of(row1), GridViewRowInfo.Of(row2));
                 handler(this, args);
                 if (args.Handled) return args.SortResult;
             }
             object value1 = row1.Cells[nColumn].Value, value2 = row2.Cells[nColumn].Value;
             var comparable = value1 as IComparable;
-            if (comparable != null && value2 != null && value1.GetType() == value2.GetType()) return comparable.CompareTo(value2);
-            return string.Compare(Convert.ToString(value1), Convert.ToString(value2), StringComparison.CurrentCulture);
+            int nResult = comparable != null && value2 != null && value1.GetType() == value2.GetType()
+                ? comparable.CompareTo(value2)
+                : string.Compare(Convert.ToString(value1), Convert.ToString(value2), StringComparison.CurrentCulture);
+            return direction == ListSortDirection.Descending ? -nResult : nResult;
         }
 
         private class RowComparer : IComparer
         {
             private readonly RadGridView owner;
-            private readonly int nColumn, nDirection;
+            private readonly int nColumn;
+            private readonly ListSortDirection direction;
 
-            public RowComparer(RadGridView owner, int nColumn, int nDirection)
+            public RowComparer(RadGridView owner, int nColumn, ListSortDirection direction)
             {
                 this.owner = owner;
                 this.nColumn = nColumn;
-                this.nDirection = nDirection;
+                this.direction = direction;
             }
 
             public int Compare(object x, object y)
             {
-                return owner.CompareRows((DataGridViewRow)x, (DataGridViewRow)y, nColumn) * nDirection;
+                return owner.CompareRows((DataGridViewRow)x, (DataGridViewRow)y, nColumn, direction);
             }
         }
 
