@@ -87,17 +87,27 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>The strip button of a page; DrawFill shows its BackColor.</summary>
+    /// <summary>The strip button of a page: its BackColor shows only while DrawFill is set.</summary>
     public partial class RadPageViewItem : Button
     {
         private bool drawFill;
+        private Color fillColor;
 
         public RadPageViewItem()
         {
             FlatStyle = FlatStyle.Flat;
             FlatAppearance.BorderSize = 0;
             TextImageRelation = TextImageRelation.ImageBeforeText;
-            UseVisualStyleBackColor = true;
+        }
+
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                fillColor = value;
+                base.BackColor = drawFill ? fillColor : Color.Empty;
+            }
         }
 
         public bool DrawFill
@@ -106,7 +116,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 drawFill = value;
-                UseVisualStyleBackColor = !value;
+                base.BackColor = drawFill ? fillColor : Color.Empty;
             }
         }
 
