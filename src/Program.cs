@@ -22,7 +22,7 @@ namespace FolderProtect
         /// 해당 응용 프로그램의 주 진입점입니다.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             string szEventKey = "{d0b3af49-35c9-433c-9a15-a0c3ab731531}";
 
@@ -147,6 +147,12 @@ namespace FolderProtect
                 //sqlite connect
                 sqlite_module.SQL_Connect(true);
 
+                if (!Array.Exists(args, a => a.Equals("/uninstall", StringComparison.OrdinalIgnoreCase)))
+                {
+                    Application.Run(new FPMain());
+                    sqlite_module.SQL_Close();
+                    return;
+                }
                 //uninstall 
                 Application.Run(new frmUninstall());
 
