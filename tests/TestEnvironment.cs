@@ -54,6 +54,13 @@ namespace FolderProtect.Tests
                 Web = new WebServer.Server(clsGlobal.clsGlobal.g_WebServerUrl);
                 Web.Start();
                 new clsSQLite.clsSQLite().SQL_Connect(true);
+                AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+                {
+                    Service.Stop();
+                    Web.Stop();
+                    new clsSQLite.clsSQLite().SQL_Close();
+                    Directory.Delete(Root, true);
+                };
 
                 ManualResetEvent ready = new ManualResetEvent(false);
                 Thread thread = new Thread(() =>
