@@ -1,0 +1,646 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Ionic.Zip;
+using Telerik.WinControls.UI;
+
+namespace FolderProtect
+{
+    public partial class FPMain
+    {
+        private int g_nCreateStep;
+        private int g_nBackupStep;
+        private int g_nRestoreStep;
+        private string g_szBackupFilePath;
+        private string g_szRestoreEntry;
+        private long g_nRestoreSize;
+
+        #region Wizard panels
+        /// <summary>
+        /// Shows one wizard panel over the pages, or the pages again when panWizard is null.
+        /// </summary>
+        private void ShowVDSWizard(Control panWizard)
+        {
+            foreach (Control pan in new Control[] { panCreateVDS, panBackupVDS, panRestoreVDS })
+            {
+                pan.Visible = pan == panWizard;
+            }
+            panMain.Visible = panWizard == null;
+            if (panWizard != null)
+            {
+                panWizard.Dock = DockStyle.Fill;
+                panWizard.BringToFront();
+            }
+        }
+
+        /// <summary>
+        /// Lays out a wizard (title on top, step menu on the left, buttons below) and shows step
+        /// nStep; the menu mark and colour follow the step.
+        /// </summary>
+        private void SetVDSStep(Control[] steps, Control[] menus, Control picMark, Control panTop, Control panMenu, Control panBottom, int nStep)
+        {
+            int nWidth = ClientSize.Width;
+            int nHeight = ClientSize.Height;
+            panTop.SetBounds(0, 0, nWidth, 60);
+            panMenu.SetBounds(0, 60, 250, nHeight - 110);
+            panBottom.SetBounds(0, nHeight - 50, nWidth, 50);
+            for (int i = 0; i < steps.Length; i++)
+            {
+                steps[i].SetBounds(250, 60, nWidth - 250, nHeight - 110);
+                steps[i].Visible = i == nStep;
+                menus[i].ForeColor = i == nStep ? clsGlobal.clsGlobal.g_BorderColor : Color.FromArgb(64, 64, 64);
+            }
+            picMark.BackColor = clsGlobal.clsGlobal.g_BorderColor;
+            picMark.Top = menus[nStep].Top;
+        }
+
+        /// <summary>
+        /// Lists this machine's fixed and removable drives in gridCreateDrive or gridRestoreDrive.
+        /// </summary>
+        private void LoadDriveGrid(RadGridView grid)
+        {
+            grid.Rows.Clear();
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
+            {
+                try
+                {
+                    if (drive.IsReady && (drive.DriveType == DriveType.Fixed || drive.DriveType == DriveType.Removable))
+                    {
+                        AddDriveRow(grid, drive.RootDirectory.FullName, drive.VolumeLabel,
+                            drive.DriveType == DriveType.Fixed ? clsLang.clsLang.msg_vds_drive_fixed : clsLang.clsLang.msg_vds_drive_removable,
+                            drive.TotalSize, drive.AvailableFreeSpace);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// One drive row: its root (the secure drives go to VDS_FOLDER under it), label, type, sizes.
+        /// </summary>
+        private void AddDriveRow(RadGridView grid, string szRoot, string szLabel, string szType, long nTotal, long nFree)
+        {
+            grid.Rows.Add(false, szRoot, szLabel, szType, nTotal, nFree);
+        }
+
+        private static GridViewRowInfo GetCheckedDriveRow(RadGridView grid)
+        {
+            return grid.Rows.FirstOrDefault(x => Equals(x.Cells[0].Value, true));
+        }
+
+        private static string GetSecureDriveFile(string szDriveRoot, string szName)
+        {
+            return Path.Combine(Path.Combine(szDriveRoot, VDS_FOLDER), szName.Trim() + VDS_EXTENSION);
+        }
+
+        /// <summary>
+        /// Checks the clicked drive only: one drive is selectable.
+        /// </summary>
+        private void gridCreateDrive_CellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            RadGridView grid = sender as RadGridView ?? gridCreateDrive;
+            for (int i = 0; i < grid.Rows.Count; i++)
+            {
+                grid.Rows[i].Cells[0].Value = i == e.RowIndex;
+            }
+        }
+
+        private void gridRestoreDrive_CellClick(object sender, GridViewCellEventArgs e)
+        {
+            gridCreateDrive_CellClick(gridRestoreDrive, e);
+        }
+
+        private void gridCreateDrive_CellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            string szColumn = e.CellElement.ColumnInfo.Name;
+            if ((szColumn == "TotalCapacity" || szColumn == "FreeCapacity") && e.CellElement.Value is long)
+            {
+                e.CellElement.Text = refCommon.GetSizeText((long)e.CellElement.Value);
+            }
+        }
+
+        private void gridCreateDrive_CustomSorting(object sender, GridViewCustomSortingEventArgs e)
+        {
+            SortByValue(e, "TotalCapacity", "FreeCapacity");
+        }
+
+        private void ShowVDSMessage(string szMessage)
+        {
+            refCommon.ShowMyMessage(szMessage, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 10);
+        }
+
+        private void SetVDSProgress(RadProgressBar pbProgress, long nDone, long nTotal)
+        {
+            int nPercent = nTotal > 0 ? (int)Math.Min(100, nDone * 100 / nTotal) : 100;
+            pbProgress.Value1 = nPercent;
+            pbProgress.Text = nPercent + " %";
+            ((Control)pbProgress).Refresh();
+        }
+        #endregion
+
+        #region Create wizard
+        /// <summary>
+        /// Step 0 name and passwords, step 1 drive and size, step 2 summary; Next there creates it.
+        /// </summary>
+        private void cmdVDSCreate_Click(object sender, EventArgs e)
+        {
+            txtCreateName.Text = "";
+            txtPassword_ReadWrite.Text = "";
+            txtPassword_ReadOnly.Text = "";
+            txtCreateSize.Value = 4;
+            LoadDriveGrid(gridCreateDrive);
+            ShowVDSWizard(panCreateVDS);
+            SetCreateStep(0);
+        }
+
+        private void SetCreateStep(int nStep)
+        {
+            g_nCreateStep = nStep;
+            SetVDSStep(new Control[] { panCreate00, panCreate01, panCreate02 }, new Control[] { lblCreateMenu00, lblCreateMenu01, lblCreateMenu02 },
+                picCreateMenuMark, panCreate_Top, panCreate_Menu, panCreate_Bottom, nStep);
+            cmdCreatePrev.Enabled = nStep > 0;
+            cmdCreateNext.Text = nStep == 2 ? clsLang.clsLang.msg_vds_create : clsLang.clsLang.msg_vds_next;
+            if (nStep == 2)
+            {
+                GridViewRowInfo row = GetCheckedDriveRow(gridCreateDrive);
+                lblCreateStatus.Text = string.Format(clsLang.clsLang.msg_vds_create_summary, txtCreateName.Text.Trim(),
+                    row.Cells[1].Value, refCommon.GetSizeText((long)txtCreateSize.Value * VDS_GB));
+            }
+        }
+
+        private void cmdCreatePrev_Click(object sender, EventArgs e)
+        {
+            SetCreateStep(Math.Max(0, g_nCreateStep - 1));
+        }
+
+        private void cmdCreateCancel_Click(object sender, EventArgs e)
+        {
+            ShowVDSWizard(null);
+        }
+
+        private void cmdCreateNext_Click(object sender, EventArgs e)
+        {
+            string szMessage = null;
+            GridViewRowInfo row = GetCheckedDriveRow(gridCreateDrive);
+            string szName = txtCreateName.Text.Trim();
+            if (g_nCreateStep == 0)
+            {
+                szMessage = CheckVDSName(szName, null);
+                if (szMessage == null && (txtPassword_ReadWrite.Text == "" || txtPassword_ReadOnly.Text == ""))
+                {
+                    szMessage = clsLang.clsLang.msg_vds_password_empty;
+                }
+                if (szMessage == null && txtPassword_ReadWrite.Text == txtPassword_ReadOnly.Text)
+                {
+                    szMessage = clsLang.clsLang.msg_vds_password_same;
+                }
+            }
+            else if (g_nCreateStep == 1)
+            {
+                if (row == null)
+                {
+                    szMessage = clsLang.clsLang.msg_vds_select_drive;
+                }
+                else if ((long)txtCreateSize.Value * VDS_GB > (long)row.Cells[5].Value)
+                {
+                    szMessage = clsLang.clsLang.msg_vds_size_over_free;
+                }
+                else
+                {
+                    szMessage = CheckVDSName(szName, GetSecureDriveFile((string)row.Cells[1].Value, szName));
+                }
+            }
+            if (szMessage != null)
+            {
+                ShowVDSMessage(szMessage);
+            }
+            else if (g_nCreateStep < 2)
+            {
+                SetCreateStep(g_nCreateStep + 1);
+            }
+            else if (CreateSecureDrive((string)row.Cells[1].Value, szName, (long)txtCreateSize.Value * VDS_GB))
+            {
+                ShowVDSWizard(null);
+            }
+        }
+
+        /// <summary>
+        /// Has the service create the container under szDriveRoot and lists it.
+        /// </summary>
+        private bool CreateSecureDrive(string szDriveRoot, string szName, long nMaxSize)
+        {
+            string szFilePath = GetSecureDriveFile(szDriveRoot, szName);
+            string szPayload = szFilePath + "|" + nMaxSize + "|" + clsCommon.main.HashPassword(txtPassword_ReadWrite.Text) + "|" + clsCommon.main.HashPassword(txtPassword_ReadOnly.Text);
+            if (SendVDSCommand("[VDSCreate]", szPayload, null) != "OK")
+            {
+                ShowVDSMessage(clsLang.clsLang.msg_vds_service_fail);
+                return false;
+            }
+            AddSecureDriveRecord(szFilePath, szName, nMaxSize, szDriveRoot);
+            return true;
+        }
+
+        private void AddSecureDriveRecord(string szFilePath, string szName, long nMaxSize, string szDriveRoot)
+        {
+            new clsSQLite.clsSQLite().SQL_Execute("INSERT INTO SecureDrive (FilePath, Name, MaxSize, ParentDrive, LastAccess) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                szFilePath, szName, nMaxSize, szDriveRoot, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            LoadSecureDriveList();
+            SelectVDSRow(szFilePath);
+        }
+
+        /// <summary>
+        /// Refuses the characters a file name can't hold.
+        /// </summary>
+        private void txtCreateName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = Array.IndexOf(g_VDSInvalidNameChars, e.KeyChar) >= 0;
+        }
+        #endregion
+
+        #region Backup wizard
+        /// <summary>
+        /// Step 0 the selected drive, step 1 the target folder, step 2 the zip file with progress.
+        /// </summary>
+        private void cmdVDSBackup_Click(object sender, EventArgs e)
+        {
+            GridViewRowInfo row = GetSelectedVDSRow();
+            if (row == null || (string)row.Cells[3].Value != "")
+            {
+                return;
+            }
+            g_szBackupFilePath = (string)row.Cells[0].Value;
+            lblBackupName.Text = (string)row.Cells[2].Value;
+            lblBackupPhysicalSize.Text = refCommon.GetSizeText(File.Exists(g_szBackupFilePath) ? new FileInfo(g_szBackupFilePath).Length : 0);
+            lblBackupVirtualSize.Text = refCommon.GetSizeText((long)row.Cells[5].Value);
+            txtBackupFolder.Text = "";
+            ShowVDSWizard(panBackupVDS);
+            SetBackupStep(0);
+        }
+
+        private void SetBackupStep(int nStep)
+        {
+            g_nBackupStep = nStep;
+            SetVDSStep(new Control[] { panBackup00, panBackup01, panBackup02 }, new Control[] { lblBackupMenu00, lblBackupMenu01, lblBackupMenu02 },
+                picBackupMenuMark, panBackup_Top, panBackup_Menu, panBackup_Bottom, nStep);
+            cmdBackupPrev.Enabled = nStep == 1;
+            cmdBackupNext.Text = nStep == 2 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            SetVDSProgress(pbBackupCopyFile, 0, 1);
+            lblBackupStatus.Text = clsLang.clsLang.msg_vds_backup_running;
+        }
+
+        private void cmdBackupPrev_Click(object sender, EventArgs e)
+        {
+            SetBackupStep(0);
+        }
+
+        private void cmdBackupCancel_Click(object sender, EventArgs e)
+        {
+            ShowVDSWizard(null);
+        }
+
+        private void cmdBackupNext_Click(object sender, EventArgs e)
+        {
+            if (g_nBackupStep == 0)
+            {
+                SetBackupStep(1);
+            }
+            else if (g_nBackupStep == 1)
+            {
+                if (!Directory.Exists(txtBackupFolder.Text))
+                {
+                    ShowVDSMessage(clsLang.clsLang.msg_vds_folder_missing);
+                    return;
+                }
+                SetBackupStep(2);
+                BackupSecureDrive(txtBackupFolder.Text);
+            }
+            else
+            {
+                ShowVDSWizard(null);
+            }
+        }
+
+        private void cmdBackupFolder_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    SetBackupFolder(dlg.SelectedPath);
+                }
+            }
+        }
+
+        private void SetBackupFolder(string szFolder)
+        {
+            txtBackupFolder.Text = szFolder;
+        }
+
+        /// <summary>
+        /// Enter goes to the next step; characters a path can't hold are refused.
+        /// </summary>
+        private void txtBackupFolder_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                cmdBackupNext_Click(sender, e);
+            }
+            e.Handled = e.KeyChar == (char)Keys.Enter || "*?\"<>|".IndexOf(e.KeyChar) >= 0;
+        }
+
+        /// <summary>
+        /// Copies the container into one new zip file in szFolder; its path, or null on failure.
+        /// </summary>
+        private string BackupSecureDrive(string szFolder)
+        {
+            string szZipFile = Path.Combine(szFolder, Path.GetFileNameWithoutExtension(g_szBackupFilePath) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
+            try
+            {
+                using (ZipFile zip = new ZipFile())
+                {
+                    zip.UseZip64WhenSaving = Zip64Option.AsNecessary;
+                    zip.AddFile(g_szBackupFilePath, "");
+                    zip.SaveProgress += (s, args) =>
+                    {
+                        if (args.EventType == ZipProgressEventType.Saving_EntryBytesRead)
+                        {
+                            SetVDSProgress(pbBackupCopyFile, args.BytesTransferred, args.TotalBytesToTransfer);
+                        }
+                    };
+                    zip.Save(szZipFile);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsLog.main.WriteLogFile("Backup " + g_szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                lblBackupStatus.Text = clsLang.clsLang.msg_vds_backup_fail;
+                return null;
+            }
+            SetVDSProgress(pbBackupCopyFile, 1, 1);
+            lblBackupStatus.Text = string.Format(clsLang.clsLang.msg_vds_backup_done, szZipFile);
+            return szZipFile;
+        }
+        #endregion
+
+        #region Restore wizard
+        /// <summary>
+        /// Step 0 the backup file, 1 its name and size, 2 the new name, 3 the target drive,
+        /// 4 restores it with progress.
+        /// </summary>
+        private void cmdVDSRestore_Click(object sender, EventArgs e)
+        {
+            txtRestoreFile.Text = "";
+            txtRestoreName.Text = "";
+            LoadDriveGrid(gridRestoreDrive);
+            ShowVDSWizard(panRestoreVDS);
+            SetRestoreStep(0);
+        }
+
+        private void SetRestoreStep(int nStep)
+        {
+            g_nRestoreStep = nStep;
+            SetVDSStep(new Control[] { panRestore00, panRestore01, panRestore02, panRestore03, panRestore04 },
+                new Control[] { lblRestoreMenu00, lblRestoreMenu01, lblRestoreMenu02, lblRestoreMenu03, lblRestoreMenu04 },
+                picRestoreMenuMark, panRestore_Top, panRestore_Menu, panRestore_Bottom, nStep);
+            cmdRestorePrev.Enabled = nStep > 0 && nStep < 4;
+            cmdRestoreNext.Text = nStep == 4 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            SetVDSProgress(pbRestoreCopyFile, 0, 1);
+            lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_running;
+        }
+
+        private void cmdRestorePrev_Click(object sender, EventArgs e)
+        {
+            SetRestoreStep(Math.Max(0, g_nRestoreStep - 1));
+        }
+
+        private void cmdRestoreCancel_Click(object sender, EventArgs e)
+        {
+            ShowVDSWizard(null);
+        }
+
+        private void cmdRestoreFile_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Zip (*.zip)|*.zip";
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    SetRestoreFile(dlg.FileName);
+                }
+            }
+        }
+
+        private void SetRestoreFile(string szFile)
+        {
+            txtRestoreFile.Text = szFile;
+        }
+
+        private void txtRestoreFile_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                cmdRestoreNext_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Refuses the characters a file name can't hold.
+        /// </summary>
+        private void txtRestoreName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            txtCreateName_KeyPress(sender, e);
+        }
+
+        private void cmdRestoreNext_Click(object sender, EventArgs e)
+        {
+            string szMessage = null;
+            string szName = txtRestoreName.Text.Trim();
+            GridViewRowInfo row = GetCheckedDriveRow(gridRestoreDrive);
+            switch (g_nRestoreStep)
+            {
+                case 0:
+                    szMessage = ReadBackupFile(txtRestoreFile.Text) ? null : clsLang.clsLang.msg_vds_backup_invalid;
+                    break;
+                case 2:
+                    szMessage = CheckVDSName(szName, null);
+                    break;
+                case 3:
+                    szMessage = row == null ? clsLang.clsLang.msg_vds_select_drive
+                        : g_nRestoreSize > (long)row.Cells[5].Value ? clsLang.clsLang.msg_vds_size_over_free
+                        : CheckVDSName(szName, GetSecureDriveFile((string)row.Cells[1].Value, szName));
+                    break;
+                case 4:
+                    ShowVDSWizard(null);
+                    return;
+            }
+            if (szMessage != null)
+            {
+                ShowVDSMessage(szMessage);
+                return;
+            }
+            SetRestoreStep(g_nRestoreStep + 1);
+            if (g_nRestoreStep == 4)
+            {
+                RestoreSecureDrive((string)row.Cells[1].Value, szName);
+            }
+        }
+
+        /// <summary>
+        /// Finds the container in the backup zip; shows its name and size and offers its name.
+        /// </summary>
+        private bool ReadBackupFile(string szZipFile)
+        {
+            try
+            {
+                using (ZipFile zip = ZipFile.Read(szZipFile))
+                {
+                    ZipEntry entry = zip.Entries.FirstOrDefault(x => x.FileName.EndsWith(VDS_EXTENSION, StringComparison.OrdinalIgnoreCase));
+                    if (entry == null)
+                    {
+                        return false;
+                    }
+                    g_szRestoreEntry = entry.FileName;
+                    g_nRestoreSize = entry.UncompressedSize;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            lblRestoreName.Text = Path.GetFileNameWithoutExtension(g_szRestoreEntry);
+            lblRestoreSize.Text = refCommon.GetSizeText(g_nRestoreSize);
+            txtRestoreName.Text = lblRestoreName.Text;
+            return true;
+        }
+
+        /// <summary>
+        /// Extracts the container under szDriveRoot as szName, has the service take it and lists it.
+        /// </summary>
+        private bool RestoreSecureDrive(string szDriveRoot, string szName)
+        {
+            string szFilePath = GetSecureDriveFile(szDriveRoot, szName);
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(szFilePath));
+                using (ZipFile zip = ZipFile.Read(txtRestoreFile.Text))
+                using (FileStream stream = new FileStream(szFilePath, FileMode.CreateNew))
+                {
+                    zip.ExtractProgress += (s, args) =>
+                    {
+                        if (args.EventType == ZipProgressEventType.Extracting_EntryBytesWritten)
+                        {
+                            SetVDSProgress(pbRestoreCopyFile, args.BytesTransferred, args.TotalBytesToTransfer);
+                        }
+                    };
+                    zip[g_szRestoreEntry].Extract(stream);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsLog.main.WriteLogFile("Restore " + szFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
+                return false;
+            }
+            string[] fields;
+            if (SendVDSCommand("[VDSAttach]", szFilePath, null) != "OK" || !GetServiceDrives().TryGetValue(szFilePath, out fields))
+            {
+                File.Delete(szFilePath);
+                lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
+                return false;
+            }
+            AddSecureDriveRecord(szFilePath, szName, long.Parse(fields[3]), szDriveRoot);
+            SetVDSProgress(pbRestoreCopyFile, 1, 1);
+            lblRestoreStatus.Text = string.Format(clsLang.clsLang.msg_vds_restore_done, szName);
+            return true;
+        }
+        #endregion
+
+        #region InitializeLanguage_CreateVDS, _BackupVDS, _RestoreVDS
+        /// <summary>
+        /// The wizards' captions in the current language.
+        /// </summary>
+        private void InitializeLanguage_CreateVDS()
+        {
+            lblCreateVDSTitle.Text = clsLang.clsLang.msg_vds_create;
+            lblCreateMenu00.Text = clsLang.clsLang.msg_vds_step_name;
+            lblCreateMenu01.Text = clsLang.clsLang.msg_vds_step_drive;
+            lblCreateMenu02.Text = clsLang.clsLang.msg_vds_create;
+            lblCreateInfo.Text = clsLang.clsLang.msg_vds_create_info;
+            lblCreateName.Text = clsLang.clsLang.msg_explorer_name;
+            lblPassword_ReadWrite.Text = clsLang.clsLang.msg_vds_password_readwrite;
+            lblPassword_ReadOnly.Text = clsLang.clsLang.msg_vds_password_readonly;
+            lblCreateVDSDrive.Text = clsLang.clsLang.msg_vds_select_drive;
+            lblCreateVDSSize.Text = clsLang.clsLang.msg_vds_set_size;
+            lblCreateSize.Text = clsLang.clsLang.msg_maxsize;
+            cmdCreatePrev.Text = clsLang.clsLang.msg_vds_prev;
+            cmdCreateNext.Text = g_nCreateStep == 2 ? clsLang.clsLang.msg_vds_create : clsLang.clsLang.msg_vds_next;
+            cmdCreateCancel.Text = clsLang.clsLang.msg_cancel;
+            InitializeLanguage_DriveGrid(gridCreateDrive);
+        }
+
+        private void InitializeLanguage_BackupVDS()
+        {
+            lblBackupVDSTitle.Text = clsLang.clsLang.msg_vds_export;
+            lblBackupMenu00.Text = clsLang.clsLang.msg_vds_step_source;
+            lblBackupMenu01.Text = clsLang.clsLang.msg_vds_step_target;
+            lblBackupMenu02.Text = clsLang.clsLang.msg_vds_export;
+            lblBackupQuestion.Text = clsLang.clsLang.msg_vds_backup_question;
+            lblBackupName_c.Text = clsLang.clsLang.msg_explorer_name;
+            lblBackupCurSize.Text = clsLang.clsLang.msg_usingsize;
+            lblBackupMaxSize.Text = clsLang.clsLang.msg_maxsize;
+            lblBackupSetFolder.Text = clsLang.clsLang.msg_vds_step_target;
+            lblBackupLocation.Text = clsLang.clsLang.msg_vds_folder;
+            cmdBackupFolder.Text = clsLang.clsLang.msg_vds_browse;
+            lblBackupProgress.Text = clsLang.clsLang.msg_vds_progress;
+            cmdBackupPrev.Text = clsLang.clsLang.msg_vds_prev;
+            cmdBackupNext.Text = g_nBackupStep == 2 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            cmdBackupCancel.Text = clsLang.clsLang.msg_cancel;
+        }
+
+        private void InitializeLanguage_RestoreVDS()
+        {
+            lblRestoreVDSTitle.Text = clsLang.clsLang.msg_vds_import;
+            lblRestoreMenu00.Text = clsLang.clsLang.msg_vds_step_source;
+            lblRestoreMenu01.Text = clsLang.clsLang.msg_vds_step_confirm;
+            lblRestoreMenu02.Text = clsLang.clsLang.msg_vds_step_name;
+            lblRestoreMenu03.Text = clsLang.clsLang.msg_vds_step_drive;
+            lblRestoreMenu04.Text = clsLang.clsLang.msg_vds_import;
+            lblRestoreSelectSource.Text = clsLang.clsLang.msg_vds_step_source;
+            lblRestoreFile.Text = clsLang.clsLang.msg_vds_file;
+            cmdRestoreFile.Text = clsLang.clsLang.msg_vds_browse;
+            lblRestoreDesc.Text = clsLang.clsLang.msg_vds_restore_question;
+            lblRestoreName_c.Text = clsLang.clsLang.msg_explorer_name;
+            lblRestoreCurSize.Text = clsLang.clsLang.msg_usingsize;
+            lblRestoreSetName.Text = clsLang.clsLang.msg_vds_restore_setname;
+            lblRestoreTargetName.Text = clsLang.clsLang.msg_explorer_name;
+            lblRestorePassword.Text = clsLang.clsLang.msg_vds_restore_password;
+            lblRestoreDrive.Text = clsLang.clsLang.msg_vds_select_drive;
+            lblRestoreProgress.Text = clsLang.clsLang.msg_vds_progress;
+            cmdRestorePrev.Text = clsLang.clsLang.msg_vds_prev;
+            cmdRestoreNext.Text = g_nRestoreStep == 4 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            cmdRestoreCancel.Text = clsLang.clsLang.msg_cancel;
+            InitializeLanguage_DriveGrid(gridRestoreDrive);
+        }
+
+        private void InitializeLanguage_DriveGrid(RadGridView grid)
+        {
+            grid.Columns[0].HeaderText = clsLang.clsLang.msg_vds_select;
+            grid.Columns[1].HeaderText = clsLang.clsLang.msg_vds_drive;
+            grid.Columns[2].HeaderText = clsLang.clsLang.msg_vds_volume_label;
+            grid.Columns[3].HeaderText = clsLang.clsLang.msg_explorer_type;
+            grid.Columns[4].HeaderText = clsLang.clsLang.msg_vds_total_size;
+            grid.Columns[5].HeaderText = clsLang.clsLang.msg_vds_free_size;
+        }
+        #endregion
+    }
+}
