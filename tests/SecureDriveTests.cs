@@ -1,0 +1,205 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Ionic.Zip;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace FolderProtect.Tests
+{
+    public class SecureDriveTests : IDisposable
+    {
+        private readonly FPMain form;
+        private readonly string szRoot = Path.Combine(Path.GetTempPath(), "vds-" + Guid.NewGuid().ToString("N"));
+
+        public SecureDriveTests()
+        {
+            TestEnvironment.Init();
+            Directory.CreateDirectory(szRoot);
+            form = TestEnvironment.CreateMainForm();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            Directory.Delete(szRoot, true);
+        }
+
+        private object Call(string szMethod, params object[] args)
+        {
+            return TestEnvironment.Call(form, szMethod, args);
+        }
+
+        private void Click(string szHandler)
+        {
+            Call(szHandler, null, EventArgs.Empty);
+        }
+
+        private void SetText(string szControl, string szText)
+        {
+            TestEnvironment.Get<Control>(form, szControl).Text = szText;
+        }
+
+        private RadGridView Grid(string szGrid)
+        {
+            return TestEnvironment.Get<RadGridView>(form, szGrid);
+        }
+
+        private GridViewRowInfo ListedRow(string szFilePath)
+        {
+            return Grid("gridVDS").Rows.FirstOrDefault(x => (string)x.Cells[0].Value == szFilePath);
+        }
+
+        // The test's temp folder stands for the drive, so nothing is written to a disk root.
+        private void PickTestDrive(string szGrid)
+        {
+            RadGridView grid = Grid(szGrid);
+            grid.Rows.Clear();
+            Call("AddDriveRow", grid, szRoot, "Test", "Fixed", 100L << 30, 50L << 30);
+            grid.Rows[0].Cells[0].Value = true;
+        }
+
+        private static string NewName()
+        {
+            return "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private string CreateDrive(string szName)
+        {
+            Click("cmdVDSCreate_Click");
+            SetText("txtCreateName", szName);
+            SetText("txtPassword_ReadWrite", "rw-pass");
+            SetText("txtPassword_ReadOnly", "ro-pass");
+            Click("cmdCreateNext_Click");
+            PickTestDrive("gridCreateDrive");
+            Click("cmdCreateNext_Click");
+            Click("cmdCreateNext_Click");
+            return Path.Combine(szRoot, "FPSecureDrive", szName + ".fpv");
+        }
+
+        private string Backup(string szFilePath, string szFolder)
+        {
+            Call("SelectVDSRow", szFilePath);
+            Click("cmdVDSBackup_Click");
+            Click("cmdBackupNext_Click");
+            Call("SetBackupFolder", szFolder);
+            Click("cmdBackupNext_Click");
+            return Directory.GetFiles(szFolder, "*.zip").Single();
+        }
+
+        [Fact]
+        public void Create_MakesTheContainerAndListsIt()
+        {
+            string szFilePath = CreateDrive(NewName());
+
+            Assert.True(File.Exists(szFilePath));
+            Assert.NotNull(ListedRow(szFilePath));
+            Assert.False(TestEnvironment.Get<Control>(form, "panCreateVDS").Visible);
+        }
+
+        [Fact]
+        public void Create_MissingNameOrDriveStopsNext()
+        {
+            TestEnvironment.AutoAnswer(DialogResult.OK);
+            Click("cmdVDSCreate_Click");
+            SetText("txtPassword_ReadWrite", "a");
+            SetText("txtPassword_ReadOnly", "b");
+            Click("cmdCreateNext_Click");
+            Assert.Equal(0, TestEnvironment.Get<int>(form, "g_nCreateStep"));
+            Assert.Contains(clsLang.clsLang.msg_vds_name_empty, TestEnvironment.Messages);
+
+            SetText("txtCreateName", NewName());
+            Click("cmdCreateNext_Click");
+            Grid("gridCreateDrive").Rows.Clear();
+            Click("cmdCreateNext_Click");
+            Assert.Equal(1, TestEnvironment.Get<int>(form, "g_nCreateStep"));
+            Assert.Contains(clsLang.clsLang.msg_vds_select_drive, TestEnvironment.Messages);
+        }
+
+        [Fact]
+        public void Open_TakesEitherPasswordRefusesAWrongOneAndCloses()
+        {
+            TestEnvironment.AutoAnswer(DialogResult.OK);
+            string szFilePath = CreateDrive(NewName());
+
+            Assert.Equal("FAIL", Call("OpenSecureDrive", szFilePath, "wrong"));
+            Assert.Contains(clsLang.clsLang.msg_vds_wrong_password, TestEnvironment.Messages);
+            Assert.Equal("", ListedRow(szFilePath).Cells[3].Value);
+
+            Assert.Equal("RO", Call("OpenSecureDrive", szFilePath, "ro-pass"));
+            Assert.Equal("RO", ListedRow(szFilePath).Cells[3].Value);
+            Assert.NotEqual("", ListedRow(szFilePath).Cells[1].Value);
+
+            Call("SelectVDSRow", szFilePath);
+            Click("cmdVDSClose_Click");
+            Assert.Equal("", ListedRow(szFilePath).Cells[3].Value);
+
+            Assert.Equal("RW", Call("OpenSecureDrive", szFilePath, "rw-pass"));
+        }
+
+        [Fact]
+        public void RenameAndDelete()
+        {
+            TestEnvironment.AutoAnswer(DialogResult.Yes);
+            string szOther = CreateDrive(NewName());
+            string szFilePath = CreateDrive(NewName());
+            string szName = NewName();
+
+            Assert.False((bool)Call("RenameSecureDrive", szFilePath, (string)ListedRow(szOther).Cells[2].Value));
+            Assert.True((bool)Call("RenameSecureDrive", szFilePath, szName));
+            string szNewPath = Path.Combine(Path.GetDirectoryName(szFilePath), szName + ".fpv");
+            Assert.False(File.Exists(szFilePath));
+            Assert.True(File.Exists(szNewPath));
+            Assert.Equal(szName, ListedRow(szNewPath).Cells[2].Value);
+
+            Call("SelectVDSRow", szNewPath);
+            Click("cmdVDSDelete_Click");
+            Assert.Null(ListedRow(szNewPath));
+            Assert.False(File.Exists(szNewPath));
+            Assert.NotNull(ListedRow(szOther));
+        }
+
+        [Fact]
+        public void Backup_ZipHoldsTheContainer()
+        {
+            string szFilePath = CreateDrive(NewName());
+
+            string szZip = Backup(szFilePath, szRoot);
+
+            using (ZipFile zip = ZipFile.Read(szZip))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                zip[Path.GetFileName(szFilePath)].Extract(stream);
+                Assert.Equal(File.ReadAllBytes(szFilePath), stream.ToArray());
+            }
+        }
+
+        [Fact]
+        public void Restore_UnderANewNameListsTheSameContent()
+        {
+            TestEnvironment.AutoAnswer(DialogResult.OK);
+            string szOriginalName = NewName();
+            string szFilePath = CreateDrive(szOriginalName);
+            string szZip = Backup(szFilePath, szRoot);
+            string szName = NewName();
+
+            Click("cmdVDSRestore_Click");
+            Call("SetRestoreFile", szZip);
+            Click("cmdRestoreNext_Click");
+            Click("cmdRestoreNext_Click");
+            Assert.Equal(szOriginalName, TestEnvironment.Get<Control>(form, "txtRestoreName").Text);
+            Click("cmdRestoreNext_Click");
+            Assert.Contains(clsLang.clsLang.msg_vds_name_in_use, TestEnvironment.Messages);
+            SetText("txtRestoreName", szName);
+            Click("cmdRestoreNext_Click");
+            PickTestDrive("gridRestoreDrive");
+            Click("cmdRestoreNext_Click");
+
+            string szRestored = Path.Combine(szRoot, "FPSecureDrive", szName + ".fpv");
+            Assert.Equal(File.ReadAllBytes(szFilePath), File.ReadAllBytes(szRestored));
+            Assert.Equal(szName, ListedRow(szRestored).Cells[2].Value);
+            Assert.Equal("RW", Call("OpenSecureDrive", szRestored, "rw-pass"));
+        }
+    }
+}
