@@ -22,7 +22,6 @@ namespace FolderProtect.Tests
 
         public void Dispose()
         {
-            form.Dispose();
             Directory.Delete(szRoot, true);
         }
 
@@ -38,7 +37,8 @@ namespace FolderProtect.Tests
 
         private void SetText(string szControl, string szText)
         {
-            TestEnvironment.Get<Control>(form, szControl).Text = szText;
+            Control control = TestEnvironment.Get<Control>(form, szControl);
+            TestEnvironment.UI(() => control.Text = szText);
         }
 
         private RadGridView Grid(string szGrid)
@@ -46,18 +46,21 @@ namespace FolderProtect.Tests
             return TestEnvironment.Get<RadGridView>(form, szGrid);
         }
 
-        private GridViewRowInfo ListedRow(string szFilePath)
+        // The listed row's cells, or null when it is not listed.
+        private object[] ListedRow(string szFilePath)
         {
-            return Grid("gridVDS").Rows.FirstOrDefault(x => (string)x.Cells[0].Value == szFilePath);
+            RadGridView grid = Grid("gridVDS");
+            return TestEnvironment.UI(() => grid.Rows.Where(x => (string)x.Cells[0].Value == szFilePath)
+                .Select(x => Enumerable.Range(0, 8).Select(i => x.Cells[i].Value).ToArray()).FirstOrDefault());
         }
 
         // The test's temp folder stands for the drive, so nothing is written to a disk root.
         private void PickTestDrive(string szGrid)
         {
             RadGridView grid = Grid(szGrid);
-            grid.Rows.Clear();
+            TestEnvironment.UI(() => grid.Rows.Clear());
             Call("AddDriveRow", grid, szRoot, "Test", "Fixed", 100L << 30, 50L << 30);
-            grid.Rows[0].Cells[0].Value = true;
+            TestEnvironment.UI(() => grid.Rows[0].Cells[0].Value = true);
         }
 
         private static string NewName()
@@ -95,7 +98,8 @@ namespace FolderProtect.Tests
 
             Assert.True(File.Exists(szFilePath));
             Assert.NotNull(ListedRow(szFilePath));
-            Assert.False(TestEnvironment.Get<Control>(form, "panCreateVDS").Visible);
+            Control panCreateVDS = TestEnvironment.Get<Control>(form, "panCreateVDS");
+            Assert.False(TestEnvironment.UI(() => panCreateVDS.Visible));
         }
 
         [Fact]
@@ -111,7 +115,8 @@ namespace FolderProtect.Tests
 
             SetText("txtCreateName", NewName());
             Click("cmdCreateNext_Click");
-            Grid("gridCreateDrive").Rows.Clear();
+            RadGridView grid = Grid("gridCreateDrive");
+            TestEnvironment.UI(() => grid.Rows.Clear());
             Click("cmdCreateNext_Click");
             Assert.Equal(1, TestEnvironment.Get<int>(form, "g_nCreateStep"));
             Assert.Contains(clsLang.clsLang.msg_vds_select_drive, TestEnvironment.Messages);
@@ -125,15 +130,15 @@ namespace FolderProtect.Tests
 
             Assert.Equal("FAIL", Call("OpenSecureDrive", szFilePath, "wrong"));
             Assert.Contains(clsLang.clsLang.msg_vds_wrong_password, TestEnvironment.Messages);
-            Assert.Equal("", ListedRow(szFilePath).Cells[3].Value);
+            Assert.Equal("", ListedRow(szFilePath)[3]);
 
             Assert.Equal("RO", Call("OpenSecureDrive", szFilePath, "ro-pass"));
-            Assert.Equal("RO", ListedRow(szFilePath).Cells[3].Value);
-            Assert.NotEqual("", ListedRow(szFilePath).Cells[1].Value);
+            Assert.Equal("RO", ListedRow(szFilePath)[3]);
+            Assert.NotEqual("", ListedRow(szFilePath)[1]);
 
             Call("SelectVDSRow", szFilePath);
             Click("cmdVDSClose_Click");
-            Assert.Equal("", ListedRow(szFilePath).Cells[3].Value);
+            Assert.Equal("", ListedRow(szFilePath)[3]);
 
             Assert.Equal("RW", Call("OpenSecureDrive", szFilePath, "rw-pass"));
         }
@@ -146,12 +151,12 @@ namespace FolderProtect.Tests
             string szFilePath = CreateDrive(NewName());
             string szName = NewName();
 
-            Assert.False((bool)Call("RenameSecureDrive", szFilePath, (string)ListedRow(szOther).Cells[2].Value));
+            Assert.False((bool)Call("RenameSecureDrive", szFilePath, (string)ListedRow(szOther)[2]));
             Assert.True((bool)Call("RenameSecureDrive", szFilePath, szName));
             string szNewPath = Path.Combine(Path.GetDirectoryName(szFilePath), szName + ".fpv");
             Assert.False(File.Exists(szFilePath));
             Assert.True(File.Exists(szNewPath));
-            Assert.Equal(szName, ListedRow(szNewPath).Cells[2].Value);
+            Assert.Equal(szName, ListedRow(szNewPath)[2]);
 
             Call("SelectVDSRow", szNewPath);
             Click("cmdVDSDelete_Click");
@@ -188,7 +193,8 @@ namespace FolderProtect.Tests
             Call("SetRestoreFile", szZip);
             Click("cmdRestoreNext_Click");
             Click("cmdRestoreNext_Click");
-            Assert.Equal(szOriginalName, TestEnvironment.Get<Control>(form, "txtRestoreName").Text);
+            Control txtRestoreName = TestEnvironment.Get<Control>(form, "txtRestoreName");
+            Assert.Equal(szOriginalName, TestEnvironment.UI(() => txtRestoreName.Text));
             Click("cmdRestoreNext_Click");
             Assert.Contains(clsLang.clsLang.msg_vds_name_in_use, TestEnvironment.Messages);
             SetText("txtRestoreName", szName);
@@ -198,7 +204,7 @@ namespace FolderProtect.Tests
 
             string szRestored = Path.Combine(szRoot, "FPSecureDrive", szName + ".fpv");
             Assert.Equal(File.ReadAllBytes(szFilePath), File.ReadAllBytes(szRestored));
-            Assert.Equal(szName, ListedRow(szRestored).Cells[2].Value);
+            Assert.Equal(szName, ListedRow(szRestored)[2]);
             Assert.Equal("RW", Call("OpenSecureDrive", szRestored, "rw-pass"));
         }
     }
