@@ -172,8 +172,9 @@ namespace FolderProtect
             if (nStep == 2)
             {
                 GridViewRowInfo row = GetCheckedDriveRow(gridCreateDrive);
-                lblCreateStatus.Text = string.Format(clsLang.clsLang.msg_vds_create_summary, txtCreateName.Text.Trim(),
-                    row.Cells[1].Value, refCommon.GetSizeText((long)txtCreateSize.Value * VDS_GB));
+                lblCreateStatus.Text = clsLang.clsLang.msg_vds_create_summary + "\n\n" + clsLang.clsLang.msg_explorer_name + ": " + txtCreateName.Text.Trim()
+                    + "\n" + clsLang.clsLang.msg_vds_drive + ": " + row.Cells[1].Value
+                    + "\n" + clsLang.clsLang.msg_maxsize + ": " + refCommon.GetSizeText((long)txtCreateSize.Value * VDS_GB);
             }
         }
 

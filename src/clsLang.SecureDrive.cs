@@ -45,7 +45,7 @@ namespace clsLang
         public static string msg_vds_select_drive = "Select the drive that keeps the data file.";
         public static string msg_vds_set_size = "Set the maximum size of the secure drive (1 - 32 GB).";
         public static string msg_vds_size_over_free = "The drive has not enough free space.";
-        public static string msg_vds_create_summary = "All is prepared. Create the secure drive?\n\nName: {0}\nDrive: {1}\nMaximum size: {2}";
+        public static string msg_vds_create_summary = "All is prepared. Create the secure drive?";
         public static string msg_vds_backup_question = "Do you want to back up the following secure drive?";
         public static string msg_vds_backup_running = "Backing up the secure drive...";
         public static string msg_vds_backup_done = "The backup is saved in {0}.";
