@@ -382,7 +382,7 @@ namespace FolderProtect
             }
             catch (Exception ex)
             {
-                clsLog.main.WriteLogFile("Backup " + g_szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                new clsLog.main().WriteLogFile("Backup " + g_szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
                 lblBackupStatus.Text = clsLang.clsLang.msg_vds_backup_fail;
                 return null;
             }
@@ -548,7 +548,7 @@ namespace FolderProtect
             }
             catch (Exception ex)
             {
-                clsLog.main.WriteLogFile("Restore " + szFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                new clsLog.main().WriteLogFile("Restore " + szFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
                 lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
                 return false;
             }
