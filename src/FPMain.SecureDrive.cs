@@ -30,6 +30,8 @@ namespace FolderProtect
             gridVDS.MasterTemplate.EnableCustomSorting = true;
             gridCreateDrive.MasterTemplate.EnableCustomSorting = true;
             gridRestoreDrive.MasterTemplate.EnableCustomSorting = true;
+            txtPassword_ReadWrite.PasswordChar = '*';
+            txtPassword_ReadOnly.PasswordChar = '*';
             ShowVDSWizard(null);
             LoadSecureDriveList();
             tmrVDS.Interval = 3000;
@@ -47,7 +49,7 @@ namespace FolderProtect
             string szResponse = "";
             List<string> listResult = new List<string>();
             clsPIPE.Main pipe = new clsPIPE.Main();
-            if (!pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 3000, szCommand + "\n" + szPayload, ref szResponse, ref listResult))
+            if (!pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 1000, szCommand + "\n" + szPayload, ref szResponse, ref listResult))
             {
                 return "FAIL";
             }
@@ -170,9 +172,15 @@ namespace FolderProtect
             UpdateVDSButtons();
         }
 
+        /// <summary>
+        /// Refreshes only while the page is seen: each refresh waits for the service.
+        /// </summary>
         private void tmrVDS_Tick(object sender, EventArgs e)
         {
-            RefreshSecureDriveState();
+            if (Visible && panMain.Visible && mainPage.SelectedPage == mainPage_SecureDrive)
+            {
+                RefreshSecureDriveState();
+            }
         }
         #endregion
 
