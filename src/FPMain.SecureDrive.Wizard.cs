@@ -432,7 +432,7 @@ namespace FolderProtect
         {
             using (OpenFileDialog dlg = new OpenFileDialog())
             {
-                dlg.Filter = "Zip (*.zip)|*.zip";
+                dlg.Filter = clsLang.clsLang.msg_vds_zip_filter;
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     SetRestoreFile(dlg.FileName);

@@ -57,6 +57,7 @@ namespace clsLang
         public static string msg_vds_restore_running = "Restoring the secure drive...";
         public static string msg_vds_restore_done = "The secure drive \"{0}\" is restored.";
         public static string msg_vds_restore_fail = "The restore failed.";
+        public static string msg_vds_zip_filter = "Backup files (*.zip)|*.zip";
         public static string msg_vds_backup_invalid = "This is not a backup file of a secure drive.";
     }
 }
