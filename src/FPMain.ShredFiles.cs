@@ -279,7 +279,7 @@ namespace FolderProtect
                         fs.Write(buffer, 0, buffer.Length);
                 }
             }
-            catch (IOException)
+            catch (IOException) when (File.Exists(szTempFile))
             {
                 // the drive is full
             }
@@ -312,21 +312,19 @@ namespace FolderProtect
                 return true;
 
             int nFailed = failed.Count;
-            foreach (string szFile in Directory.GetFiles(szPath, "*", SearchOption.AllDirectories))
-                ShredFile(szFile, failed);
-            if (failed.Count > nFailed)
-                return false;
             try
             {
-                Directory.Delete(szPath, true);
-                return true;
+                foreach (string szFile in Directory.GetFiles(szPath, "*", SearchOption.AllDirectories))
+                    ShredFile(szFile, failed);
+                if (failed.Count == nFailed)
+                    Directory.Delete(szPath, true);
             }
             catch (Exception ex)
             {
                 new clsLog.main().WriteLogFile("Shred " + szPath + ": " + ex.Message, clsLog.main.LogType.Error);
                 failed.Add(szPath);
-                return false;
             }
+            return failed.Count == nFailed;
         }
         #endregion
 
