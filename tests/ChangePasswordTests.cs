@@ -8,11 +8,13 @@ namespace FolderProtect.Tests
 {
     public class ChangePasswordTests
     {
-        private static void Type(FPMain form, string szCurrent, string szNew, string szConfirm)
+        private static T F<T>(FPMain form, string szName) => TestEnvironment.Get<T>(form, szName);
+
+        private static void Change(FPMain form, string szCurrent, string szNew, string szConfirm)
         {
-            TestEnvironment.Get<RadTextBox>(form, "txtCurPassword").Text = szCurrent;
-            TestEnvironment.Get<RadTextBox>(form, "txtPassword").Text = szNew;
-            TestEnvironment.Get<RadTextBox>(form, "txtPasswordConfirm").Text = szConfirm;
+            F<RadTextBox>(form, "txtCurPassword").Text = szCurrent;
+            F<RadTextBox>(form, "txtPassword").Text = szNew;
+            F<RadTextBox>(form, "txtPasswordConfirm").Text = szConfirm;
             TestEnvironment.Call(form, "cmdChangePassword_Click", null, EventArgs.Empty);
         }
 
@@ -20,57 +22,54 @@ namespace FolderProtect.Tests
         public void ChangePassword_RefusesWrongOrMismatch_StoresHashAndAcceptsIt()
         {
             TestEnvironment.Init();
-            TestEnvironment.AutoAnswer(DialogResult.OK);
             var sqlite = new clsSQLite.clsSQLite();
             sqlite.SetConfig("Password", clsCommon.main.HashPassword("old"));
-            using (FPMain form = TestEnvironment.CreateMainForm())
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.AutoAnswer(DialogResult.OK);
+            TestEnvironment.UI(() =>
             {
-                TestEnvironment.Get<RadTextBox>(form, "txtPassword").Text = "a";
-                TestEnvironment.Get<RadTextBox>(form, "txtPasswordConfirm").Text = "a";
-                Assert.False(TestEnvironment.Get<RadButton>(form, "cmdChangePassword").Enabled);
+                F<RadTextBox>(form, "txtPassword").Text = "a";
+                F<RadTextBox>(form, "txtPasswordConfirm").Text = "a";
+                Assert.False(F<RadButton>(form, "cmdChangePassword").Enabled);
 
-                TestEnvironment.Messages.Clear();
-                Type(form, "wrong", "new1", "new1");
-                Type(form, "old", "new1", "new2");
+                Change(form, "wrong", "new1", "new1");
+                Change(form, "old", "new1", "new2");
                 Assert.Equal(new[] { clsLang.clsLang.msg_password_wrong_current, clsLang.clsLang.msg_password_not_match }, TestEnvironment.Messages);
                 Assert.Equal(clsCommon.main.HashPassword("old"), sqlite.GetConfig("Password", ""));
 
-                TestEnvironment.Get<RadCheckBox>(form, "chkSavePassword").Checked = true;
-                Type(form, "old", "new1", "new1");
+                F<RadCheckBox>(form, "chkSavePassword").Checked = true;
+                Change(form, "old", "new1", "new1");
                 string szHash = clsCommon.main.HashPassword("new1");
                 Assert.Equal(szHash, sqlite.GetConfig("Password", ""));
-                Assert.Equal("", TestEnvironment.Get<RadTextBox>(form, "txtPassword").Text);
-                var request = TestEnvironment.Web.Requests.Last(r => r.Key.Trim('/') == "password").Value;
-                Assert.Equal(szHash, (string)request["Password"]);
+                Assert.Equal("", F<RadTextBox>(form, "txtPassword").Text);
+                Assert.Equal(szHash, (string)TestEnvironment.Web.Requests.Last(r => r.Key == "password").Value["Password"]);
 
-                Type(form, "new1", "new2", "new2");
+                Change(form, "new1", "new2", "new2");
                 Assert.True(new clsCommon.main().CheckPassword("new2"));
-            }
+            });
         }
 
         [Fact]
         public void UpdateEMail_RefusesMalformed_SendsAndStoresGoodOne()
         {
-            TestEnvironment.Init();
+            FPMain form = TestEnvironment.CreateMainForm();
             TestEnvironment.AutoAnswer(DialogResult.OK);
-            using (FPMain form = TestEnvironment.CreateMainForm())
+            TestEnvironment.UI(() =>
             {
-                var txtUpdateEMail = TestEnvironment.Get<RadTextBox>(form, "txtUpdateEMail");
-                int nRequests = TestEnvironment.Web.Requests.Count(r => r.Key.Trim('/') == "email");
-                TestEnvironment.Messages.Clear();
-                txtUpdateEMail.Text = "name.example";
+                int nRequests = TestEnvironment.Web.Requests.Count(r => r.Key == "email");
+                F<RadTextBox>(form, "txtUpdateEMail").Text = "name.example";
                 TestEnvironment.Call(form, "cmdUpdateEMail_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { clsLang.clsLang.msg_email_invalid }, TestEnvironment.Messages);
-                Assert.Equal(nRequests, TestEnvironment.Web.Requests.Count(r => r.Key.Trim('/') == "email"));
+                Assert.Equal(nRequests, TestEnvironment.Web.Requests.Count(r => r.Key == "email"));
 
-                txtUpdateEMail.Text = "user@mail.example";
-                Assert.True(TestEnvironment.Get<RadButton>(form, "cmdUpdateEMail").Enabled);
+                F<RadTextBox>(form, "txtUpdateEMail").Text = "user@mail.example";
+                Assert.True(F<RadButton>(form, "cmdUpdateEMail").Enabled);
                 TestEnvironment.Call(form, "cmdUpdateEMail_Click", null, EventArgs.Empty);
-                var request = TestEnvironment.Web.Requests.Last(r => r.Key.Trim('/') == "email").Value;
+                var request = TestEnvironment.Web.Requests.Last(r => r.Key == "email").Value;
                 Assert.Equal("user@mail.example", (string)request["EMail"]);
                 Assert.Equal(clsGlobal.clsGlobal.g_SerialNo, (string)request["SerialNo"]);
                 Assert.Equal("user@mail.example", new clsSQLite.clsSQLite().GetConfig("EMail", ""));
-            }
+            });
         }
     }
 }

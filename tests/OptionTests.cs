@@ -8,11 +8,11 @@ namespace FolderProtect.Tests
 {
     public class OptionTests
     {
-        private const string szRunKey = @"Software\Microsoft\Windows\CurrentVersion\Run";
+        private static T F<T>(FPMain form, string szName) => TestEnvironment.Get<T>(form, szName);
 
         private static object RunValue()
         {
-            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(szRunKey))
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run"))
             {
                 return key.GetValue(clsGlobal.clsGlobal.g_ProcessName);
             }
@@ -21,80 +21,80 @@ namespace FolderProtect.Tests
         [Fact]
         public void AutoRun_WritesAndRemovesRunValue()
         {
-            TestEnvironment.Init();
-            using (FPMain form = TestEnvironment.CreateMainForm())
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() =>
             {
-                var chkAutoRun = TestEnvironment.Get<RadCheckBox>(form, "chkAutoRun");
-                chkAutoRun.Checked = true;
-                Assert.True(TestEnvironment.Get<RadButton>(form, "cmdOptionApply").Enabled);
+                F<RadCheckBox>(form, "chkAutoRun").Checked = true;
+                Assert.True(F<RadButton>(form, "cmdOptionApply").Enabled);
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.NotNull(RunValue());
 
-                chkAutoRun.Checked = false;
+                F<RadCheckBox>(form, "chkAutoRun").Checked = false;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.Null(RunValue());
-            }
+            });
         }
 
         [Fact]
         public void Language_SwitchChangesCaptions()
         {
-            TestEnvironment.Init();
-            using (FPMain form = TestEnvironment.CreateMainForm())
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() =>
             {
-                var cboLanguage = TestEnvironment.Get<RadDropDownList>(form, "cboLanguage");
-                var chkAutoRun = TestEnvironment.Get<RadCheckBox>(form, "chkAutoRun");
+                RadCheckBox chkAutoRun = F<RadCheckBox>(form, "chkAutoRun");
                 string szEnglish = chkAutoRun.Text;
                 try
                 {
-                    cboLanguage.SelectedIndex = 1;
+                    F<RadDropDownList>(form, "cboLanguage").SelectedIndex = 1;
                     Assert.NotEqual("en", new clsSQLite.clsSQLite().GetConfig("LanguageCode", "en"));
                     Assert.NotEqual(szEnglish, chkAutoRun.Text);
                     Assert.Equal(clsLang.clsLang.msg_restart_msg_01, chkAutoRun.Text);
                 }
                 finally
                 {
-                    cboLanguage.SelectedIndex = 0;
+                    F<RadDropDownList>(form, "cboLanguage").SelectedIndex = 0;
                 }
                 Assert.Equal(szEnglish, chkAutoRun.Text);
-            }
+            });
         }
 
         [Fact]
         public void Options_AppliedAreReadBack_HotKeyNeedsModifier()
         {
-            TestEnvironment.Init();
             TestEnvironment.AutoAnswer(DialogResult.OK);
-            using (FPMain form = TestEnvironment.CreateMainForm())
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() =>
             {
-                TestEnvironment.Get<RadCheckBox>(form, "chkUsingIdleTime").Checked = true;
-                TestEnvironment.Get<RadSpinEditor>(form, "intIdleTime").Value = 30;
-                TestEnvironment.Get<RadCheckBox>(form, "chkUsingHotKey").Checked = true;
-                TestEnvironment.Get<RadCheckBox>(form, "chkCtrl").Checked = false;
-                TestEnvironment.Get<RadCheckBox>(form, "chkAlt").Checked = false;
-                TestEnvironment.Get<RadCheckBox>(form, "chkShift").Checked = false;
-                TestEnvironment.Messages.Clear();
+                F<RadCheckBox>(form, "chkUsingIdleTime").Checked = true;
+                F<RadSpinEditor>(form, "intIdleTime").Value = 30;
+                F<RadCheckBox>(form, "chkUsingHotKey").Checked = true;
+                F<RadCheckBox>(form, "chkCtrl").Checked = false;
+                F<RadCheckBox>(form, "chkAlt").Checked = false;
+                F<RadCheckBox>(form, "chkShift").Checked = false;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { clsLang.clsLang.msg_hotkey_need_modifier }, TestEnvironment.Messages);
+                Assert.True(F<RadButton>(form, "cmdOptionApply").Enabled);
 
-                TestEnvironment.Get<RadCheckBox>(form, "chkAlt").Checked = true;
-                TestEnvironment.Get<RadDropDownList>(form, "cboHotKey").SelectedIndex = 7;
+                F<RadCheckBox>(form, "chkAlt").Checked = true;
+                F<RadDropDownList>(form, "cboHotKey").SelectedIndex = 7;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
-                Assert.False(TestEnvironment.Get<RadButton>(form, "cmdOptionApply").Enabled);
+                Assert.False(F<RadButton>(form, "cmdOptionApply").Enabled);
 
-                TestEnvironment.Get<RadSpinEditor>(form, "intIdleTime").Value = 45;
+                F<RadSpinEditor>(form, "intIdleTime").Value = 45;
                 TestEnvironment.Call(form, "cmdOptionCancel_Click", null, EventArgs.Empty);
-                Assert.Equal(30, TestEnvironment.Get<RadSpinEditor>(form, "intIdleTime").Value);
-            }
-            using (FPMain form = TestEnvironment.CreateMainForm())
+                Assert.Equal(30m, F<RadSpinEditor>(form, "intIdleTime").Value);
+            });
+
+            form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() =>
             {
-                Assert.True(TestEnvironment.Get<RadCheckBox>(form, "chkUsingIdleTime").Checked);
-                Assert.Equal(30, TestEnvironment.Get<RadSpinEditor>(form, "intIdleTime").Value);
-                Assert.True(TestEnvironment.Get<RadCheckBox>(form, "chkUsingHotKey").Checked);
-                Assert.True(TestEnvironment.Get<RadCheckBox>(form, "chkAlt").Checked);
-                Assert.False(TestEnvironment.Get<RadCheckBox>(form, "chkCtrl").Checked);
-                Assert.Equal(7, TestEnvironment.Get<RadDropDownList>(form, "cboHotKey").SelectedIndex);
-            }
+                Assert.True(F<RadCheckBox>(form, "chkUsingIdleTime").Checked);
+                Assert.Equal(30m, F<RadSpinEditor>(form, "intIdleTime").Value);
+                Assert.True(F<RadCheckBox>(form, "chkUsingHotKey").Checked);
+                Assert.True(F<RadCheckBox>(form, "chkAlt").Checked);
+                Assert.False(F<RadCheckBox>(form, "chkCtrl").Checked);
+                Assert.Equal(7, F<RadDropDownList>(form, "cboHotKey").SelectedIndex);
+            });
         }
     }
 }
