@@ -52,7 +52,7 @@ namespace FolderProtect
             txtPasswordConfirm.Text = "";
 
             string szMessage = clsLang.clsLang.msg_password_changed;
-            if (chkSavePassword.Checked)
+            if (chkSavePassword.IsChecked)
             {
                 JObject response = null;
                 if (!refCommon.SendToWebServer("password", new { SerialNo = clsGlobal.clsGlobal.g_SerialNo, Password = szHash }, ref response))

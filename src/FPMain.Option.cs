@@ -80,13 +80,13 @@ namespace FolderProtect
         {
             clsSQLite.clsSQLite sqlite = new clsSQLite.clsSQLite();
             bOptionLoading = true;
-            chkAutoRun.Checked = sqlite.GetConfig("Option.AutoRun", "0") == "1";
-            chkUsingIdleTime.Checked = sqlite.GetConfig("Option.UsingIdleTime", "0") == "1";
+            chkAutoRun.IsChecked = sqlite.GetConfig("Option.AutoRun", "0") == "1";
+            chkUsingIdleTime.IsChecked = sqlite.GetConfig("Option.UsingIdleTime", "0") == "1";
             intIdleTime.Value = Math.Min(1440, Math.Max(0, int.Parse(sqlite.GetConfig("Option.IdleTime", "10"))));
-            chkUsingHotKey.Checked = sqlite.GetConfig("Option.UsingHotKey", "0") == "1";
-            chkCtrl.Checked = sqlite.GetConfig("Option.HotKeyCtrl", "1") == "1";
-            chkAlt.Checked = sqlite.GetConfig("Option.HotKeyAlt", "0") == "1";
-            chkShift.Checked = sqlite.GetConfig("Option.HotKeyShift", "1") == "1";
+            chkUsingHotKey.IsChecked = sqlite.GetConfig("Option.UsingHotKey", "0") == "1";
+            chkCtrl.IsChecked = sqlite.GetConfig("Option.HotKeyCtrl", "1") == "1";
+            chkAlt.IsChecked = sqlite.GetConfig("Option.HotKeyAlt", "0") == "1";
+            chkShift.IsChecked = sqlite.GetConfig("Option.HotKeyShift", "1") == "1";
             cboHotKey.SelectedIndex = Math.Max(0, Array.IndexOf(szHotKeys, sqlite.GetConfig("Option.HotKey", "F")));
             cboLanguage.SelectedIndex = lstLanguage.FindIndex(x => x[0] == clsLang.clsLang.g_LanguageCode);
             EnableOptionControls();
@@ -100,10 +100,10 @@ namespace FolderProtect
         /// </summary>
         private void ApplyOption()
         {
-            nIdleMinutes = chkUsingIdleTime.Checked ? (int)intIdleTime.Value : 0;
+            nIdleMinutes = chkUsingIdleTime.IsChecked ? (int)intIdleTime.Value : 0;
             bIdleApplied = false;
             tmrIdleTime.Enabled = nIdleMinutes > 0;
-            bUsingHotKey = chkUsingHotKey.Checked;
+            bUsingHotKey = chkUsingHotKey.IsChecked;
             RegisterOptionHotKey();
         }
         #endregion
@@ -125,11 +125,11 @@ namespace FolderProtect
 
         private void EnableOptionControls()
         {
-            intIdleTime.Enabled = chkUsingIdleTime.Checked;
-            chkCtrl.Enabled = chkUsingHotKey.Checked;
-            chkAlt.Enabled = chkUsingHotKey.Checked;
-            chkShift.Enabled = chkUsingHotKey.Checked;
-            cboHotKey.Enabled = chkUsingHotKey.Checked;
+            intIdleTime.Enabled = chkUsingIdleTime.IsChecked;
+            chkCtrl.Enabled = chkUsingHotKey.IsChecked;
+            chkAlt.Enabled = chkUsingHotKey.IsChecked;
+            chkShift.Enabled = chkUsingHotKey.IsChecked;
+            cboHotKey.Enabled = chkUsingHotKey.IsChecked;
         }
 
         private void chkAutoRun_ToggleStateChanged(object sender, StateChangedEventArgs e)
@@ -195,22 +195,22 @@ namespace FolderProtect
         /// </summary>
         private void cmdOptionApply_Click(object sender, EventArgs e)
         {
-            if (chkUsingHotKey.Checked && !chkCtrl.Checked && !chkAlt.Checked && !chkShift.Checked)
+            if (chkUsingHotKey.IsChecked && !chkCtrl.IsChecked && !chkAlt.IsChecked && !chkShift.IsChecked)
             {
                 refCommon.ShowMyMessage(clsLang.clsLang.msg_hotkey_need_modifier, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 0);
                 return;
             }
 
             clsSQLite.clsSQLite sqlite = new clsSQLite.clsSQLite();
-            sqlite.SetConfig("Option.AutoRun", chkAutoRun.Checked ? "1" : "0");
-            sqlite.SetConfig("Option.UsingIdleTime", chkUsingIdleTime.Checked ? "1" : "0");
+            sqlite.SetConfig("Option.AutoRun", chkAutoRun.IsChecked ? "1" : "0");
+            sqlite.SetConfig("Option.UsingIdleTime", chkUsingIdleTime.IsChecked ? "1" : "0");
             sqlite.SetConfig("Option.IdleTime", ((int)intIdleTime.Value).ToString());
-            sqlite.SetConfig("Option.UsingHotKey", chkUsingHotKey.Checked ? "1" : "0");
-            sqlite.SetConfig("Option.HotKeyCtrl", chkCtrl.Checked ? "1" : "0");
-            sqlite.SetConfig("Option.HotKeyAlt", chkAlt.Checked ? "1" : "0");
-            sqlite.SetConfig("Option.HotKeyShift", chkShift.Checked ? "1" : "0");
+            sqlite.SetConfig("Option.UsingHotKey", chkUsingHotKey.IsChecked ? "1" : "0");
+            sqlite.SetConfig("Option.HotKeyCtrl", chkCtrl.IsChecked ? "1" : "0");
+            sqlite.SetConfig("Option.HotKeyAlt", chkAlt.IsChecked ? "1" : "0");
+            sqlite.SetConfig("Option.HotKeyShift", chkShift.IsChecked ? "1" : "0");
             sqlite.SetConfig("Option.HotKey", szHotKeys[cboHotKey.SelectedIndex]);
-            SetAutoRun(chkAutoRun.Checked);
+            SetAutoRun(chkAutoRun.IsChecked);
             ApplyOption();
             cmdOptionApply.Enabled = false;
             cmdOptionCancel.Enabled = false;
@@ -308,7 +308,7 @@ namespace FolderProtect
             {
                 return;
             }
-            uint nModifiers = (chkAlt.Checked ? 1u : 0u) | (chkCtrl.Checked ? 2u : 0u) | (chkShift.Checked ? 4u : 0u);
+            uint nModifiers = (chkAlt.IsChecked ? 1u : 0u) | (chkCtrl.IsChecked ? 2u : 0u) | (chkShift.IsChecked ? 4u : 0u);
             Keys key = (Keys)Enum.Parse(typeof(Keys), szHotKeys[cboHotKey.SelectedIndex]);
             try
             {

@@ -37,7 +37,7 @@ namespace FolderProtect.Tests
                 Assert.Equal(new[] { clsLang.clsLang.msg_password_wrong_current, clsLang.clsLang.msg_password_not_match }, TestEnvironment.Messages);
                 Assert.Equal(clsCommon.main.HashPassword("old"), sqlite.GetConfig("Password", ""));
 
-                F<RadCheckBox>(form, "chkSavePassword").Checked = true;
+                F<RadCheckBox>(form, "chkSavePassword").IsChecked = true;
                 Change(form, "old", "new1", "new1");
                 string szHash = clsCommon.main.HashPassword("new1");
                 Assert.Equal(szHash, sqlite.GetConfig("Password", ""));

@@ -24,12 +24,12 @@ namespace FolderProtect.Tests
             FPMain form = TestEnvironment.CreateMainForm();
             TestEnvironment.UI(() =>
             {
-                F<RadCheckBox>(form, "chkAutoRun").Checked = true;
+                F<RadCheckBox>(form, "chkAutoRun").IsChecked = true;
                 Assert.True(F<RadButton>(form, "cmdOptionApply").Enabled);
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.NotNull(RunValue());
 
-                F<RadCheckBox>(form, "chkAutoRun").Checked = false;
+                F<RadCheckBox>(form, "chkAutoRun").IsChecked = false;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.Null(RunValue());
             });
@@ -65,17 +65,17 @@ namespace FolderProtect.Tests
             FPMain form = TestEnvironment.CreateMainForm();
             TestEnvironment.UI(() =>
             {
-                F<RadCheckBox>(form, "chkUsingIdleTime").Checked = true;
+                F<RadCheckBox>(form, "chkUsingIdleTime").IsChecked = true;
                 F<RadSpinEditor>(form, "intIdleTime").Value = 30;
-                F<RadCheckBox>(form, "chkUsingHotKey").Checked = true;
-                F<RadCheckBox>(form, "chkCtrl").Checked = false;
-                F<RadCheckBox>(form, "chkAlt").Checked = false;
-                F<RadCheckBox>(form, "chkShift").Checked = false;
+                F<RadCheckBox>(form, "chkUsingHotKey").IsChecked = true;
+                F<RadCheckBox>(form, "chkCtrl").IsChecked = false;
+                F<RadCheckBox>(form, "chkAlt").IsChecked = false;
+                F<RadCheckBox>(form, "chkShift").IsChecked = false;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { clsLang.clsLang.msg_hotkey_need_modifier }, TestEnvironment.Messages);
                 Assert.True(F<RadButton>(form, "cmdOptionApply").Enabled);
 
-                F<RadCheckBox>(form, "chkAlt").Checked = true;
+                F<RadCheckBox>(form, "chkAlt").IsChecked = true;
                 F<RadDropDownList>(form, "cboHotKey").SelectedIndex = 7;
                 TestEnvironment.Call(form, "cmdOptionApply_Click", null, EventArgs.Empty);
                 Assert.False(F<RadButton>(form, "cmdOptionApply").Enabled);
@@ -88,11 +88,11 @@ namespace FolderProtect.Tests
             form = TestEnvironment.CreateMainForm();
             TestEnvironment.UI(() =>
             {
-                Assert.True(F<RadCheckBox>(form, "chkUsingIdleTime").Checked);
+                Assert.True(F<RadCheckBox>(form, "chkUsingIdleTime").IsChecked);
                 Assert.Equal(30m, F<RadSpinEditor>(form, "intIdleTime").Value);
-                Assert.True(F<RadCheckBox>(form, "chkUsingHotKey").Checked);
-                Assert.True(F<RadCheckBox>(form, "chkAlt").Checked);
-                Assert.False(F<RadCheckBox>(form, "chkCtrl").Checked);
+                Assert.True(F<RadCheckBox>(form, "chkUsingHotKey").IsChecked);
+                Assert.True(F<RadCheckBox>(form, "chkAlt").IsChecked);
+                Assert.False(F<RadCheckBox>(form, "chkCtrl").IsChecked);
                 Assert.Equal(7, F<RadDropDownList>(form, "cboHotKey").SelectedIndex);
             });
         }

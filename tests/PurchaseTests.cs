@@ -29,7 +29,7 @@ namespace FolderProtect.Tests
                 Assert.Equal(new[] { clsLang.clsLang.msg_licensekey_incomplete }, TestEnvironment.Messages);
                 Assert.Equal(nRequests, TestEnvironment.Web.Requests.Count);
 
-                F<RadMaskedEditBox>(form, "txtLicenseKey").Text = "ABCDE12345";
+                F<RadMaskedEditBox>(form, "txtLicenseKey").Text = "ABCDE-12345";
                 TestEnvironment.Call(form, "cmdLicenseOK_Click", null, EventArgs.Empty);
                 var request = TestEnvironment.Web.Requests.Last();
                 Assert.Equal("license/register", request.Key);
