@@ -30,6 +30,13 @@ namespace FolderProtect.Tests
             return szPath;
         }
 
+        private static FPMain NewForm()
+        {
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() => TestEnvironment.Get<RadPageView>(form, "mainPage").SelectedPage = TestEnvironment.Get<RadPageViewPage>(form, "mainPage_FolderControl"));
+            return form;
+        }
+
         private static void Apply(FPMain form)
         {
             TestEnvironment.Call(form, "cmdFCApply_Click", null, EventArgs.Empty);
@@ -44,7 +51,7 @@ namespace FolderProtect.Tests
         public void AddedFoldersWithDenyAccessAreSavedAndSent()
         {
             string szA = NewFolder(), szB = NewFolder();
-            FPMain form = TestEnvironment.CreateMainForm();
+            FPMain form = NewForm();
             RadGridView grid = TestEnvironment.Get<RadGridView>(form, "gridFolderControl");
             TestEnvironment.Call(form, "AddFolderControlItems", (object)new[] { szA, szB });
             Assert.Equal(2, TestEnvironment.UI(() => grid.Rows.Count));
@@ -65,7 +72,7 @@ namespace FolderProtect.Tests
         public void CancelPutsBackTheSavedRows()
         {
             string szA = NewFolder();
-            FPMain form = TestEnvironment.CreateMainForm();
+            FPMain form = NewForm();
             RadGridView grid = TestEnvironment.Get<RadGridView>(form, "gridFolderControl");
             TestEnvironment.Call(form, "AddFolderControlItems", (object)new[] { szA });
             Apply(form);
