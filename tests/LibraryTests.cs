@@ -37,7 +37,7 @@ namespace FolderProtect.Tests
                 Assert.Equal("en", clsLang.clsLang.g_LanguageCode);
                 Assert.Equal("Exit", clsLang.clsLang.msg_exit);
 
-                clsGlobal.clsGlobal.g_AppPath = szAppPath;
+                clsGlobal.clsGlobal.g_AppPath = AppDomain.CurrentDomain.BaseDirectory;
                 LoadLanguage("ko");
                 Assert.Equal("종료", clsLang.clsLang.msg_exit);
                 Assert.Equal("폴더", new clsCommon.main().GetMemberTypeName(clsComFile.main.FileFolderType.Folder));
