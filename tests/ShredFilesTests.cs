@@ -66,7 +66,7 @@ namespace FolderProtect.Tests
             byte[] after = File.ReadAllBytes(szLink);
             Assert.Equal(data.Length, after.Length);
             Assert.True(after.Count(b => b == (byte)'A') < 1000);
-            Assert.Equal(new[] { clsLang.clsLang.msg_shred_complete }, TestEnvironment.Messages);
+            Assert.Equal(new[] { clsLang.clsLang.msg_shred_confirm, clsLang.clsLang.msg_shred_complete }, TestEnvironment.Messages);
         }
 
         [Fact]
@@ -136,7 +136,9 @@ namespace FolderProtect.Tests
             }
             try
             {
+                DateTime dtBefore = Directory.GetLastWriteTimeUtc(szMount);
                 TestEnvironment.Call(form, "ShredFreeSpace", szMount);
+                Assert.True(Directory.GetLastWriteTimeUtc(szMount) > dtBefore);
                 Assert.Empty(Directory.GetFileSystemEntries(szMount));
                 Assert.Equal(new[] { clsLang.clsLang.msg_shred_complete }, TestEnvironment.Messages);
                 File.WriteAllBytes(Path.Combine(szMount, "big"), new byte[1900000]);
