@@ -6,4 +6,4 @@ dotnet build tests/FolderProtect.Tests.csproj -c Release -nologo -v q
 packages=$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')
 export MONO_IOMAP=all
 xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-    tests/bin/Release/net48/FolderProtect.Tests.dll -parallel none "$@"
+    tests/bin/Release/net48/FolderProtect.Tests.dll -parallel none -noshadow "$@"
