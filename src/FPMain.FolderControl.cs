@@ -66,8 +66,9 @@ namespace FolderProtect
             gridFolderControl.CellValueChanged += (s, e) => SetFolderControlChanged();
             gridFolderControl.Resize += (s, e) => ShowDropFolderControl();
 
-            foreach (int nColumn in new[] { PD_COL_KEY, PD_COL_LANGUAGE, PD_COL_CSIDL, PD_COL_KNOWNFOLDER, PD_COL_EXCLUDEPATH })
+            foreach (int nColumn in new[] { PD_COL_KEY, PD_COL_LANGUAGE, PD_COL_CSIDL, PD_COL_KNOWNFOLDER, PD_COL_INPUTPATH, PD_COL_EXCLUDEPATH })
                 gridPreDefinedFolderControl.Columns[nColumn].IsVisible = false;
+            gridPreDefinedFolderControl.Columns[PD_COL_SHOWPATH].Width = 250;
             gridFolderControl.Columns[FC_COL_TYPE].IsVisible = false;
             gridFolderControl.Columns[3].IsVisible = false;
 

@@ -25,7 +25,7 @@ namespace FolderProtect.Tests
 
         private static string NewFolder()
         {
-            string szPath = Path.Combine(Path.GetTempPath(), "fc-" + Guid.NewGuid().ToString("N"));
+            string szPath = Path.Combine(TestEnvironment.Root, "fc-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(szPath);
             return szPath;
         }
