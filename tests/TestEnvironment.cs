@@ -36,7 +36,7 @@ namespace FolderProtect.Tests
                     return;
                 Root = Path.Combine(Path.GetTempPath(), "fp-tests-" + Guid.NewGuid().ToString("N"));
                 string szSep = Path.DirectorySeparatorChar.ToString();
-                clsGlobal.clsGlobal.g_AppPath = Path.GetDirectoryName(typeof(TestEnvironment).Assembly.Location) + szSep;
+                clsGlobal.clsGlobal.g_AppPath = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar) + szSep;
                 clsGlobal.clsGlobal.g_DataPath = Directory.CreateDirectory(Path.Combine(Root, "Data")).FullName + szSep;
                 clsGlobal.clsGlobal.g_LogPath = Directory.CreateDirectory(Path.Combine(Root, "Log")).FullName + szSep;
                 clsGlobal.clsGlobal tGlobal = new clsGlobal.clsGlobal();
