@@ -1435,7 +1435,6 @@ namespace FolderProtect
             // TraybarButton
             //
             this.panMain.Controls.Add(this.TraybarButton);
-            this.TraybarButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             this.TraybarButton.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.TraybarButton.Location = new Point(12, 610);
             this.TraybarButton.Name = "TraybarButton";
