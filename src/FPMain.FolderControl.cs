@@ -73,12 +73,7 @@ namespace FolderProtect
             gridFolderControl.Columns[3].IsVisible = false;
 
             mnuFCSetControl = new ContextMenuStrip();
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_lockadmin, null, (s, e) => SetFolderControlCheck(FC_COL_LOCKADMIN));
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_denyaccess, null, (s, e) => SetFolderControlCheck(FC_COL_DENYACCESS));
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_readonly, null, (s, e) => SetFolderControlCheck(FC_COL_READONLY));
             mnuFCAddItems = new ContextMenuStrip();
-            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_folder, null, (s, e) => AddFolderControlFolder());
-            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_file, null, (s, e) => AddFolderControlFiles());
 
             LoadFolderControlData();
             tmrApplyPolicy.Start();
@@ -250,6 +245,9 @@ namespace FolderProtect
         /// </summary>
         private void cmdFCAddItems_Click(object sender, EventArgs e)
         {
+            mnuFCAddItems.Items.Clear();
+            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_folder, null, (s, a) => AddFolderControlFolder());
+            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_file, null, (s, a) => AddFolderControlFiles());
             mnuFCAddItems.Show(cmdFCAddItems, new Point(0, cmdFCAddItems.Height));
         }
 
@@ -279,6 +277,10 @@ namespace FolderProtect
         /// </summary>
         private void cmdFCSetControl_Click(object sender, EventArgs e)
         {
+            mnuFCSetControl.Items.Clear();
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_lockadmin, null, (s, a) => SetFolderControlCheck(FC_COL_LOCKADMIN));
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_denyaccess, null, (s, a) => SetFolderControlCheck(FC_COL_DENYACCESS));
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_readonly, null, (s, a) => SetFolderControlCheck(FC_COL_READONLY));
             mnuFCSetControl.Show(cmdFCSetControl, new Point(0, cmdFCSetControl.Height));
         }
 

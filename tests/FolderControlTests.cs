@@ -59,7 +59,8 @@ namespace FolderProtect.Tests
             Assert.True(Enabled(form, "cmdFCApply"));
 
             TestEnvironment.UI(() => { grid.ClearSelection(); grid.Rows[1].IsSelected = true; });
-            TestEnvironment.Call(form, "SetFolderControlCheck", 5);
+            TestEnvironment.Call(form, "cmdFCSetControl_Click", null, EventArgs.Empty);
+            TestEnvironment.UI(() => TestEnvironment.Get<ContextMenuStrip>(form, "mnuFCSetControl").Items[1].PerformClick());
             Apply(form);
             Assert.False(Enabled(form, "cmdFCApply"));
 
