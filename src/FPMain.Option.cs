@@ -67,7 +67,7 @@ namespace FolderProtect
             optionFilter = new OptionMessageFilter(this);
             Application.AddMessageFilter(optionFilter);
             this.Resize += FPMain_MinimizeToTray;
-            this.FormClosed += FPMain_CloseOption;
+            this.Disposed += FPMain_DisposeOption;
 
             ReadOption();
             ApplyOption();
@@ -290,10 +290,9 @@ namespace FolderProtect
             }
             bIdleApplied = true;
             new clsLog.main().WriteLogFile(string.Format("Idle for {0} minutes: log off", nIdleMinutes), clsLog.main.LogType.Information);
-            string szResponse = "";
-            List<string> result = new List<string>();
-            new clsPIPE.Main().SendMessageToPipe(clsCommon.main.G_PipeName, 1000, "[LogOff]", ref szResponse, ref result);
-            OptionMoveToTray();
+            SendLogStateToService("[LogOff]");
+            bLogOff = true;
+            MoveToTray();
         }
         #endregion
 
@@ -347,24 +346,11 @@ namespace FolderProtect
         {
             if (bUsingHotKey && WindowState == FormWindowState.Minimized)
             {
-                OptionMoveToTray();
+                MoveToTray();
             }
         }
 
-        private void OptionMoveToTray()
-        {
-            Hide();
-            MyNotify.Visible = true;
-        }
-
-        private void OptionShowFromTray()
-        {
-            Show();
-            WindowState = FormWindowState.Normal;
-            Activate();
-        }
-
-        private void FPMain_CloseOption(object sender, FormClosedEventArgs e)
+        private void FPMain_DisposeOption(object sender, EventArgs e)
         {
             tmrIdleTime.Dispose();
             UnregisterOptionHotKey();
@@ -391,7 +377,7 @@ namespace FolderProtect
                 }
                 else if (m.Msg == WM_HOTKEY && (int)m.WParam == HOTKEY_ID && form.bUsingHotKey)
                 {
-                    form.OptionShowFromTray();
+                    form.ShowConsole();
                 }
                 return false;
             }

@@ -67,15 +67,13 @@ namespace FolderProtect
             lblLicPurchaseCount.Text = sqlite.GetConfig("PurchasePeriod", "");
             txtLicenseKey.Text = "";
             panMain.Visible = false;
-            panLicense.Dock = DockStyle.Fill;
             panLicense.Visible = true;
             panLicense.BringToFront();
         }
 
         private void cmdLicenseCancel_Click(object sender, EventArgs e)
         {
-            panLicense.Visible = false;
-            panMain.Visible = true;
+            ShowHomePanel();
         }
 
         /// <summary>
