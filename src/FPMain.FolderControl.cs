@@ -66,18 +66,14 @@ namespace FolderProtect
             gridFolderControl.CellValueChanged += (s, e) => SetFolderControlChanged();
             gridFolderControl.Resize += (s, e) => ShowDropFolderControl();
 
-            foreach (int nColumn in new[] { PD_COL_KEY, PD_COL_LANGUAGE, PD_COL_CSIDL, PD_COL_KNOWNFOLDER, PD_COL_EXCLUDEPATH })
+            foreach (int nColumn in new[] { PD_COL_KEY, PD_COL_LANGUAGE, PD_COL_CSIDL, PD_COL_KNOWNFOLDER, PD_COL_INPUTPATH, PD_COL_EXCLUDEPATH })
                 gridPreDefinedFolderControl.Columns[nColumn].IsVisible = false;
+            gridPreDefinedFolderControl.Columns[PD_COL_SHOWPATH].Width = 250;
             gridFolderControl.Columns[FC_COL_TYPE].IsVisible = false;
             gridFolderControl.Columns[3].IsVisible = false;
 
             mnuFCSetControl = new ContextMenuStrip();
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_lockadmin, null, (s, e) => SetFolderControlCheck(FC_COL_LOCKADMIN));
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_denyaccess, null, (s, e) => SetFolderControlCheck(FC_COL_DENYACCESS));
-            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_readonly, null, (s, e) => SetFolderControlCheck(FC_COL_READONLY));
             mnuFCAddItems = new ContextMenuStrip();
-            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_folder, null, (s, e) => AddFolderControlFolder());
-            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_file, null, (s, e) => AddFolderControlFiles());
 
             LoadFolderControlData();
             tmrApplyPolicy.Start();
@@ -249,6 +245,9 @@ namespace FolderProtect
         /// </summary>
         private void cmdFCAddItems_Click(object sender, EventArgs e)
         {
+            mnuFCAddItems.Items.Clear();
+            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_folder, null, (s, a) => AddFolderControlFolder());
+            mnuFCAddItems.Items.Add(clsLang.clsLang.msg_fc_add_file, null, (s, a) => AddFolderControlFiles());
             mnuFCAddItems.Show(cmdFCAddItems, new Point(0, cmdFCAddItems.Height));
         }
 
@@ -278,6 +277,10 @@ namespace FolderProtect
         /// </summary>
         private void cmdFCSetControl_Click(object sender, EventArgs e)
         {
+            mnuFCSetControl.Items.Clear();
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_lockadmin, null, (s, a) => SetFolderControlCheck(FC_COL_LOCKADMIN));
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_denyaccess, null, (s, a) => SetFolderControlCheck(FC_COL_DENYACCESS));
+            mnuFCSetControl.Items.Add(clsLang.clsLang.msg_readonly, null, (s, a) => SetFolderControlCheck(FC_COL_READONLY));
             mnuFCSetControl.Show(cmdFCSetControl, new Point(0, cmdFCSetControl.Height));
         }
 

@@ -25,9 +25,16 @@ namespace FolderProtect.Tests
 
         private static string NewFolder()
         {
-            string szPath = Path.Combine(Path.GetTempPath(), "fc-" + Guid.NewGuid().ToString("N"));
+            string szPath = Path.Combine(TestEnvironment.Root, "fc-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(szPath);
             return szPath;
+        }
+
+        private static FPMain NewForm()
+        {
+            FPMain form = TestEnvironment.CreateMainForm();
+            TestEnvironment.UI(() => TestEnvironment.Get<RadPageView>(form, "mainPage").SelectedPage = TestEnvironment.Get<RadPageViewPage>(form, "mainPage_FolderControl"));
+            return form;
         }
 
         private static void Apply(FPMain form)
@@ -44,7 +51,7 @@ namespace FolderProtect.Tests
         public void AddedFoldersWithDenyAccessAreSavedAndSent()
         {
             string szA = NewFolder(), szB = NewFolder();
-            FPMain form = TestEnvironment.CreateMainForm();
+            FPMain form = NewForm();
             RadGridView grid = TestEnvironment.Get<RadGridView>(form, "gridFolderControl");
             TestEnvironment.Call(form, "AddFolderControlItems", (object)new[] { szA, szB });
             Assert.Equal(2, TestEnvironment.UI(() => grid.Rows.Count));
@@ -52,7 +59,8 @@ namespace FolderProtect.Tests
             Assert.True(Enabled(form, "cmdFCApply"));
 
             TestEnvironment.UI(() => { grid.ClearSelection(); grid.Rows[1].IsSelected = true; });
-            TestEnvironment.Call(form, "SetFolderControlCheck", 5);
+            TestEnvironment.Call(form, "cmdFCSetControl_Click", null, EventArgs.Empty);
+            TestEnvironment.UI(() => TestEnvironment.Get<ContextMenuStrip>(form, "mnuFCSetControl").Items[1].PerformClick());
             Apply(form);
             Assert.False(Enabled(form, "cmdFCApply"));
 
@@ -65,7 +73,7 @@ namespace FolderProtect.Tests
         public void CancelPutsBackTheSavedRows()
         {
             string szA = NewFolder();
-            FPMain form = TestEnvironment.CreateMainForm();
+            FPMain form = NewForm();
             RadGridView grid = TestEnvironment.Get<RadGridView>(form, "gridFolderControl");
             TestEnvironment.Call(form, "AddFolderControlItems", (object)new[] { szA });
             Apply(form);
