@@ -20,20 +20,14 @@ namespace FolderProtect
 
         #region Wizard panels
         /// <summary>
-        /// Shows one wizard panel over the pages, or the pages again when panWizard is null.
+        /// Shows one wizard panel instead of the pages (ShowHomePanel goes back).
         /// </summary>
         private void ShowVDSWizard(Control panWizard)
         {
-            foreach (Control pan in new Control[] { panCreateVDS, panBackupVDS, panRestoreVDS })
-            {
-                pan.Visible = pan == panWizard;
-            }
-            panMain.Visible = panWizard == null;
-            if (panWizard != null)
-            {
-                panWizard.Dock = DockStyle.Fill;
-                panWizard.BringToFront();
-            }
+            ShowHomePanel();
+            panMain.Visible = false;
+            panWizard.Visible = true;
+            panWizard.BringToFront();
         }
 
         /// <summary>
@@ -185,7 +179,7 @@ namespace FolderProtect
 
         private void cmdCreateCancel_Click(object sender, EventArgs e)
         {
-            ShowVDSWizard(null);
+            ShowHomePanel();
         }
 
         private void cmdCreateNext_Click(object sender, EventArgs e)
@@ -230,7 +224,7 @@ namespace FolderProtect
             }
             else if (CreateSecureDrive((string)row.Cells[1].Value, szName, (long)txtCreateSize.Value * VDS_GB))
             {
-                ShowVDSWizard(null);
+                ShowHomePanel();
             }
         }
 
@@ -305,7 +299,7 @@ namespace FolderProtect
 
         private void cmdBackupCancel_Click(object sender, EventArgs e)
         {
-            ShowVDSWizard(null);
+            ShowHomePanel();
         }
 
         private void cmdBackupNext_Click(object sender, EventArgs e)
@@ -326,7 +320,7 @@ namespace FolderProtect
             }
             else
             {
-                ShowVDSWizard(null);
+                ShowHomePanel();
             }
         }
 
@@ -425,7 +419,7 @@ namespace FolderProtect
 
         private void cmdRestoreCancel_Click(object sender, EventArgs e)
         {
-            ShowVDSWizard(null);
+            ShowHomePanel();
         }
 
         private void cmdRestoreFile_Click(object sender, EventArgs e)
@@ -481,7 +475,7 @@ namespace FolderProtect
                         : CheckVDSName(szName, GetSecureDriveFile((string)row.Cells[1].Value, szName));
                     break;
                 case 4:
-                    ShowVDSWizard(null);
+                    ShowHomePanel();
                     return;
             }
             if (szMessage != null)

@@ -32,7 +32,6 @@ namespace FolderProtect
             gridRestoreDrive.MasterTemplate.EnableCustomSorting = true;
             txtPassword_ReadWrite.PasswordChar = '*';
             txtPassword_ReadOnly.PasswordChar = '*';
-            ShowVDSWizard(null);
             LoadSecureDriveList();
             tmrVDS.Interval = 3000;
             tmrVDS.Enabled = true;
