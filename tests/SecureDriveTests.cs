@@ -207,5 +207,25 @@ namespace FolderProtect.Tests
             Assert.Equal(szName, ListedRow(szRestored)[2]);
             Assert.Equal("RW", Call("OpenSecureDrive", szRestored, "rw-pass"));
         }
+
+        [Fact]
+        public void SortsSizesByValueNotByText()
+        {
+            RadGridView grid = Grid("gridVDS");
+            GridViewCustomSortingEventArgs args = TestEnvironment.UI(() =>
+            {
+                grid.Rows.Clear();
+                grid.Rows.Add("a", "", "a", "", DBNull.Value, 16L << 30, 0L, "");
+                grid.Rows.Add("b", "", "b", "", DBNull.Value, 4L << 30, 0L, "");
+                grid.MasterTemplate.SortDescriptors.Clear();
+                grid.MasterTemplate.SortDescriptors.Add(new Telerik.WinControls.Data.SortDescriptor("MaxSize", System.ComponentModel.ListSortDirection.Descending));
+                return new GridViewCustomSortingEventArgs(grid.MasterTemplate, grid.Rows[0], grid.Rows[1]);
+            });
+
+            Call("gridVDS_CustomSorting", grid, args);
+
+            Assert.True(args.Handled);
+            Assert.True(args.SortResult < 0);
+        }
     }
 }
