@@ -40,6 +40,7 @@ namespace FolderProtect.Tests
             // Program.Main overwrites these statics from App.config; the service it waits for is its own.
             string szPipe = clsCommon.main.G_PipeName, szData = clsGlobal.clsGlobal.g_DataPath, szLog = clsGlobal.clsGlobal.g_LogPath;
             string szApp = clsGlobal.clsGlobal.g_AppPath, szWeb = clsGlobal.clsGlobal.g_WebServerUrl;
+            string szConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(TestEnvironment.Root, "Config"));
             FIntServ.PipeServer service = new FIntServ.PipeServer(Environment.Is64BitOperatingSystem ? "FAcc-Pipe-x64" : "FAcc-Pipe-x86", Path.Combine(TestEnvironment.Root, "Service2"));
             service.Start();
@@ -63,6 +64,7 @@ namespace FolderProtect.Tests
             finally
             {
                 service.Stop();
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", szConfigHome);
                 Environment.ExitCode = 0;
                 clsCommon.main.G_PipeName = szPipe;
                 clsGlobal.clsGlobal.g_DataPath = szData;
