@@ -140,8 +140,7 @@ namespace FolderProtect.Tests
         [Fact]
         public void IntroPageFallsBackToTheEnglishPdf()
         {
-            // No Korean intro ships, so the English one is chosen. The runner's folder, which is
-            // Application.StartupPath here, holds no PDF: the viewer then stays empty.
+            // No Korean intro ships, so the English one is chosen and shown.
             clsLang.clsLang.g_LanguageCode = "ko";
             try
             {
@@ -149,7 +148,8 @@ namespace FolderProtect.Tests
                 string szPdf = TestEnvironment.Get<string>(form, "szIntroPDFFile");
                 Assert.EndsWith("FPIntro_en.pdf", szPdf);
                 RadPdfViewer pdfIntro = TestEnvironment.Get<RadPdfViewer>(form, "pdfIntro");
-                Assert.Equal(File.Exists(szPdf) ? "FPIntro_en.pdf" : "", TestEnvironment.UI(() => pdfIntro.Text));
+                Assert.True(File.Exists(szPdf));
+                Assert.Equal("FPIntro_en.pdf", TestEnvironment.UI(() => pdfIntro.Text));
             }
             finally
             {
