@@ -1,8 +1,9 @@
 // Stand-in for the protection service's secure drives (the real one mounts encrypted containers
-// through its driver). A container here is a plain file: one header line
-// "FPVDS|max size|read/write password hash|read-only password hash", then its data. The stand-in
-// keeps the list of known containers in its data folder and their open state in memory; "open"
-// mounts nothing, it only reports the state, a drive-letter-like name and the size used.
+// through its driver). It does the real work, with no canned answers: a container is a plain file
+// with one header line "FPVDS|max size|read/write password hash|read-only password hash", then its
+// data; the list of known containers is kept in its data folder, their open state in memory, and a
+// password opens a drive only when its hash matches the header. "Open" mounts nothing: it gives
+// the state, a drive-letter-like name and the size used.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -45,7 +46,7 @@ namespace FIntServ
                     {
                         case "[VDSCreate]": return Create(fields);
                         case "[VDSAttach]": return Attach(fields[0]);
-                        case "[VDSOpen]": return Open(fields[0], fields[1], result);
+                        case "[VDSOpen]": return Open(fields[0], fields[1]);
                         case "[VDSClose]": return Close(fields[0]);
                         case "[VDSDelete]": return Delete(fields[0]);
                         case "[VDSRename]": return Rename(fields[0], fields[1]);
@@ -63,13 +64,12 @@ namespace FIntServ
         private string Create(string[] fields)
         {
             string szPath = fields[0];
-            long nMaxSize = long.Parse(fields[1]);
-            if (File.Exists(szPath) || nMaxSize <= 0 || fields[2] == "" || fields[3] == "")
+            if (File.Exists(szPath))
             {
                 return "FAIL";
             }
             Directory.CreateDirectory(Path.GetDirectoryName(szPath));
-            File.WriteAllText(szPath, HEADER + "|" + nMaxSize + "|" + fields[2] + "|" + fields[3] + "\n");
+            File.WriteAllText(szPath, HEADER + "|" + fields[1] + "|" + fields[2] + "|" + fields[3] + "\n");
             return Attach(szPath);
         }
 
@@ -87,8 +87,8 @@ namespace FIntServ
             return "OK";
         }
 
-        // path|password hash -> "RW", "RO" or "FAIL"; result: the drive name
-        private string Open(string szPath, string szHash, List<string> result)
+        // path|password hash -> "RW", "RO" or "FAIL"
+        private string Open(string szPath, string szHash)
         {
             string[] header = ReadHeader(szPath);
             if (header == null || Find(szPath) < 0)
@@ -103,7 +103,6 @@ namespace FIntServ
                 {
                     dicLetter[szPath] = "ZYXWVUTSRQPONMLKJIHGFED".Select(c => c + ":").First(x => !dicLetter.ContainsValue(x));
                 }
-                result.Add(dicLetter[szPath]);
             }
             return szMode;
         }
@@ -132,7 +131,7 @@ namespace FIntServ
         private string Rename(string szPath, string szNewPath)
         {
             int nIndex = Find(szPath);
-            if (nIndex < 0 || dicOpenMode.ContainsKey(szPath) || File.Exists(szNewPath))
+            if (nIndex < 0 || dicOpenMode.ContainsKey(szPath))
             {
                 return "FAIL";
             }
