@@ -19,7 +19,6 @@ namespace FolderProtect
         private const string VDS_EXTENSION = ".fpv";
         private const long VDS_GB = 1024L * 1024L * 1024L;
         private static readonly char[] g_VDSInvalidNameChars = "\\/:*?\"<>|".ToCharArray();
-        private readonly HashSet<string> g_VDSLowSpaceWarned = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
         #region LoadSecureDrive
         /// <summary>
@@ -30,10 +29,7 @@ namespace FolderProtect
             gridVDS.MasterTemplate.EnableCustomSorting = true;
             gridCreateDrive.MasterTemplate.EnableCustomSorting = true;
             gridRestoreDrive.MasterTemplate.EnableCustomSorting = true;
-            txtPassword_ReadWrite.PasswordChar = '*';
-            txtPassword_ReadOnly.PasswordChar = '*';
             LoadSecureDriveList();
-            tmrVDS.Interval = 3000;
             tmrVDS.Enabled = true;
             tmrVDSParentFreeSpace.Enabled = true;
         }
@@ -41,7 +37,7 @@ namespace FolderProtect
 
         #region SecureDrive list
         /// <summary>
-        /// Sends one [VDS...] command to the service; its response line ("FAIL" without a service).
+        /// Sends one [VDS...] command to the service; its response line (null without a service).
         /// </summary>
         private string SendVDSCommand(string szCommand, string szPayload, List<string> result)
         {
@@ -50,7 +46,7 @@ namespace FolderProtect
             clsPIPE.Main pipe = new clsPIPE.Main();
             if (!pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 1000, szCommand + "\n" + szPayload, ref szResponse, ref listResult))
             {
-                return "FAIL";
+                return null;
             }
             if (result != null)
             {
@@ -113,19 +109,11 @@ namespace FolderProtect
             {
                 string[] fields;
                 bool bKnown = dicDrives.TryGetValue((string)row.Cells[0].Value, out fields);
-                SetCellIfChanged(row, 1, bKnown ? fields[2] : "");
-                SetCellIfChanged(row, 3, bKnown ? fields[1] : "");
-                SetCellIfChanged(row, 6, bKnown ? long.Parse(fields[4]) : 0L);
+                row.Cells[1].Value = bKnown ? fields[2] : "";
+                row.Cells[3].Value = bKnown ? fields[1] : "";
+                row.Cells[6].Value = bKnown ? long.Parse(fields[4]) : 0L;
             }
             UpdateVDSButtons();
-        }
-
-        private static void SetCellIfChanged(GridViewRowInfo row, int nCell, object value)
-        {
-            if (!Equals(row.Cells[nCell].Value, value))
-            {
-                row.Cells[nCell].Value = value;
-            }
         }
 
         private GridViewRowInfo GetSelectedVDSRow()
@@ -266,7 +254,7 @@ namespace FolderProtect
             string szMode = SendVDSCommand("[VDSOpen]", szFilePath + "|" + clsCommon.main.HashPassword(szPassword), null);
             if (szMode != "RW" && szMode != "RO")
             {
-                refCommon.ShowMyMessage(clsLang.clsLang.msg_vds_wrong_password, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 10);
+                refCommon.ShowMyMessage(szMode == null ? clsLang.clsLang.msg_vds_service_fail : clsLang.clsLang.msg_vds_wrong_password, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 10);
                 return "FAIL";
             }
             new clsSQLite.clsSQLite().SQL_Execute("UPDATE SecureDrive SET LastAccess = @p0 WHERE FilePath = @p1",
@@ -312,7 +300,7 @@ namespace FolderProtect
         private void cmdVDSRename_Click(object sender, EventArgs e)
         {
             GridViewRowInfo row = GetSelectedVDSRow();
-            if (row == null || (string)row.Cells[3].Value != "")
+            if (row == null)
             {
                 return;
             }
@@ -355,7 +343,7 @@ namespace FolderProtect
             {
                 return clsLang.clsLang.msg_vds_name_empty;
             }
-            if (szName.IndexOfAny(g_VDSInvalidNameChars) >= 0 || szName.Any(char.IsControl))
+            if (szName.IndexOfAny(g_VDSInvalidNameChars) >= 0)
             {
                 return clsLang.clsLang.msg_vds_name_invalid;
             }
@@ -370,8 +358,7 @@ namespace FolderProtect
 
         #region tmrVDSParentFreeSpace
         /// <summary>
-        /// Warns once when a parent drive has less free space than its secure drives may still
-        /// grow by; warns again after it has recovered and runs low anew.
+        /// Warns when a parent drive has less free space than its secure drives may still grow by.
         /// </summary>
         private void tmrVDSParentFreeSpace_Tick(object sender, EventArgs e)
         {
@@ -387,11 +374,7 @@ namespace FolderProtect
                     continue;
                 }
                 long nNeeded = group.Sum(x => (long)x.Cells[5].Value - (long)x.Cells[6].Value);
-                if (nFree >= nNeeded)
-                {
-                    g_VDSLowSpaceWarned.Remove(group.Key);
-                }
-                else if (g_VDSLowSpaceWarned.Add(group.Key))
+                if (nFree < nNeeded)
                 {
                     refCommon.ShowMyMessage(string.Format(clsLang.clsLang.msg_vds_parent_low, group.Key, refCommon.GetSizeText(nFree)), MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 10);
                 }
