@@ -63,7 +63,7 @@ namespace FolderProtect
                 {
                     if (drive.IsReady && (drive.DriveType == DriveType.Fixed || drive.DriveType == DriveType.Removable))
                     {
-                        AddDriveRow(grid, drive.RootDirectory.FullName, drive.VolumeLabel,
+                        grid.Rows.Add(false, drive.RootDirectory.FullName, drive.VolumeLabel,
                             drive.DriveType == DriveType.Fixed ? clsLang.clsLang.msg_vds_drive_fixed : clsLang.clsLang.msg_vds_drive_removable,
                             drive.TotalSize, drive.AvailableFreeSpace);
                     }
@@ -72,14 +72,6 @@ namespace FolderProtect
                 {
                 }
             }
-        }
-
-        /// <summary>
-        /// One drive row: its root (the secure drives go to VDS_FOLDER under it), label, type, sizes.
-        /// </summary>
-        private void AddDriveRow(RadGridView grid, string szRoot, string szLabel, string szType, long nTotal, long nFree)
-        {
-            grid.Rows.Add(false, szRoot, szLabel, szType, nTotal, nFree);
         }
 
         private static GridViewRowInfo GetCheckedDriveRow(RadGridView grid)
@@ -139,6 +131,22 @@ namespace FolderProtect
             pbProgress.Text = nPercent + " %";
             ((Control)pbProgress).Refresh();
         }
+
+        /// <summary>
+        /// Copies a container with the progress bar: into the backup zip file, or out of it.
+        /// </summary>
+        private void CopyVDSFile(Stream source, Stream target, long nTotal, RadProgressBar pbProgress)
+        {
+            byte[] buffer = new byte[1024 * 1024];
+            long nDone = 0;
+            int nRead;
+            while ((nRead = source.Read(buffer, 0, buffer.Length)) > 0)
+            {
+                target.Write(buffer, 0, nRead);
+                nDone += nRead;
+                SetVDSProgress(pbProgress, nDone, nTotal);
+            }
+        }
         #endregion
 
         #region Create wizard
@@ -167,7 +175,7 @@ namespace FolderProtect
             {
                 GridViewRowInfo row = GetCheckedDriveRow(gridCreateDrive);
                 lblCreateStatus.Text = clsLang.clsLang.msg_vds_create_summary + "\n\n" + clsLang.clsLang.msg_explorer_name + ": " + txtCreateName.Text.Trim()
-                    + "\n" + clsLang.clsLang.msg_vds_drive + ": " + row.Cells[1].Value
+                    + "\n" + clsLang.clsLang.msg_explorer_drive + ": " + row.Cells[1].Value
                     + "\n" + clsLang.clsLang.msg_maxsize + ": " + refCommon.GetSizeText((long)txtCreateSize.Value * VDS_GB);
             }
         }
@@ -193,10 +201,6 @@ namespace FolderProtect
                 if (szMessage == null && (txtPassword_ReadWrite.Text == "" || txtPassword_ReadOnly.Text == ""))
                 {
                     szMessage = clsLang.clsLang.msg_vds_password_empty;
-                }
-                if (szMessage == null && txtPassword_ReadWrite.Text == txtPassword_ReadOnly.Text)
-                {
-                    szMessage = clsLang.clsLang.msg_vds_password_same;
                 }
             }
             else if (g_nCreateStep == 1)
@@ -268,7 +272,7 @@ namespace FolderProtect
         private void cmdVDSBackup_Click(object sender, EventArgs e)
         {
             GridViewRowInfo row = GetSelectedVDSRow();
-            if (row == null || (string)row.Cells[3].Value != "")
+            if (row == null)
             {
                 return;
             }
@@ -330,32 +334,27 @@ namespace FolderProtect
             {
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    SetBackupFolder(dlg.SelectedPath);
+                    txtBackupFolder.Text = dlg.SelectedPath;
                 }
             }
         }
 
-        private void SetBackupFolder(string szFolder)
-        {
-            txtBackupFolder.Text = szFolder;
-        }
-
         /// <summary>
-        /// Enter goes to the next step; characters a path can't hold are refused.
+        /// Enter goes to the next step.
         /// </summary>
         private void txtBackupFolder_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
             {
+                e.Handled = true;
                 cmdBackupNext_Click(sender, e);
             }
-            e.Handled = e.KeyChar == (char)Keys.Enter || "*?\"<>|".IndexOf(e.KeyChar) >= 0;
         }
 
         /// <summary>
-        /// Copies the container into one new zip file in szFolder; its path, or null on failure.
+        /// Copies the container into one new zip file in szFolder.
         /// </summary>
-        private string BackupSecureDrive(string szFolder)
+        private void BackupSecureDrive(string szFolder)
         {
             string szZipFile = Path.Combine(szFolder, Path.GetFileNameWithoutExtension(g_szBackupFilePath) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
             try
@@ -363,14 +362,13 @@ namespace FolderProtect
                 using (ZipFile zip = new ZipFile())
                 {
                     zip.UseZip64WhenSaving = Zip64Option.AsNecessary;
-                    zip.AddFile(g_szBackupFilePath, "");
-                    zip.SaveProgress += (s, args) =>
+                    zip.AddEntry(Path.GetFileName(g_szBackupFilePath), (szEntry, target) =>
                     {
-                        if (args.EventType == ZipProgressEventType.Saving_EntryBytesRead)
+                        using (FileStream source = File.OpenRead(g_szBackupFilePath))
                         {
-                            SetVDSProgress(pbBackupCopyFile, args.BytesTransferred, args.TotalBytesToTransfer);
+                            CopyVDSFile(source, target, source.Length, pbBackupCopyFile);
                         }
-                    };
+                    });
                     zip.Save(szZipFile);
                 }
             }
@@ -378,11 +376,9 @@ namespace FolderProtect
             {
                 new clsLog.main().WriteLogFile("Backup " + g_szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
                 lblBackupStatus.Text = clsLang.clsLang.msg_vds_backup_fail;
-                return null;
+                return;
             }
-            SetVDSProgress(pbBackupCopyFile, 1, 1);
             lblBackupStatus.Text = string.Format(clsLang.clsLang.msg_vds_backup_done, szZipFile);
-            return szZipFile;
         }
         #endregion
 
@@ -429,14 +425,9 @@ namespace FolderProtect
                 dlg.Filter = clsLang.clsLang.msg_vds_zip_filter;
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    SetRestoreFile(dlg.FileName);
+                    txtRestoreFile.Text = dlg.FileName;
                 }
             }
-        }
-
-        private void SetRestoreFile(string szFile)
-        {
-            txtRestoreFile.Text = szFile;
         }
 
         private void txtRestoreFile_KeyPress(object sender, KeyPressEventArgs e)
@@ -471,7 +462,6 @@ namespace FolderProtect
                     break;
                 case 3:
                     szMessage = row == null ? clsLang.clsLang.msg_vds_select_drive
-                        : g_nRestoreSize > (long)row.Cells[5].Value ? clsLang.clsLang.msg_vds_size_over_free
                         : CheckVDSName(szName, GetSecureDriveFile((string)row.Cells[1].Value, szName));
                     break;
                 case 4:
@@ -521,42 +511,34 @@ namespace FolderProtect
         /// <summary>
         /// Extracts the container under szDriveRoot as szName, has the service take it and lists it.
         /// </summary>
-        private bool RestoreSecureDrive(string szDriveRoot, string szName)
+        private void RestoreSecureDrive(string szDriveRoot, string szName)
         {
             string szFilePath = GetSecureDriveFile(szDriveRoot, szName);
             try
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(szFilePath));
                 using (ZipFile zip = ZipFile.Read(txtRestoreFile.Text))
-                using (FileStream stream = new FileStream(szFilePath, FileMode.CreateNew))
+                using (Stream source = zip[g_szRestoreEntry].OpenReader())
+                using (FileStream target = new FileStream(szFilePath, FileMode.CreateNew))
                 {
-                    zip.ExtractProgress += (s, args) =>
-                    {
-                        if (args.EventType == ZipProgressEventType.Extracting_EntryBytesWritten)
-                        {
-                            SetVDSProgress(pbRestoreCopyFile, args.BytesTransferred, args.TotalBytesToTransfer);
-                        }
-                    };
-                    zip[g_szRestoreEntry].Extract(stream);
+                    CopyVDSFile(source, target, g_nRestoreSize, pbRestoreCopyFile);
                 }
             }
             catch (Exception ex)
             {
                 new clsLog.main().WriteLogFile("Restore " + szFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
                 lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
-                return false;
+                return;
             }
             string[] fields;
             if (SendVDSCommand("[VDSAttach]", szFilePath, null) != "OK" || !GetServiceDrives().TryGetValue(szFilePath, out fields))
             {
                 File.Delete(szFilePath);
                 lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
-                return false;
+                return;
             }
             AddSecureDriveRecord(szFilePath, szName, long.Parse(fields[3]), szDriveRoot);
-            SetVDSProgress(pbRestoreCopyFile, 1, 1);
             lblRestoreStatus.Text = string.Format(clsLang.clsLang.msg_vds_restore_done, szName);
-            return true;
         }
         #endregion
 
@@ -594,7 +576,7 @@ namespace FolderProtect
             lblBackupCurSize.Text = clsLang.clsLang.msg_usingsize;
             lblBackupMaxSize.Text = clsLang.clsLang.msg_maxsize;
             lblBackupSetFolder.Text = clsLang.clsLang.msg_vds_step_target;
-            lblBackupLocation.Text = clsLang.clsLang.msg_vds_folder;
+            lblBackupLocation.Text = clsLang.clsLang.msg_explorer_folder;
             cmdBackupFolder.Text = clsLang.clsLang.msg_vds_browse;
             lblBackupProgress.Text = clsLang.clsLang.msg_vds_progress;
             cmdBackupPrev.Text = clsLang.clsLang.msg_vds_prev;
@@ -611,7 +593,7 @@ namespace FolderProtect
             lblRestoreMenu03.Text = clsLang.clsLang.msg_vds_step_drive;
             lblRestoreMenu04.Text = clsLang.clsLang.msg_vds_import;
             lblRestoreSelectSource.Text = clsLang.clsLang.msg_vds_step_source;
-            lblRestoreFile.Text = clsLang.clsLang.msg_vds_file;
+            lblRestoreFile.Text = clsLang.clsLang.msg_explorer_file;
             cmdRestoreFile.Text = clsLang.clsLang.msg_vds_browse;
             lblRestoreDesc.Text = clsLang.clsLang.msg_vds_restore_question;
             lblRestoreName_c.Text = clsLang.clsLang.msg_explorer_name;
@@ -630,7 +612,7 @@ namespace FolderProtect
         private void InitializeLanguage_DriveGrid(RadGridView grid)
         {
             grid.Columns[0].HeaderText = clsLang.clsLang.msg_vds_select;
-            grid.Columns[1].HeaderText = clsLang.clsLang.msg_vds_drive;
+            grid.Columns[1].HeaderText = clsLang.clsLang.msg_explorer_drive;
             grid.Columns[2].HeaderText = clsLang.clsLang.msg_vds_volume_label;
             grid.Columns[3].HeaderText = clsLang.clsLang.msg_explorer_type;
             grid.Columns[4].HeaderText = clsLang.clsLang.msg_vds_total_size;

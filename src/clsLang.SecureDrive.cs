@@ -5,16 +5,12 @@ namespace clsLang
     /// </summary>
     public partial class clsLang
     {
-        public static string msg_vds_ok = "OK";
         public static string msg_vds_prev = "Prev";
         public static string msg_vds_next = "Next";
         public static string msg_vds_finish = "Finish";
         public static string msg_vds_browse = "Browse";
         public static string msg_vds_progress = "Progress";
-        public static string msg_vds_file = "File";
-        public static string msg_vds_folder = "Folder";
         public static string msg_vds_select = "Select";
-        public static string msg_vds_drive = "Drive";
         public static string msg_vds_volume_label = "Volume Label";
         public static string msg_vds_total_size = "Total Capacity";
         public static string msg_vds_free_size = "Free Capacity";
@@ -41,7 +37,6 @@ namespace clsLang
         public static string msg_vds_password_readwrite = "Password for read/write";
         public static string msg_vds_password_readonly = "Password for read only";
         public static string msg_vds_password_empty = "Enter both passwords.";
-        public static string msg_vds_password_same = "The read/write and the read-only password must differ.";
         public static string msg_vds_select_drive = "Select the drive that keeps the data file.";
         public static string msg_vds_set_size = "Set the maximum size of the secure drive (1 - 32 GB).";
         public static string msg_vds_size_over_free = "The drive has not enough free space.";

@@ -18,7 +18,7 @@ namespace FolderProtect
             {
                 txtInput.PasswordChar = '*';
             }
-            cmdInputOK.Text = clsLang.clsLang.msg_vds_ok;
+            cmdInputOK.Text = clsLang.clsLang.msg_ok;
             cmdInputCancel.Text = clsLang.clsLang.msg_cancel;
         }
 

@@ -58,9 +58,11 @@ namespace FolderProtect.Tests
         private void PickTestDrive(string szGrid)
         {
             RadGridView grid = Grid(szGrid);
-            TestEnvironment.UI(() => grid.Rows.Clear());
-            Call("AddDriveRow", grid, szRoot, "Test", "Fixed", 100L << 30, 50L << 30);
-            TestEnvironment.UI(() => grid.Rows[0].Cells[0].Value = true);
+            TestEnvironment.UI(() =>
+            {
+                grid.Rows.Clear();
+                grid.Rows.Add(true, szRoot, "Test", "Fixed", 100L << 30, 50L << 30);
+            });
         }
 
         private static string NewName()
@@ -86,7 +88,7 @@ namespace FolderProtect.Tests
             Call("SelectVDSRow", szFilePath);
             Click("cmdVDSBackup_Click");
             Click("cmdBackupNext_Click");
-            Call("SetBackupFolder", szFolder);
+            SetText("txtBackupFolder", szFolder);
             Click("cmdBackupNext_Click");
             return Directory.GetFiles(szFolder, "*.zip").Single();
         }
@@ -190,7 +192,7 @@ namespace FolderProtect.Tests
             string szName = NewName();
 
             Click("cmdVDSRestore_Click");
-            Call("SetRestoreFile", szZip);
+            SetText("txtRestoreFile", szZip);
             Click("cmdRestoreNext_Click");
             Click("cmdRestoreNext_Click");
             Control txtRestoreName = TestEnvironment.Get<Control>(form, "txtRestoreName");
