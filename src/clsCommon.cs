@@ -45,8 +45,6 @@ namespace clsCommon
         /// </summary>
         public void CloseApplication(string szClassName)
         {
-            if (string.IsNullOrEmpty(szClassName))
-                return;
             try
             {
                 IntPtr hWnd = FindWindow(szClassName, null);
@@ -64,8 +62,6 @@ namespace clsCommon
         /// </summary>
         public void KillProcess(string szProcessName)
         {
-            if (string.IsNullOrEmpty(szProcessName))
-                return;
             int nMyId = Process.GetCurrentProcess().Id;
             try
             {
@@ -135,7 +131,7 @@ namespace clsCommon
                 web.ContentType = "application/json; charset=utf-8";
                 web.Timeout = 5000;
                 web.ReadWriteTimeout = 5000;
-                byte[] body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(request ?? new object()));
+                byte[] body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(request));
                 web.ContentLength = body.Length;
                 using (Stream stream = web.GetRequestStream())
                     stream.Write(body, 0, body.Length);
@@ -163,7 +159,7 @@ namespace clsCommon
         {
             using (SHA256 sha = SHA256.Create())
             {
-                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(szPassword ?? ""));
+                byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(szPassword));
                 StringBuilder sb = new StringBuilder();
                 foreach (byte b in hash)
                     sb.Append(b.ToString("x2"));
@@ -194,11 +190,11 @@ namespace clsCommon
         private Timer tmrClose;
 
         public string MessageText { get; private set; }
-        public bool TimedOut { get; private set; }
+        internal bool TimedOut { get; private set; }
 
         public frmMessage(string szText, MessageBoxButtons buttons, main.MessageType type, int nSeconds)
         {
-            MessageText = szText ?? "";
+            MessageText = szText;
             Text = clsLang.clsLang.msg_product_folderprotect;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
@@ -229,10 +225,9 @@ namespace clsCommon
                 cmd.Size = new Size(80, 26);
                 Controls.Add(cmd);
                 nLeft += 88;
-                if (cmd.DialogResult == DialogResult.Cancel || cmd.DialogResult == DialogResult.No || cmds.Length == 1)
-                    CancelButton = cmd;
             }
             AcceptButton = cmds[0];
+            CancelButton = cmds[cmds.Length - 1];
             ClientSize = new Size(nWidth, nTop + 26 + 16);
 
             if (nSeconds > 0)
@@ -264,21 +259,9 @@ namespace clsCommon
 
         private Button[] CreateButtons(MessageBoxButtons buttons)
         {
-            switch (buttons)
-            {
-                case MessageBoxButtons.OKCancel:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_ok, DialogResult.OK), NewButton(clsLang.clsLang.msg_cancel, DialogResult.Cancel) };
-                case MessageBoxButtons.AbortRetryIgnore:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_abort, DialogResult.Abort), NewButton(clsLang.clsLang.msg_retry, DialogResult.Retry), NewButton(clsLang.clsLang.msg_ignore, DialogResult.Ignore) };
-                case MessageBoxButtons.YesNoCancel:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_yes, DialogResult.Yes), NewButton(clsLang.clsLang.msg_no, DialogResult.No), NewButton(clsLang.clsLang.msg_cancel, DialogResult.Cancel) };
-                case MessageBoxButtons.YesNo:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_yes, DialogResult.Yes), NewButton(clsLang.clsLang.msg_no, DialogResult.No) };
-                case MessageBoxButtons.RetryCancel:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_retry, DialogResult.Retry), NewButton(clsLang.clsLang.msg_cancel, DialogResult.Cancel) };
-                default:
-                    return new Button[] { NewButton(clsLang.clsLang.msg_ok, DialogResult.OK) };
-            }
+            if (buttons == MessageBoxButtons.YesNo)
+                return new Button[] { NewButton(clsLang.clsLang.msg_yes, DialogResult.Yes), NewButton(clsLang.clsLang.msg_no, DialogResult.No) };
+            return new Button[] { NewButton(clsLang.clsLang.msg_ok, DialogResult.OK) };
         }
 
         private Button NewButton(string szText, DialogResult result)

@@ -11,7 +11,6 @@ namespace clsLang
     {
         public static string g_LanguageCode = "en";
 
-        public static string msg_abort = "Abort";
         public static string msg_already_running = "Folder Protect is already running.";
         public static string msg_alt = "Alt";
         public static string msg_bluetooth = "Bluetooth";
@@ -52,7 +51,6 @@ namespace clsLang
         public static string msg_hide_msg_02 = "Press this key combination to hide the window in the tray.";
         public static string msg_idle_and_logout_msg = "Log off after an idle time";
         public static string msg_idletime = "Idle time";
-        public static string msg_ignore = "Ignore";
         public static string msg_internet = "Internet";
         public static string msg_introduce = "Introduction";
         public static string msg_item_predefined = "Predefined folders";
@@ -96,7 +94,6 @@ namespace clsLang
         public static string msg_register_licensekey_serialno = "Enter the license key issued for this serial number.";
         public static string msg_restart_msg_01 = "Start after reboot";
         public static string msg_restart_msg_02 = "The program starts automatically when you log on to Windows.";
-        public static string msg_retry = "Retry";
         public static string msg_serialno = "Serial No.";
         public static string msg_shift = "Shift";
         public static string msg_short_additem = "Add Item";
@@ -219,9 +216,7 @@ namespace clsLang
                     using (XmlReader reader = XmlReader.Create(szFile))
                     {
                         reader.MoveToContent();
-                        string szCode = reader.GetAttribute("code");
-                        if (string.IsNullOrEmpty(szCode))
-                            szCode = Path.GetFileNameWithoutExtension(szFile);
+                        string szCode = Path.GetFileNameWithoutExtension(szFile);
                         string szName = reader.GetAttribute("name");
                         if (string.IsNullOrEmpty(szName))
                             szName = szCode;
