@@ -16,8 +16,6 @@ namespace clsComFile
         {
             try
             {
-                if (string.IsNullOrEmpty(szPath))
-                    return FileFolderType.Error;
                 if (File.Exists(szPath))
                     return FileFolderType.File;
                 if (!Directory.Exists(szPath))
@@ -44,17 +42,7 @@ namespace clsComFile
         /// </summary>
         public bool IsSystemFolder(string szPath)
         {
-            if (string.IsNullOrEmpty(szPath))
-                return false;
-            string szFull;
-            try
-            {
-                szFull = TrimSeparator(Path.GetFullPath(szPath));
-            }
-            catch (Exception)
-            {
-                return false;
-            }
+            string szFull = TrimSeparator(Path.GetFullPath(szPath));
 
             List<string> folders = new List<string>();
             foreach (Environment.SpecialFolder special in new Environment.SpecialFolder[] {

@@ -19,8 +19,6 @@ namespace clsLog
             DateTime now = DateTime.Now;
             string szLine = string.Format("{0:yyyy-MM-dd HH:mm:ss.fff} [{1}] {2}", now, type, szText);
             Trace.WriteLine(szLine);
-            if (string.IsNullOrEmpty(clsGlobal.clsGlobal.g_LogPath))
-                return;
             try
             {
                 string szFile = Path.Combine(clsGlobal.clsGlobal.g_LogPath, string.Format("FolderProtect_{0:yyyyMMdd}.log", now));

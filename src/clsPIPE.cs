@@ -8,7 +8,7 @@ namespace clsPIPE
 {
     public class Main
     {
-        public const string END_MARK = "[End]";
+        private const string END_MARK = "[End]";
 
         #region SendMessageToPipe
         /// <summary>
@@ -25,7 +25,7 @@ namespace clsPIPE
                     StreamReader reader = new StreamReader(pipe, new UTF8Encoding(false));
                     StreamWriter writer = new StreamWriter(pipe, new UTF8Encoding(false));
                     writer.NewLine = "\n";
-                    foreach (string szLine in szCommand.Replace("\r", "").Split('\n'))
+                    foreach (string szLine in szCommand.Split('\n'))
                         writer.WriteLine(szLine);
                     writer.WriteLine(END_MARK);
                     writer.Flush();

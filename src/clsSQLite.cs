@@ -114,10 +114,8 @@ namespace clsSQLite
 
         private static SqliteCommand CreateCommand(SqliteConnection conn, string szSQL, object[] values)
         {
-            if (conn == null)
-                throw new InvalidOperationException("The database is not connected.");
             SqliteCommand cmd = new SqliteCommand(szSQL, conn);
-            for (int i = 0; values != null && i < values.Length; i++)
+            for (int i = 0; i < values.Length; i++)
                 cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
             return cmd;
         }
