@@ -1,6 +1,6 @@
 // Stand-in for the protection service's pipe end (the real one is a Windows service with a
-// file-system driver and is not rebuilt). It answers the program's commands and keeps what it is
-// sent in its data folder; it protects nothing.
+// file-system driver and is not rebuilt). It answers the program's commands and keeps the
+// policies and the log-on state it is sent in memory; it protects nothing.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,33 +14,21 @@ namespace FIntServ
     {
         private const string END_MARK = "[End]";
         private readonly string m_PipeName;
-        private readonly string m_DataFolder;
         private readonly object m_Lock = new object();
+        private readonly SecureDrive m_SecureDrives;
         private Thread m_Thread;
         private volatile bool m_Stopping;
 
         public Dictionary<string, List<string>> Policies = new Dictionary<string, List<string>>();
         public string LogState = "LogOn";
         public bool Uninstalled;
-        public SecureDrive SecureDrives;
+        public bool ShowCommands;
 
         public PipeServer(string szPipeName, string szDataFolder)
         {
             m_PipeName = szPipeName;
-            m_DataFolder = szDataFolder;
-            Directory.CreateDirectory(m_DataFolder);
-            foreach (string szFile in Directory.GetFiles(m_DataFolder, "Policy_*.txt"))
-                Policies[Path.GetFileNameWithoutExtension(szFile).Substring(7)] = new List<string>(File.ReadAllLines(szFile));
-            if (File.Exists(StateFile))
-            {
-                string[] state = File.ReadAllLines(StateFile);
-                LogState = state[0];
-                Uninstalled = bool.Parse(state[1]);
-            }
-            SecureDrives = new SecureDrive(szDataFolder);
+            m_SecureDrives = new SecureDrive(szDataFolder);
         }
-
-        private string StateFile { get { return Path.Combine(m_DataFolder, "State.txt"); } }
 
         #region Start / Stop
         /// <summary>
@@ -128,7 +116,8 @@ namespace FIntServ
             string szResponse;
             lock (m_Lock)
                 szResponse = Handle(szCommand.Trim(), payload, result);
-            Console.WriteLine("{0} -> {1}", szCommand, szResponse);
+            if (ShowCommands)
+                Console.WriteLine("{0} -> {1}", szCommand, szResponse);
             writer.WriteLine(szResponse);
             foreach (string szResult in result)
                 writer.WriteLine(szResult);
@@ -140,7 +129,7 @@ namespace FIntServ
         private string Handle(string szCommand, List<string> payload, List<string> result)
         {
             if (szCommand.StartsWith("[VDS", StringComparison.Ordinal))
-                return SecureDrives.Handle(szCommand, payload, result);
+                return m_SecureDrives.Handle(szCommand, payload, result);
             switch (szCommand)
             {
                 case "[StartPipe]":
@@ -148,37 +137,16 @@ namespace FIntServ
                 case "[LogOn]":
                 case "[LogOff]":
                     LogState = szCommand.Trim('[', ']');
-                    SaveState();
                     return "OK";
                 case "[Uninstall]":
                     Uninstalled = true;
-                    SaveState();
                     return "OK";
                 case "[SetPolicy]":
-                    if (!IsPolicyName(payload))
-                        return "FAIL";
                     Policies[payload[0]] = payload.GetRange(1, payload.Count - 1);
-                    File.WriteAllLines(Path.Combine(m_DataFolder, "Policy_" + payload[0] + ".txt"), Policies[payload[0]]);
-                    return "OK";
-                case "[GetPolicy]":
-                    if (!IsPolicyName(payload))
-                        return "FAIL";
-                    if (Policies.ContainsKey(payload[0]))
-                        result.AddRange(Policies[payload[0]]);
                     return "OK";
                 default:
                     return "FAIL";
             }
-        }
-
-        private static bool IsPolicyName(List<string> payload)
-        {
-            return payload.Count > 0 && payload[0].Length > 0 && payload[0].IndexOfAny(Path.GetInvalidFileNameChars()) < 0 && payload[0].IndexOf('.') < 0;
-        }
-
-        private void SaveState()
-        {
-            File.WriteAllLines(StateFile, new[] { LogState, Uninstalled.ToString() });
         }
         #endregion
     }

@@ -14,6 +14,7 @@ namespace FIntServ
             string szPipeName = args.Length > 0 ? args[0] : (Environment.Is64BitOperatingSystem ? "FAcc-Pipe-x64" : "FAcc-Pipe-x86");
             string szDataFolder = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
             PipeServer server = new PipeServer(szPipeName, szDataFolder);
+            server.ShowCommands = true;
             server.Start();
             Console.WriteLine("FIntServ stand-in on pipe {0}, data in {1}", szPipeName, szDataFolder);
             Thread.Sleep(Timeout.Infinite);
