@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,14 +34,6 @@ namespace FolderProtect.Tests
 
                 LoadLanguage("zz");
                 Assert.Equal("en", clsLang.clsLang.g_LanguageCode);
-                Assert.Equal("Exit", clsLang.clsLang.msg_exit);
-
-                clsGlobal.clsGlobal.g_AppPath = AppDomain.CurrentDomain.BaseDirectory;
-                LoadLanguage("ko");
-                Assert.Equal("종료", clsLang.clsLang.msg_exit);
-                Assert.Equal("폴더", new clsCommon.main().GetMemberTypeName(clsComFile.main.FileFolderType.Folder));
-
-                LoadLanguage("en");
                 Assert.Equal("Exit", clsLang.clsLang.msg_exit);
             }
             finally

@@ -39,10 +39,6 @@ namespace FolderProtect.Tests
                 clsGlobal.clsGlobal.g_AppPath = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar) + szSep;
                 clsGlobal.clsGlobal.g_DataPath = Directory.CreateDirectory(Path.Combine(Root, "Data")).FullName + szSep;
                 clsGlobal.clsGlobal.g_LogPath = Directory.CreateDirectory(Path.Combine(Root, "Log")).FullName + szSep;
-                clsGlobal.clsGlobal tGlobal = new clsGlobal.clsGlobal();
-                tGlobal.GetProductClass();
-                tGlobal.GetProductVersion();
-                tGlobal.GetVersionInfo();
 
                 clsCommon.main.G_PipeName = "fp-test-" + Guid.NewGuid().ToString("N");
                 Service = new FIntServ.PipeServer(clsCommon.main.G_PipeName, Path.Combine(Root, "Service"));
@@ -122,26 +118,14 @@ namespace FolderProtect.Tests
 
         public static T Get<T>(object target, string szField)
         {
-            return UI(() => (T)Member(target.GetType(), szField, t => t.GetField(szField, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)).GetValue(target));
+            return UI(() => (T)target.GetType().GetField(szField, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target));
         }
 
         public static object Call(object target, string szMethod, params object[] args)
         {
-            args = args ?? new object[] { null };
-            MethodInfo method = Member(target.GetType(), szMethod, t => t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                .FirstOrDefault(m => m.Name == szMethod && m.GetParameters().Length == args.Length));
+            MethodInfo method = target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                .First(m => m.Name == szMethod && m.GetParameters().Length == args.Length);
             return UI(() => method.Invoke(target, args));
-        }
-
-        private static T Member<T>(Type type, string szName, Func<Type, T> find) where T : class
-        {
-            for (; type != null; type = type.BaseType)
-            {
-                T member = find(type);
-                if (member != null)
-                    return member;
-            }
-            throw new MissingMemberException(szName);
         }
 
         /// <summary>
@@ -169,8 +153,6 @@ namespace FolderProtect.Tests
                     if (s_Seen.Add(message))
                         Messages.Add(message.MessageText);
                     message.DialogResult = s_Answer;
-                    if (!message.Modal)
-                        message.Close();
                 }
             }
         }
