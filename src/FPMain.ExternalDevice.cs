@@ -37,8 +37,6 @@ namespace FolderProtect
                 // Lock|EvenIfLogon|DenyAccess|ReadOnly; by default unlocked, with the choice the designer sets
                 string szDefault = optEDReadOnly[x] != null ? "0|0|0|1" : (optEDDenyAccess[x] != null ? "0|0|1|0" : "0|0|0|0");
                 string[] szValues = sqlite.GetConfig("ED." + szEDDevices[x], szDefault).Split('|');
-                if (szValues.Length < 4)
-                    szValues = szDefault.Split('|');
                 chkEDLock[x].ToggleState = szValues[0] == "1" ? ToggleState.On : ToggleState.Off;
                 chkEDEvenifLogon[x].ToggleState = szValues[1] == "1" ? ToggleState.On : ToggleState.Off;
                 if (optEDDenyAccess[x] != null)
@@ -87,25 +85,13 @@ namespace FolderProtect
 
         #region EDChanged
         /// <summary>
-        /// Any change on the page: deny access and read only exclude each other, the dependent boxes
-        /// follow the lock box and the change can be applied or cancelled
+        /// Any change on the page: the dependent boxes follow the lock box and the change can be
+        /// applied or cancelled
         /// </summary>
-        private void EDChanged(object sender)
+        private void EDChanged()
         {
             if (szEDDevices == null || bEDLoading)
                 return;
-
-            bEDLoading = true;
-            for (int x = 0; x < szEDDevices.Length; x++)
-            {
-                if (optEDDenyAccess[x] == null || optEDReadOnly[x] == null)
-                    continue;
-                if (sender == optEDDenyAccess[x] && optEDDenyAccess[x].ToggleState == ToggleState.On)
-                    optEDReadOnly[x].ToggleState = ToggleState.Off;
-                else if (sender == optEDReadOnly[x] && optEDReadOnly[x].ToggleState == ToggleState.On)
-                    optEDDenyAccess[x].ToggleState = ToggleState.Off;
-            }
-            bEDLoading = false;
 
             SetEDControlState();
             cmdEDApply.Enabled = true;
@@ -119,98 +105,98 @@ namespace FolderProtect
         /// </summary>
         private void chkLockUSB_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockUSBEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optUSBDenyAccess_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optUSBReadOnly_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockCD_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockCDEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optCDDenyAccess_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optCDReadOnly_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         // The designer also wires chkLockiPhoneEvenifLogon and optiPhoneDenyAccess to the WPD handlers.
         private void chkLockWPD_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockWPDEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optWPDDenyAccess_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void optWPDReadOnly_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockiPhone_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkDisablePrinter_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockPrinterEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkDisableBluetooth_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockBluetoothEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkDisableInternet_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
 
         private void chkLockInternetEvenifLogon_ToggleStateChanged(object sender, StateChangedEventArgs e)
         {
-            EDChanged(sender);
+            EDChanged();
         }
         #endregion
 

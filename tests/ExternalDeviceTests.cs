@@ -68,7 +68,7 @@ namespace FolderProtect.Tests
         }
 
         [Fact]
-        public void DependentBoxes_WorkOnlyWhileLocked_DenyAccessAndReadOnlyExcludeEachOther()
+        public void DependentBoxes_WorkOnlyWhileLocked()
         {
             string[] dependents = { "chkLockUSBEvenifLogon", "optUSBDenyAccess", "optUSBReadOnly", "chkLockiPhoneEvenifLogon", "optiPhoneDenyAccess", "chkLockBluetoothEvenifLogon" };
             Set("chkLockUSB", ToggleState.Off);
@@ -80,11 +80,6 @@ namespace FolderProtect.Tests
             Set("chkLockiPhone", ToggleState.On);
             Set("chkDisableBluetooth", ToggleState.On);
             Assert.All(dependents, s => Assert.True(Enabled(s), s));
-
-            Set("optUSBDenyAccess", ToggleState.On);
-            Assert.Equal(ToggleState.Off, State("optUSBReadOnly"));
-            Set("optUSBReadOnly", ToggleState.On);
-            Assert.Equal(ToggleState.Off, State("optUSBDenyAccess"));
         }
     }
 }
