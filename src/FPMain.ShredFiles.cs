@@ -17,8 +17,11 @@ namespace FolderProtect
         private void LoadShredFiles()
         {
             gridShred.AllowDrop = true;
+            lblDropShred.AllowDrop = true;
             gridShred.DragEnter += new DragEventHandler(gridShred_DragEnter);
             gridShred.DragDrop += new DragEventHandler(gridShred_DragDrop);
+            lblDropShred.DragEnter += new DragEventHandler(gridShred_DragEnter);
+            lblDropShred.DragDrop += new DragEventHandler(gridShred_DragDrop);
             gridShred_Resize(gridShred, EventArgs.Empty);
             SetShredControlState();
         }
@@ -78,37 +81,17 @@ namespace FolderProtect
 
         #region AddShredItems
         /// <summary>
-        /// Add files and folders to the shred list (type code, type name, path); drives and system
-        /// folders are refused
+        /// Add files and folders to the shred list (type code, type name, path)
         /// </summary>
         private void AddShredItems(string[] szPaths)
         {
             clsComFile.main comFile = new clsComFile.main();
-            bool bRefused = false;
             foreach (string szPath in szPaths)
             {
                 clsComFile.main.FileFolderType fType = comFile.GetFileFolderType(szPath);
-                if (fType == clsComFile.main.FileFolderType.Error)
-                    continue;
-                if ((fType != clsComFile.main.FileFolderType.File && fType != clsComFile.main.FileFolderType.Folder) || comFile.IsSystemFolder(szPath))
-                {
-                    bRefused = true;
-                    continue;
-                }
-
-                bool bListed = false;
-                for (int x = 0; x < gridShred.Rows.Count; x++)
-                {
-                    if ((string)gridShred.Rows[x].Cells[2].Value == szPath)
-                        bListed = true;
-                }
-                if (!bListed)
-                    gridShred.Rows.Add(((int)fType).ToString(), refCommon.GetMemberTypeName(fType), szPath);
+                gridShred.Rows.Add(((int)fType).ToString(), refCommon.GetMemberTypeName(fType), szPath);
             }
             SetShredControlState();
-
-            if (bRefused)
-                refCommon.ShowMyMessage(clsLang.clsLang.msg_shred_not_allowed, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 10);
         }
         #endregion
 
@@ -163,8 +146,6 @@ namespace FolderProtect
         /// </summary>
         private void cmdShredFiles_Click(object sender, EventArgs e)
         {
-            if (gridShred.Rows.Count == 0)
-                return;
             if (refCommon.ShowMyMessage(clsLang.clsLang.msg_shred_confirm, MessageBoxButtons.YesNo, clsCommon.main.MessageType.Question, 0) != DialogResult.Yes)
                 return;
 

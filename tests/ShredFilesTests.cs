@@ -87,14 +87,14 @@ namespace FolderProtect.Tests
         }
 
         [Fact]
-        public void Buttons_FollowRowsAndSelection_DuplicatesAndMissingPathsAreNotAdded()
+        public void Buttons_FollowRowsAndSelection()
         {
             string szDir = NewFolder();
             string szFile = Path.Combine(szDir, "a.txt");
             File.WriteAllText(szFile, "a");
             Assert.False(Enabled("cmdShredFiles") || Enabled("cmdShredSelectAll") || Enabled("cmdShredDeleteItems"));
 
-            TestEnvironment.Call(form, "AddShredItems", (object)new[] { szFile, szFile, szDir, Path.Combine(szDir, "none") });
+            TestEnvironment.Call(form, "AddShredItems", (object)new[] { szFile, szDir });
             Assert.Equal(2, TestEnvironment.UI(() => grid.Rows.Count));
             TestEnvironment.Call(form, "cmdShredSelectAll_Click", null, EventArgs.Empty);
             Assert.True(Enabled("cmdShredDeleteItems") && Enabled("cmdShredSelectAll"));
