@@ -9,11 +9,10 @@ namespace FolderProtect
     {
         #region LoadChangePassword
         /// <summary>
-        /// Change password page: shows the stored e-mail; both buttons wait for their boxes
+        /// Change password page: both buttons wait for their boxes
         /// </summary>
         private void LoadChangePassword()
         {
-            txtUpdateEMail.Text = new clsSQLite.clsSQLite().GetConfig("EMail", "");
             cmdChangePassword.Enabled = false;
             cmdUpdateEMail.Enabled = false;
         }
@@ -83,7 +82,7 @@ namespace FolderProtect
         private void cmdUpdateEMail_Click(object sender, EventArgs e)
         {
             string szEMail = txtUpdateEMail.Text.Trim();
-            if (!Regex.IsMatch(szEMail, @"^[^@\s]+@[^@\s]+\.[^@\s]+$"))
+            if (!Regex.IsMatch(szEMail, @"^[^@\s]+@[^@\s]+$"))
             {
                 refCommon.ShowMyMessage(clsLang.clsLang.msg_email_invalid, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 0);
                 return;

@@ -62,13 +62,13 @@ namespace FolderProtect.Tests
                 Assert.Equal(new[] { clsLang.clsLang.msg_email_invalid }, TestEnvironment.Messages);
                 Assert.Equal(nRequests, TestEnvironment.Web.Requests.Count(r => r.Key == "email"));
 
-                F<RadTextBox>(form, "txtUpdateEMail").Text = "user@mail.example";
+                F<RadTextBox>(form, "txtUpdateEMail").Text = "name@domain";
                 Assert.True(F<RadButton>(form, "cmdUpdateEMail").Enabled);
                 TestEnvironment.Call(form, "cmdUpdateEMail_Click", null, EventArgs.Empty);
                 var request = TestEnvironment.Web.Requests.Last(r => r.Key == "email").Value;
-                Assert.Equal("user@mail.example", (string)request["EMail"]);
+                Assert.Equal("name@domain", (string)request["EMail"]);
                 Assert.Equal(clsGlobal.clsGlobal.g_SerialNo, (string)request["SerialNo"]);
-                Assert.Equal("user@mail.example", new clsSQLite.clsSQLite().GetConfig("EMail", ""));
+                Assert.Equal("name@domain", new clsSQLite.clsSQLite().GetConfig("EMail", ""));
             });
         }
     }
