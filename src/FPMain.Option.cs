@@ -82,12 +82,12 @@ namespace FolderProtect
             bOptionLoading = true;
             chkAutoRun.IsChecked = sqlite.GetConfig("Option.AutoRun", "0") == "1";
             chkUsingIdleTime.IsChecked = sqlite.GetConfig("Option.UsingIdleTime", "0") == "1";
-            intIdleTime.Value = Math.Min(1440, Math.Max(0, int.Parse(sqlite.GetConfig("Option.IdleTime", "10"))));
+            intIdleTime.Value = int.Parse(sqlite.GetConfig("Option.IdleTime", "10"));
             chkUsingHotKey.IsChecked = sqlite.GetConfig("Option.UsingHotKey", "0") == "1";
             chkCtrl.IsChecked = sqlite.GetConfig("Option.HotKeyCtrl", "1") == "1";
             chkAlt.IsChecked = sqlite.GetConfig("Option.HotKeyAlt", "0") == "1";
             chkShift.IsChecked = sqlite.GetConfig("Option.HotKeyShift", "1") == "1";
-            cboHotKey.SelectedIndex = Math.Max(0, Array.IndexOf(szHotKeys, sqlite.GetConfig("Option.HotKey", "F")));
+            cboHotKey.SelectedIndex = Array.IndexOf(szHotKeys, sqlite.GetConfig("Option.HotKey", "F"));
             cboLanguage.SelectedIndex = lstLanguage.FindIndex(x => x[0] == clsLang.clsLang.g_LanguageCode);
             EnableOptionControls();
             bOptionLoading = false;
@@ -177,7 +177,7 @@ namespace FolderProtect
         /// </summary>
         private void cboLanguage_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
         {
-            if (bOptionLoading || cboLanguage.SelectedIndex < 0 || lstLanguage[cboLanguage.SelectedIndex][0] == clsLang.clsLang.g_LanguageCode)
+            if (bOptionLoading)
             {
                 return;
             }
@@ -243,7 +243,6 @@ namespace FolderProtect
             catch (Exception ex)
             {
                 new clsLog.main().WriteLogFile("Run key not set: " + ex.Message, clsLog.main.LogType.Error);
-                refCommon.ShowMyMessage(string.Format(clsLang.clsLang.msg_autorun_failed, ex.Message), MessageBoxButtons.OK, clsCommon.main.MessageType.Error, 0);
             }
         }
         #endregion
