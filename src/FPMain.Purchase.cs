@@ -81,7 +81,7 @@ namespace FolderProtect
         /// </summary>
         private void cmdLicenseOK_Click(object sender, EventArgs e)
         {
-            string szKey = new string(txtLicenseKey.Text.Where(char.IsLetterOrDigit).ToArray()).ToUpperInvariant();
+            string szKey = new string(txtLicenseKey.Text.Where(char.IsLetterOrDigit).ToArray());
             if (szKey.Length != 10)
             {
                 refCommon.ShowMyMessage(clsLang.clsLang.msg_licensekey_incomplete, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning, 0);
