@@ -53,7 +53,6 @@ namespace FolderProtect
             this.txtPassword.Size = new System.Drawing.Size(340, 26);
             this.txtPassword.TabIndex = 1;
             this.txtPassword.ThemeName = "TelerikMetro";
-            this.txtPassword.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPassword_KeyDown);
             //
             // cmdOK
             //

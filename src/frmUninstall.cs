@@ -54,12 +54,6 @@ namespace FolderProtect
             List<string> result = new List<string>();
             return pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 3000, "[Uninstall]", ref szResponse, ref result) && szResponse == "OK";
         }
-
-        private void txtPassword_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-                cmdOK_Click(sender, e);
-        }
         #endregion
 
         #region cmdCancel_Click
