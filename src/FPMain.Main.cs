@@ -169,6 +169,10 @@ namespace FolderProtect
         #endregion
 
         #region Home buttons
+        /// <summary>
+        /// The home buttons of the wizards and the licence panel show their enabled, hovered and
+        /// pressed images; their Click goes back to the pages.
+        /// </summary>
         private void cmdToHome01_EnabledChanged(object sender, EventArgs e) { SetToolbarImage(sender, "tb_home"); }
 
         private void cmdToHome01_MouseEnter(object sender, EventArgs e)
@@ -184,7 +188,6 @@ namespace FolderProtect
         private void cmdToHome01_MouseDown(object sender, MouseEventArgs e)
         {
             ((RadButton)sender).Image = Properties.Resources.tb_home_press;
-            ShowHomePanel();
         }
 
         /// <summary>
@@ -286,15 +289,13 @@ namespace FolderProtect
         /// <summary>
         /// Sends [LogOn] or [LogOff] to the service; a service that does not answer is logged.
         /// </summary>
-        private bool SendLogStateToService(string szCommand)
+        private void SendLogStateToService(string szCommand)
         {
             clsPIPE.Main pipe = new clsPIPE.Main();
             string szResponse = "";
             List<string> result = new List<string>();
-            if (pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 3000, szCommand, ref szResponse, ref result) && szResponse == "OK")
-                return true;
-            new clsLog.main().WriteLogFile(string.Format("{0} failed. response=[{1}]", szCommand, szResponse), clsLog.main.LogType.Warning);
-            return false;
+            if (!pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 3000, szCommand, ref szResponse, ref result) || szResponse != "OK")
+                new clsLog.main().WriteLogFile(string.Format("{0} failed. response=[{1}]", szCommand, szResponse), clsLog.main.LogType.Warning);
         }
         #endregion
     }
