@@ -14,7 +14,7 @@ namespace FolderProtect
     public partial class FPMain
     {
         // Columns of gridFolderControl: 0 type code, 1 type, 2 path, 3 hidden, 4 lock admin, 5 deny access, 6 read only.
-        private const int FC_COL_TYPE = 0, FC_COL_TYPENAME = 1, FC_COL_PATH = 2, FC_COL_LOCKADMIN = 4, FC_COL_DENYACCESS = 5, FC_COL_READONLY = 6;
+        private const int FC_COL_TYPE = 0, FC_COL_PATH = 2, FC_COL_LOCKADMIN = 4, FC_COL_DENYACCESS = 5, FC_COL_READONLY = 6;
         // Columns of gridPreDefinedFolderControl, as the designer adds them.
         private const int PD_COL_KEY = 0, PD_COL_LANGUAGE = 1, PD_COL_CSIDL = 2, PD_COL_KNOWNFOLDER = 3, PD_COL_INPUTPATH = 4,
             PD_COL_EXCLUDEPATH = 5, PD_COL_SHOWPATH = 6, PD_COL_INCLUDE = 7, PD_COL_LOCKADMIN = 8, PD_COL_DENYACCESS = 9, PD_COL_READONLY = 10;
@@ -56,7 +56,6 @@ namespace FolderProtect
         /// </summary>
         private void LoadFolderControl()
         {
-            gridFolderControl.AllowDrop = true;
             lblDropFolderControl.AllowDrop = true;
             gridFolderControl.DragEnter += FolderControl_DragEnter;
             gridFolderControl.DragDrop += FolderControl_DragDrop;
@@ -64,13 +63,10 @@ namespace FolderProtect
             lblDropFolderControl.DragDrop += FolderControl_DragDrop;
             gridFolderControl.RowsChanged += (s, e) => { ShowDropFolderControl(); SetFolderControlChanged(); };
             gridFolderControl.CellValueChanged += (s, e) => SetFolderControlChanged();
-            gridFolderControl.Resize += (s, e) => ShowDropFolderControl();
 
             foreach (int nColumn in new[] { PD_COL_KEY, PD_COL_LANGUAGE, PD_COL_CSIDL, PD_COL_KNOWNFOLDER, PD_COL_INPUTPATH, PD_COL_EXCLUDEPATH })
                 gridPreDefinedFolderControl.Columns[nColumn].IsVisible = false;
             gridPreDefinedFolderControl.Columns[PD_COL_SHOWPATH].Width = 250;
-            gridFolderControl.Columns[FC_COL_TYPE].IsVisible = false;
-            gridFolderControl.Columns[3].IsVisible = false;
 
             mnuFCSetControl = new ContextMenuStrip();
             mnuFCAddItems = new ContextMenuStrip();
@@ -181,14 +177,11 @@ namespace FolderProtect
 
         #region ShowDropFolderControl
         /// <summary>
-        /// Shows the drop hint, centred on the grid, while the grid has no items.
+        /// Shows the drop hint on the grid while the grid has no items.
         /// </summary>
         private void ShowDropFolderControl()
         {
             lblDropFolderControl.Visible = gridFolderControl.Rows.Count == 0;
-            Point ptGrid = lblDropFolderControl.Parent == gridFolderControl ? Point.Empty : gridFolderControl.Location;
-            lblDropFolderControl.Location = new Point(ptGrid.X + (gridFolderControl.Width - lblDropFolderControl.Width) / 2,
-                ptGrid.Y + (gridFolderControl.Height - lblDropFolderControl.Height) / 2);
             if (lblDropFolderControl.Visible)
                 lblDropFolderControl.BringToFront();
         }
@@ -334,8 +327,7 @@ namespace FolderProtect
 
             tmrGPEdit.Enabled = chkBlockDiskManager.ToggleState == ToggleState.On;
             SetFolderControlChanged(false);
-            if (!SendFolderControlPolicy())
-                tmrApplyPolicy.Start();
+            SendFolderControlPolicy();
         }
 
         private static int CheckValue(GridViewRowInfo row, int nColumn)
@@ -347,9 +339,9 @@ namespace FolderProtect
         #region SendFolderControlPolicy
         /// <summary>
         /// Sends the saved FolderControl, PreDefinedFolder and OtherOption policies to the service;
-        /// false when it does not take one of them.
+        /// one it does not take is logged.
         /// </summary>
-        private bool SendFolderControlPolicy()
+        private void SendFolderControlPolicy()
         {
             clsSQLite.clsSQLite sqlite = new clsSQLite.clsSQLite();
             List<string> folderLines = new List<string> { "FolderControl" };
@@ -363,19 +355,14 @@ namespace FolderProtect
             foreach (string szKey in FCOptionBoxes.Keys)
                 optionLines.Add(szKey + "|" + sqlite.GetConfig("FC." + szKey, "0"));
 
-            bool bSent = true;
             clsPIPE.Main pipe = new clsPIPE.Main();
             foreach (List<string> lines in new[] { folderLines, preDefinedLines, optionLines })
             {
                 string szResponse = "";
                 List<string> result = new List<string>();
                 if (!pipe.SendMessageToPipe(clsCommon.main.G_PipeName, 1000, "[SetPolicy]\n" + string.Join("\n", lines), ref szResponse, ref result) || szResponse != "OK")
-                {
                     new clsLog.main().WriteLogFile("SetPolicy " + lines[0] + " failed: " + szResponse, clsLog.main.LogType.Warning);
-                    bSent = false;
-                }
             }
-            return bSent;
         }
         #endregion
 
@@ -411,15 +398,12 @@ namespace FolderProtect
         }
 
         /// <summary>
-        /// The shown name carries this machine's path as its tool tip; a folder missing here is greyed.
+        /// The shown name carries this machine's path as its tool tip.
         /// </summary>
         private void gridPreDefinedFolderControl_CellFormatting(object sender, CellFormattingEventArgs e)
         {
-            if (e.CellElement.ColumnIndex != PD_COL_SHOWPATH || e.CellElement.RowInfo == null)
-                return;
-            string szPath = e.CellElement.RowInfo.Cells[PD_COL_INPUTPATH].Value as string;
-            e.CellElement.ToolTipText = szPath;
-            e.CellElement.ForeColor = !string.IsNullOrEmpty(szPath) && Directory.Exists(szPath) ? Color.FromArgb(64, 64, 64) : Color.Silver;
+            if (e.CellElement.ColumnIndex == PD_COL_SHOWPATH && e.CellElement.RowInfo != null)
+                e.CellElement.ToolTipText = e.CellElement.RowInfo.Cells[PD_COL_INPUTPATH].Value as string;
         }
 
         /// <summary>
@@ -469,8 +453,7 @@ namespace FolderProtect
 
         #region tmrApplyPolicy_Tick
         /// <summary>
-        /// Sends the saved policy once, a second after the page loaded or after an Apply the
-        /// service did not take.
+        /// Sends the saved policy once, a second after the page loaded.
         /// </summary>
         private void tmrApplyPolicy_Tick(object sender, EventArgs e)
         {
