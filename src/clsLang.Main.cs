@@ -1,8 +1,10 @@
 namespace clsLang
 {
+    /// <summary>
+    /// Messages of the uninstall window (English defaults; Language/*.xml overrides them).
+    /// </summary>
     public partial class clsLang
     {
-        // Uninstall window
         public static string msg_uninstall = "Uninstall";
         public static string msg_uninstall_password = "Enter the password of the program to uninstall it.";
         public static string msg_uninstall_empty_password = "Please enter the password.";
