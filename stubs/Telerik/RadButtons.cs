@@ -45,12 +45,6 @@ namespace Telerik.WinControls.UI
             set { button.TextAlign = value; }
         }
 
-        public TextImageRelation TextImageRelation
-        {
-            get { return button.TextImageRelation; }
-            set { button.TextImageRelation = value; }
-        }
-
         public bool TextWrap { get; set; }
 
         public RadButtonElement ButtonElement
@@ -105,12 +99,6 @@ namespace Telerik.WinControls.UI
 
     public partial class StateChangedEventArgs : EventArgs
     {
-        public StateChangedEventArgs(ToggleState toggleState)
-        {
-            ToggleState = toggleState;
-        }
-
-        public ToggleState ToggleState { get; private set; }
     }
 
     /// <summary>
@@ -143,7 +131,7 @@ namespace Telerik.WinControls.UI
                 if (toggleState == value) return;
                 toggleState = value;
                 ShowToggleState(value);
-                OnToggleStateChanged(new StateChangedEventArgs(value));
+                OnToggleStateChanged(new StateChangedEventArgs());
             }
         }
 

@@ -15,7 +15,6 @@ namespace Telerik.WinControls
     /// </summary>
     public partial class RadControl : Control, ISupportInitialize
     {
-        private readonly RootRadElement rootElement = new RootRadElement();
         protected Control hostedControl;
 
         public RadControl()
@@ -27,16 +26,11 @@ namespace Telerik.WinControls
 
         public string ThemeName { get; set; }
 
-        public RootRadElement RootElement
-        {
-            get { return rootElement; }
-        }
-
-        public virtual void BeginInit()
+        public void BeginInit()
         {
         }
 
-        public virtual void EndInit()
+        public void EndInit()
         {
         }
 
@@ -58,19 +52,14 @@ namespace Telerik.WinControls
             hostedControl = inner;
             inner.Dock = DockStyle.Fill;
             inner.Click += (s, e) => OnClick(e);
-            inner.DoubleClick += (s, e) => OnDoubleClick(e);
             inner.MouseDown += (s, e) => OnMouseDown(e);
-            inner.MouseUp += (s, e) => OnMouseUp(e);
             inner.MouseEnter += (s, e) => OnMouseEnter(e);
             inner.MouseLeave += (s, e) => OnMouseLeave(e);
             inner.MouseHover += (s, e) => OnMouseHover(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);
-            inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.DragEnter += (s, e) => OnDragEnter(e);
-            inner.DragOver += (s, e) => OnDragOver(e);
             inner.DragDrop += (s, e) => OnDragDrop(e);
-            inner.DragLeave += (s, e) => OnDragLeave(e);
             Controls.Add(inner);
         }
 
@@ -97,14 +86,7 @@ namespace Telerik.WinControls
     /// <summary>Fill styles of an element; the stand-in fills solid in every style.</summary>
     public enum GradientStyles
     {
-        Solid,
-        Linear,
-        Radial,
-        Glass,
-        OfficeGlass,
-        OfficeGlassRect,
-        Vista,
-        Gel
+        Solid
     }
 }
 
@@ -114,8 +96,7 @@ namespace Telerik.WinControls.Enumerations
     public enum ToggleState
     {
         Off = 0,
-        On = 1,
-        Indeterminate = 2
+        On = 1
     }
 }
 
