@@ -54,19 +54,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
         }
 
-        public LineShape(int x1, int y1, int x2, int y2)
-        {
-            this.x1 = x1;
-            this.y1 = y1;
-            this.x2 = x2;
-            this.y2 = y2;
-        }
-
-        public LineShape(ShapeContainer parent)
-        {
-            parent.Shapes.Add(this);
-        }
-
         public int X1
         {
             get { return x1; }

@@ -180,17 +180,7 @@ namespace Telerik.WinControls.UI
             Text = text;
         }
 
-        public RadListDataItem(string text, object value)
-        {
-            Text = text;
-            Value = value;
-        }
-
         public string Text { get; set; }
-
-        public object Value { get; set; }
-
-        public object Tag { get; set; }
 
         public override string ToString()
         {
@@ -275,12 +265,6 @@ namespace Telerik.WinControls.UI
         {
             get { return comboBox.SelectedIndex; }
             set { comboBox.SelectedIndex = value; }
-        }
-
-        public RadListDataItem SelectedItem
-        {
-            get { return comboBox.SelectedItem as RadListDataItem; }
-            set { comboBox.SelectedItem = value; }
         }
 
         public RadDropDownStyle DropDownStyle

@@ -69,12 +69,6 @@ namespace Telerik.WinControls.UI
             set { column.HeaderText = value; }
         }
 
-        public string FieldName
-        {
-            get { return column.DataPropertyName; }
-            set { column.DataPropertyName = value; }
-        }
-
         public int Width
         {
             get { return column.Width; }
@@ -146,18 +140,6 @@ namespace Telerik.WinControls.UI
         internal GridViewColumnCollection(DataGridView grid)
         {
             this.grid = grid;
-        }
-
-        public GridViewDataColumn this[string name]
-        {
-            get
-            {
-                foreach (var column in this)
-                {
-                    if (column.Name == name) return column;
-                }
-                return null;
-            }
         }
 
         public void AddRange(params GridViewDataColumn[] columns)
@@ -294,11 +276,6 @@ namespace Telerik.WinControls.UI
         {
             get { return new GridViewCellInfo(row.Cells[name]); }
         }
-
-        public int Count
-        {
-            get { return row.Cells.Count; }
-        }
     }
 
     /// <summary>A data row of the grid.</summary>
@@ -338,19 +315,6 @@ namespace Telerik.WinControls.UI
             get { return row.Selected; }
             set { row.Selected = value; }
         }
-
-        public bool IsCurrent
-        {
-            get { return row.DataGridView != null && row.DataGridView.CurrentRow == row; }
-        }
-
-        public object Tag { get; set; }
-
-        public int Height
-        {
-            get { return row.Height; }
-            set { row.Height = value; }
-        }
     }
 
     /// <summary>The rows of a grid; every Add, Remove and Clear raises the grid's RowsChanged.</summary>
@@ -378,13 +342,6 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo Add(params object[] values)
         {
             var row = GridViewRowInfo.Of(grid.Rows[grid.Rows.Add(values)]);
-            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Add);
-            return row;
-        }
-
-        public GridViewRowInfo AddNew()
-        {
-            var row = GridViewRowInfo.Of(grid.Rows[grid.Rows.Add()]);
             owner.RaiseRowsChanged(NotifyCollectionChangedAction.Add);
             return row;
         }
@@ -495,16 +452,6 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo Row { get; private set; }
 
         public GridViewDataColumn Column { get; private set; }
-
-        public int RowIndex
-        {
-            get { return Row.Index; }
-        }
-
-        public int ColumnIndex
-        {
-            get { return Column.Index; }
-        }
     }
 
     public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
@@ -530,11 +477,6 @@ namespace Telerik.WinControls.UI
         public int ColumnIndex
         {
             get { return Column == null ? -1 : Column.Index; }
-        }
-
-        public object Value
-        {
-            get { return Row == null || Column == null ? null : Row.Cells[Column.Index].Value; }
         }
     }
 
@@ -709,18 +651,6 @@ namespace Telerik.WinControls.UI
                 }
                 return selected;
             }
-        }
-
-        public bool MultiSelect
-        {
-            get { return grid.MultiSelect; }
-            set { grid.MultiSelect = value; }
-        }
-
-        public bool ReadOnly
-        {
-            get { return grid.ReadOnly; }
-            set { grid.ReadOnly = value; }
         }
 
         public bool ShowGroupPanel { get; set; }

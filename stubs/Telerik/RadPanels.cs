@@ -43,12 +43,6 @@ namespace Telerik.WinControls.UI
             set { progressBar.Value = value; }
         }
 
-        public int Maximum
-        {
-            get { return progressBar.Maximum; }
-            set { progressBar.Maximum = value; }
-        }
-
         public bool ShowProgressIndicators { get; set; }
     }
 
@@ -215,11 +209,6 @@ namespace Telerik.WinControls.UI
         {
             pages = new RadPageViewPageCollection(this);
             Controls.Add(strip);
-        }
-
-        public RadPageViewPageCollection Pages
-        {
-            get { return pages; }
         }
 
         public RadPageViewPage SelectedPage
