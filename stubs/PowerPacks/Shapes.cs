@@ -50,10 +50,6 @@ namespace Microsoft.VisualBasic.PowerPacks
     {
         private int x1, y1, x2, y2;
 
-        public LineShape()
-        {
-        }
-
         public int X1
         {
             get { return x1; }
@@ -106,13 +102,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
             base.InsertItem(index, item);
             item.Parent = owner;
-            owner.Invalidate();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Parent = null;
-            base.RemoveItem(index);
             owner.Invalidate();
         }
     }

@@ -164,7 +164,6 @@ namespace Telerik.WinControls.UI
         public RadCheckBox()
         {
             Host(checkBox);
-            checkBox.CheckedChanged += (s, e) => CheckState = checkBox.CheckState;
             checkBox.CheckStateChanged += (s, e) => CheckState = checkBox.CheckState;
         }
 

@@ -83,7 +83,7 @@ namespace Telerik.WinControls
         DropDownList
     }
 
-    /// <summary>Fill styles of an element; the stand-in fills solid in every style.</summary>
+    /// <summary>Fill styles of an element.</summary>
     public enum GradientStyles
     {
         Solid

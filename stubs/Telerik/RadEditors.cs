@@ -1,7 +1,6 @@
 // Stand-in for Telerik UI for WinForms (assembly Telerik.WinControls.UI): text, masked, spin
 // and drop-down editors, built on TextBox, MaskedTextBox, NumericUpDown and ComboBox.
 using System;
-using System.Collections.ObjectModel;
 using System.Windows.Forms;
 using Telerik.WinControls.UI.Data;
 
@@ -64,7 +63,6 @@ namespace Telerik.WinControls.UI
         public RadMaskedEditBox()
         {
             Host(maskedTextBox);
-            maskedTextBox.TextChanged += (s, e) => OnTextChanged(e);
             maskedTextBox.KeyPress += (s, e) =>
             {
                 if (CharacterCasing == CharacterCasing.Upper) e.KeyChar = char.ToUpper(e.KeyChar);
@@ -168,28 +166,8 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>One entry of a RadDropDownList: its text, an optional value and a tag.</summary>
-    public partial class RadListDataItem
-    {
-        public RadListDataItem()
-        {
-        }
-
-        public RadListDataItem(string text)
-        {
-            Text = text;
-        }
-
-        public string Text { get; set; }
-
-        public override string ToString()
-        {
-            return Text;
-        }
-    }
-
-    /// <summary>The entries of a RadDropDownList, kept in step with the hosted ComboBox.</summary>
-    public partial class RadListDataItemCollection : Collection<RadListDataItem>
+    /// <summary>The entries of a RadDropDownList: texts added to the hosted ComboBox.</summary>
+    public partial class RadListDataItemCollection
     {
         private readonly ComboBox comboBox;
 
@@ -198,35 +176,9 @@ namespace Telerik.WinControls.UI
             this.comboBox = comboBox;
         }
 
-        public RadListDataItem Add(string text)
+        public void Add(string text)
         {
-            var item = new RadListDataItem(text);
-            Add(item);
-            return item;
-        }
-
-        protected override void InsertItem(int index, RadListDataItem item)
-        {
-            base.InsertItem(index, item);
-            comboBox.Items.Insert(index, item);
-        }
-
-        protected override void SetItem(int index, RadListDataItem item)
-        {
-            base.SetItem(index, item);
-            comboBox.Items[index] = item;
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            comboBox.Items.RemoveAt(index);
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            comboBox.Items.Clear();
+            comboBox.Items.Add(text);
         }
     }
 
@@ -245,20 +197,13 @@ namespace Telerik.WinControls.UI
             comboBox.SelectedIndexChanged += (s, e) =>
             {
                 var handler = SelectedIndexChanged;
-                if (handler != null) handler(this, new PositionChangedEventArgs(comboBox.SelectedIndex));
+                if (handler != null) handler(this, new PositionChangedEventArgs());
             };
-            comboBox.TextChanged += (s, e) => OnTextChanged(e);
         }
 
         public RadListDataItemCollection Items
         {
             get { return items; }
-        }
-
-        public override string Text
-        {
-            get { return comboBox.Text; }
-            set { comboBox.Text = value; }
         }
 
         public int SelectedIndex
@@ -279,14 +224,7 @@ namespace Telerik.WinControls.UI.Data
 {
     public delegate void PositionChangedEventHandler(object sender, PositionChangedEventArgs e);
 
-    /// <summary>The new position of a list's current entry.</summary>
     public partial class PositionChangedEventArgs : EventArgs
     {
-        public PositionChangedEventArgs(int position)
-        {
-            Position = position;
-        }
-
-        public int Position { get; private set; }
     }
 }

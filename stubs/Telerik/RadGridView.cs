@@ -12,16 +12,6 @@ using Telerik.WinControls.Enumerations;
 
 namespace Telerik.WinControls.Data
 {
-    /// <summary>What changed in a grid's rows.</summary>
-    public enum NotifyCollectionChangedAction
-    {
-        Add,
-        Remove,
-        Replace,
-        Move,
-        Reset
-    }
-
     /// <summary>The column a grid is sorted by, and the direction.</summary>
     public partial class SortDescriptor
     {
@@ -151,24 +141,6 @@ namespace Telerik.WinControls.UI
         {
             base.InsertItem(index, item);
             grid.Columns.Insert(index, item.column);
-        }
-
-        protected override void SetItem(int index, GridViewDataColumn item)
-        {
-            RemoveItem(index);
-            InsertItem(index, item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            grid.Columns.Remove(this[index].column);
-            base.RemoveItem(index);
-        }
-
-        protected override void ClearItems()
-        {
-            grid.Columns.Clear();
-            base.ClearItems();
         }
     }
 
@@ -342,14 +314,14 @@ namespace Telerik.WinControls.UI
         public GridViewRowInfo Add(params object[] values)
         {
             var row = GridViewRowInfo.Of(grid.Rows[grid.Rows.Add(values)]);
-            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Add);
+            owner.RaiseRowsChanged();
             return row;
         }
 
         public void Remove(GridViewRowInfo row)
         {
             grid.Rows.Remove(row.row);
-            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Remove);
+            owner.RaiseRowsChanged();
         }
 
         public void RemoveAt(int index)
@@ -360,7 +332,7 @@ namespace Telerik.WinControls.UI
         public void Clear()
         {
             grid.Rows.Clear();
-            owner.RaiseRowsChanged(NotifyCollectionChangedAction.Reset);
+            owner.RaiseRowsChanged();
         }
 
         public IEnumerator<GridViewRowInfo> GetEnumerator()
@@ -440,44 +412,28 @@ namespace Telerik.WinControls.UI
 
     public partial class CellFormattingEventArgs : EventArgs
     {
-        public CellFormattingEventArgs(GridCellElement cellElement, GridViewRowInfo row, GridViewDataColumn column)
+        public CellFormattingEventArgs(GridCellElement cellElement)
         {
             CellElement = cellElement;
-            Row = row;
-            Column = column;
         }
 
         public GridCellElement CellElement { get; private set; }
-
-        public GridViewRowInfo Row { get; private set; }
-
-        public GridViewDataColumn Column { get; private set; }
     }
 
     public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
 
-    /// <summary>A clicked cell; on a header cell RowIndex is -1 and Row is null.</summary>
+    /// <summary>A clicked cell; on a header cell RowIndex is -1.</summary>
     public partial class GridViewCellEventArgs : EventArgs
     {
-        public GridViewCellEventArgs(GridViewRowInfo row, GridViewDataColumn column)
+        public GridViewCellEventArgs(int rowIndex, int columnIndex)
         {
-            Row = row;
-            Column = column;
+            RowIndex = rowIndex;
+            ColumnIndex = columnIndex;
         }
 
-        public GridViewRowInfo Row { get; private set; }
+        public int RowIndex { get; private set; }
 
-        public GridViewDataColumn Column { get; private set; }
-
-        public int RowIndex
-        {
-            get { return Row == null ? -1 : Row.Index; }
-        }
-
-        public int ColumnIndex
-        {
-            get { return Column == null ? -1 : Column.Index; }
-        }
+        public int ColumnIndex { get; private set; }
     }
 
     public delegate void GridViewCustomSortingEventHandler(object sender, GridViewCustomSortingEventArgs e);
@@ -510,12 +466,6 @@ namespace Telerik.WinControls.UI
 
     public partial class GridViewCollectionChangedEventArgs : EventArgs
     {
-        public GridViewCollectionChangedEventArgs(NotifyCollectionChangedAction action)
-        {
-            Action = action;
-        }
-
-        public NotifyCollectionChangedAction Action { get; private set; }
     }
 
     public delegate void GridViewCreateRowEventHandler(object sender, GridViewCreateRowEventArgs e);
@@ -523,12 +473,6 @@ namespace Telerik.WinControls.UI
     /// <summary>A row that is being added to the grid.</summary>
     public partial class GridViewCreateRowEventArgs : EventArgs
     {
-        public GridViewCreateRowEventArgs(GridViewRowInfo rowInfo)
-        {
-            RowInfo = rowInfo;
-        }
-
-        public GridViewRowInfo RowInfo { get; private set; }
     }
 
     public delegate void HeaderCellToggleStateChangedEventHandler(object sender, GridViewHeaderCellEventArgs e);
@@ -678,10 +622,10 @@ namespace Telerik.WinControls.UI
             grid.ClearSelection();
         }
 
-        internal void RaiseRowsChanged(NotifyCollectionChangedAction action)
+        internal void RaiseRowsChanged()
         {
             var handler = RowsChanged;
-            if (handler != null) handler(this, new GridViewCollectionChangedEventArgs(action));
+            if (handler != null) handler(this, new GridViewCollectionChangedEventArgs());
         }
 
         private static GridViewDataColumn ColumnOf(DataGridViewColumn column)
@@ -692,17 +636,14 @@ namespace Telerik.WinControls.UI
         private void RaiseCellEvent(GridViewCellEventHandler handler, DataGridViewCellEventArgs e)
         {
             if (handler == null || e.ColumnIndex < 0) return;
-            var row = e.RowIndex < 0 ? null : GridViewRowInfo.Of(grid.Rows[e.RowIndex]);
-            handler(this, new GridViewCellEventArgs(row, ColumnOf(grid.Columns[e.ColumnIndex])));
+            handler(this, new GridViewCellEventArgs(e.RowIndex, e.ColumnIndex));
         }
 
         private void grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var handler = CellFormatting;
             if (handler == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            var row = grid.Rows[e.RowIndex];
-            var element = new GridCellElement(e, row.Cells[e.ColumnIndex]);
-            handler(this, new CellFormattingEventArgs(element, GridViewRowInfo.Of(row), ColumnOf(grid.Columns[e.ColumnIndex])));
+            handler(this, new CellFormattingEventArgs(new GridCellElement(e, grid.Rows[e.RowIndex].Cells[e.ColumnIndex])));
         }
 
         /// <summary>
@@ -764,7 +705,7 @@ namespace Telerik.WinControls.UI
             var handler = CreateRow;
             if (handler == null) return;
             for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
-                handler(this, new GridViewCreateRowEventArgs(GridViewRowInfo.Of(grid.Rows[i])));
+                handler(this, new GridViewCreateRowEventArgs());
         }
 
         private void grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)

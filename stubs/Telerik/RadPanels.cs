@@ -2,7 +2,7 @@
 // bar, PDF viewer (renders nothing, shows the loaded file's name) and the page view (a strip of
 // page buttons over Panel pages).
 using System;
-using System.Collections.ObjectModel;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -48,8 +48,6 @@ namespace Telerik.WinControls.UI
 
     public enum FixedDocumentViewerMode
     {
-        None,
-        Pan,
         TextSelection
     }
 
@@ -163,51 +161,21 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>The pages of a RadPageView; adding one adds it to the view's controls.</summary>
-    public partial class RadPageViewPageCollection : Collection<RadPageViewPage>
-    {
-        private readonly RadPageView owner;
-
-        public RadPageViewPageCollection(RadPageView owner)
-        {
-            this.owner = owner;
-        }
-
-        protected override void InsertItem(int index, RadPageViewPage page)
-        {
-            base.InsertItem(index, page);
-            if (page.Parent != owner) owner.Controls.Add(page);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            var page = this[index];
-            base.RemoveItem(index);
-            if (page.Parent == owner) owner.Controls.Remove(page);
-        }
-
-        protected override void ClearItems()
-        {
-            while (Count > 0) RemoveItem(Count - 1);
-        }
-    }
-
     /// <summary>
     /// A page view: one button per page in a strip, and the selected page's panel below or beside
     /// it. Pages whose ItemSize is set (the main navigation) get their strip on the left, others
-    /// on top. Pages join by Pages.Add or Controls.Add.
+    /// on top. Pages join by Controls.Add.
     /// </summary>
     public partial class RadPageView : RadControl
     {
         private readonly PageStripPanel strip = new PageStripPanel();
-        private readonly RadPageViewPageCollection pages;
+        private readonly List<RadPageViewPage> pages = new List<RadPageViewPage>();
         private RadPageViewPage selectedPage;
 
         public event EventHandler SelectedPageChanged;
 
         public RadPageView()
         {
-            pages = new RadPageViewPageCollection(this);
             Controls.Add(strip);
         }
 
@@ -233,26 +201,11 @@ namespace Telerik.WinControls.UI
             base.OnControlAdded(e);
             var page = e.Control as RadPageViewPage;
             if (page == null) return;
-            if (!pages.Contains(page)) pages.Add(page);
+            pages.Add(page);
             strip.Controls.Add(page.Item);
-            strip.Controls.SetChildIndex(page.Item, pages.IndexOf(page));
             page.Visible = false;
             if (selectedPage == null) SelectedPage = page;
             PerformLayout();
-        }
-
-        protected override void OnControlRemoved(ControlEventArgs e)
-        {
-            base.OnControlRemoved(e);
-            var page = e.Control as RadPageViewPage;
-            if (page == null) return;
-            pages.Remove(page);
-            strip.Controls.Remove(page.Item);
-            if (page == selectedPage)
-            {
-                selectedPage = null;
-                SelectedPage = pages.Count > 0 ? pages[0] : null;
-            }
         }
 
         protected override void OnLayout(LayoutEventArgs levent)
