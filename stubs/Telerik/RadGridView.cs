@@ -277,11 +277,6 @@ namespace Telerik.WinControls.UI
             get { return new GridViewCellInfoCollection(row); }
         }
 
-        public int Index
-        {
-            get { return row.Index; }
-        }
-
         public bool IsSelected
         {
             get { return row.Selected; }
