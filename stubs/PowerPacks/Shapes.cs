@@ -50,23 +50,6 @@ namespace Microsoft.VisualBasic.PowerPacks
     {
         private int x1, y1, x2, y2;
 
-        public LineShape()
-        {
-        }
-
-        public LineShape(int x1, int y1, int x2, int y2)
-        {
-            this.x1 = x1;
-            this.y1 = y1;
-            this.x2 = x2;
-            this.y2 = y2;
-        }
-
-        public LineShape(ShapeContainer parent)
-        {
-            parent.Shapes.Add(this);
-        }
-
         public int X1
         {
             get { return x1; }
@@ -119,13 +102,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
             base.InsertItem(index, item);
             item.Parent = owner;
-            owner.Invalidate();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Parent = null;
-            base.RemoveItem(index);
             owner.Invalidate();
         }
     }
