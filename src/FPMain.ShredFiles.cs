@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -124,11 +125,8 @@ namespace FolderProtect
         /// </summary>
         private void cmdShredDeleteItems_Click(object sender, EventArgs e)
         {
-            for (int x = gridShred.Rows.Count - 1; x >= 0; x--)
-            {
-                if (gridShred.Rows[x].IsSelected)
-                    gridShred.Rows.RemoveAt(x);
-            }
+            foreach (GridViewRowInfo row in gridShred.SelectedRows.ToList())
+                gridShred.Rows.Remove(row);
             SetShredControlState();
         }
 

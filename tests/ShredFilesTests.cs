@@ -94,8 +94,12 @@ namespace FolderProtect.Tests
             File.WriteAllText(szFile, "a");
             Assert.False(Enabled("cmdShredFiles") || Enabled("cmdShredSelectAll") || Enabled("cmdShredDeleteItems"));
 
-            TestEnvironment.Call(form, "AddShredItems", (object)new[] { szFile, szDir });
-            Assert.Equal(2, TestEnvironment.UI(() => grid.Rows.Count));
+            TestEnvironment.Call(form, "AddShredItems", (object)new[] { szFile, szDir, NewFolder() });
+            Assert.Equal(3, TestEnvironment.UI(() => grid.Rows.Count));
+            // only the clicked (last) row goes
+            TestEnvironment.UI(() => grid.CurrentRow = grid.Rows[2]);
+            TestEnvironment.Call(form, "cmdShredDeleteItems_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { szFile, szDir }, TestEnvironment.UI(() => grid.Rows.Select(r => (string)r.Cells[2].Value).ToArray()));
             TestEnvironment.Call(form, "cmdShredSelectAll_Click", null, EventArgs.Empty);
             Assert.True(Enabled("cmdShredDeleteItems") && Enabled("cmdShredSelectAll"));
 
