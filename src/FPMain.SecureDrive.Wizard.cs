@@ -514,6 +514,7 @@ namespace FolderProtect
         private void RestoreSecureDrive(string szDriveRoot, string szName)
         {
             string szFilePath = GetSecureDriveFile(szDriveRoot, szName);
+            bool bCreated = false;
             try
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(szFilePath));
@@ -521,12 +522,15 @@ namespace FolderProtect
                 using (Stream source = zip[g_szRestoreEntry].OpenReader())
                 using (FileStream target = new FileStream(szFilePath, FileMode.CreateNew))
                 {
+                    bCreated = true;
                     CopyVDSFile(source, target, g_nRestoreSize, pbRestoreCopyFile);
                 }
             }
             catch (Exception ex)
             {
                 new clsLog.main().WriteLogFile("Restore " + szFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                if (bCreated)
+                    File.Delete(szFilePath);
                 lblRestoreStatus.Text = clsLang.clsLang.msg_vds_restore_fail;
                 return;
             }

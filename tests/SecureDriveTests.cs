@@ -191,6 +191,27 @@ namespace FolderProtect.Tests
             string szZip = Backup(szFilePath, szRoot);
             string szName = NewName();
 
+            // a backup whose data breaks off: the restore fails and leaves no file under the name
+            string szBad = Path.Combine(szRoot, "bad.zip");
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddEntry("bad.fpv", new byte[100000]);
+                zip.Save(szBad);
+            }
+            byte[] bad = File.ReadAllBytes(szBad);
+            bad[30 + BitConverter.ToUInt16(bad, 26) + BitConverter.ToUInt16(bad, 28)] = 0x07; // an invalid deflate block
+            File.WriteAllBytes(szBad, bad);
+            Click("cmdVDSRestore_Click");
+            SetText("txtRestoreFile", szBad);
+            Click("cmdRestoreNext_Click");
+            Click("cmdRestoreNext_Click");
+            SetText("txtRestoreName", szName);
+            Click("cmdRestoreNext_Click");
+            PickTestDrive("gridRestoreDrive");
+            Click("cmdRestoreNext_Click");
+            Assert.Equal(clsLang.clsLang.msg_vds_restore_fail, TestEnvironment.UI(() => TestEnvironment.Get<Control>(form, "lblRestoreStatus").Text));
+            Assert.False(File.Exists(Path.Combine(szRoot, "FPSecureDrive", szName + ".fpv")));
+
             Click("cmdVDSRestore_Click");
             SetText("txtRestoreFile", szZip);
             Click("cmdRestoreNext_Click");
