@@ -24,13 +24,13 @@ namespace FolderProtect
 
         #region cmdOK_Click
         /// <summary>
-        /// An empty or wrong password is refused and the window stays. The right one sends
-        /// [Uninstall] to the service and ends with exit code 0.
+        /// An empty or wrong password is refused and the window stays (empty is right while none is
+        /// stored). The right one sends [Uninstall] to the service and ends with exit code 0.
         /// </summary>
         private void cmdOK_Click(object sender, EventArgs e)
         {
             string szMessage = "";
-            if (txtPassword.Text == "")
+            if (txtPassword.Text == "" && !refCommon.CheckPassword(""))
                 szMessage = clsLang.clsLang.msg_uninstall_empty_password;
             else if (!refCommon.CheckPassword(txtPassword.Text))
                 szMessage = clsLang.clsLang.msg_uninstall_wrong_password;

@@ -78,9 +78,19 @@ namespace FolderProtect.Tests
         [Fact]
         public void UninstallNeedsTheRightPassword()
         {
-            new clsSQLite.clsSQLite().SetConfig("Password", clsCommon.main.HashPassword("secret"));
+            // while no password is stored, the empty entry is the right one
+            new clsSQLite.clsSQLite().SetConfig("Password", "");
             TestEnvironment.AutoAnswer(DialogResult.OK);
             frmUninstall form = TestEnvironment.UI(() => { frmUninstall f = new frmUninstall(); f.Show(); return f; });
+            TestEnvironment.Call(form, "cmdOK_Click", null, EventArgs.Empty);
+            Assert.Empty(TestEnvironment.Messages);
+            Assert.Equal(0, clsGlobal.clsGlobal.g_UninstallCode);
+            Assert.True(TestEnvironment.Service.Uninstalled);
+            clsGlobal.clsGlobal.g_UninstallCode = 1;
+            TestEnvironment.Service.Uninstalled = false;
+
+            new clsSQLite.clsSQLite().SetConfig("Password", clsCommon.main.HashPassword("secret"));
+            form = TestEnvironment.UI(() => { frmUninstall f = new frmUninstall(); f.Show(); return f; });
             RadTextBox txtPassword = TestEnvironment.Get<RadTextBox>(form, "txtPassword");
             try
             {
