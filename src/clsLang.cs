@@ -47,8 +47,8 @@ namespace clsLang
         public static string msg_explorer_type = "Type";
         public static string msg_explorer_unknown = "Unknown";
         public static string msg_filepath = "Path";
-        public static string msg_hide_msg_01 = "Hide in the tray with a hot key";
-        public static string msg_hide_msg_02 = "Press this key combination to hide the window in the tray.";
+        public static string msg_hide_msg_01 = "Hide in the tray when minimized";
+        public static string msg_hide_msg_02 = "Hidden in the tray, the window comes back with this key combination.";
         public static string msg_idle_and_logout_msg = "Log off after an idle time";
         public static string msg_idletime = "Idle time";
         public static string msg_internet = "Internet";
