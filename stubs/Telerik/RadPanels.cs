@@ -10,7 +10,7 @@ using Telerik.WinControls.Layouts;
 
 namespace Telerik.WinControls.UI
 {
-    /// <summary>A group box on a hosted GroupBox.</summary>
+    /// <summary>A group box on a hosted GroupBox; its Text is its header.</summary>
     public partial class RadGroupBox : RadControl
     {
         private readonly GroupBox groupBox = new GroupBox();
@@ -18,6 +18,12 @@ namespace Telerik.WinControls.UI
         public RadGroupBox()
         {
             Host(groupBox);
+        }
+
+        public override string Text
+        {
+            get { return groupBox.Text; }
+            set { groupBox.Text = value; }
         }
 
         public string HeaderText
