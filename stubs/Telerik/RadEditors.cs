@@ -159,11 +159,8 @@ namespace Telerik.WinControls.UI
             set { numericUpDown.ThousandsSeparator = value; }
         }
 
-        public HorizontalAlignment TextAlignment
-        {
-            get { return numericUpDown.TextAlign; }
-            set { numericUpDown.TextAlign = value; }
-        }
+        /// <summary>Kept only: Mono's NumericUpDown draws no right-aligned text, so the value stays left.</summary>
+        public HorizontalAlignment TextAlignment { get; set; }
     }
 
     /// <summary>The entries of a RadDropDownList: texts added to the hosted ComboBox.</summary>
