@@ -57,7 +57,7 @@ namespace Telerik.WinControls.UI
     {
     }
 
-    /// <summary>A label on a hosted Label.</summary>
+    /// <summary>A label on a hosted Label; it sizes to its text unless AutoSize is turned off.</summary>
     public partial class RadLabel : RadControl
     {
         private readonly Label label = new Label();
@@ -66,6 +66,7 @@ namespace Telerik.WinControls.UI
         {
             label.AutoSize = false;
             Host(label);
+            AutoSize = true;
         }
 
         public override string Text
@@ -103,13 +104,19 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// Common part of RadCheckBox and RadRadioButton: the toggle state, kept in step with the
-    /// hosted check box or radio button; every change raises ToggleStateChanged.
+    /// hosted check box or radio button; every change raises ToggleStateChanged. Both size to
+    /// their text unless AutoSize is turned off.
     /// </summary>
     public abstract partial class RadToggleControl : RadControl
     {
         private ToggleState toggleState;
 
         public event StateChangedEventHandler ToggleStateChanged;
+
+        protected RadToggleControl()
+        {
+            AutoSize = true;
+        }
 
         public override string Text
         {
@@ -163,6 +170,7 @@ namespace Telerik.WinControls.UI
 
         public RadCheckBox()
         {
+            checkBox.AutoSize = true;
             Host(checkBox);
             checkBox.CheckStateChanged += (s, e) => CheckState = checkBox.CheckState;
         }
@@ -183,6 +191,7 @@ namespace Telerik.WinControls.UI
 
         public RadRadioButton()
         {
+            radioButton.AutoSize = true;
             Host(radioButton);
             radioButton.CheckedChanged += (s, e) =>
             {

@@ -60,6 +60,11 @@ namespace Telerik.WinControls
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.DragEnter += (s, e) => OnDragEnter(e);
             inner.DragDrop += (s, e) => OnDragDrop(e);
+            // A control that sizes to its text takes its new size when the text changes.
+            inner.TextChanged += (s, e) =>
+            {
+                if (AutoSize && Parent != null) Parent.PerformLayout(this, "Text");
+            };
             Controls.Add(inner);
         }
 
