@@ -108,8 +108,6 @@ namespace Telerik.WinControls.UI
         }
 
         public bool EnableHeaderCheckBox { get; set; }
-
-        internal ToggleState HeaderState { get; set; }
     }
 
     /// <summary>A column of paths (shown as text).</summary>
@@ -491,7 +489,8 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// The grid, on a hosted DataGridView: full-row selection, no row headers, rows added and
     /// removed only through Rows. A check box column with EnableHeaderCheckBox draws a check box
-    /// in its header; clicking it sets the whole column and raises HeaderCellToggleStateChanged.
+    /// in its header, ticked while every row is; clicking it sets the whole column to the other
+    /// state and raises HeaderCellToggleStateChanged.
     /// </summary>
     public partial class RadGridView : RadControl
     {
@@ -526,11 +525,25 @@ namespace Telerik.WinControls.UI
                     grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             grid.CellFormatting += grid_CellFormatting;
-            grid.CellClick += (s, e) => RaiseCellEvent(CellClick, e);
+            grid.CellClick += (s, e) =>
+            {
+                // Mono toggles a check box cell after its CellClick: the click is passed on once the
+                // toggle is committed, so that what the handler sets stays.
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
+                    BeginInvoke((Action)(() =>
+                    {
+                        grid.EndEdit();
+                        RaiseCellEvent(CellClick, e);
+                    }));
+                else
+                    RaiseCellEvent(CellClick, e);
+            };
             grid.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e);
             grid.CellValueChanged += (s, e) =>
             {
-                if (e.RowIndex >= 0) RaiseCellEvent(CellValueChanged, e);
+                if (e.RowIndex < 0) return;
+                grid.InvalidateColumn(e.ColumnIndex);
+                RaiseCellEvent(CellValueChanged, e);
             };
             grid.SelectionChanged += (s, e) =>
             {
@@ -703,6 +716,16 @@ namespace Telerik.WinControls.UI
                 handler(this, new GridViewCreateRowEventArgs());
         }
 
+        /// <summary>A column's header check box is ticked exactly when every row of it is.</summary>
+        private bool IsColumnChecked(int nColumn)
+        {
+            foreach (var row in rows)
+            {
+                if (!Equals(row.Cells[nColumn].Value, true)) return false;
+            }
+            return rows.Count > 0;
+        }
+
         private void grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex >= 0 || e.ColumnIndex < 0) return;
@@ -710,7 +733,7 @@ namespace Telerik.WinControls.UI
             if (column == null || !column.EnableHeaderCheckBox) return;
             e.PaintBackground(e.ClipBounds, false);
             var box = new Rectangle(e.CellBounds.X + 4, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
-            ControlPaint.DrawCheckBox(e.Graphics, box, column.HeaderState == ToggleState.On ? ButtonState.Checked : ButtonState.Normal);
+            ControlPaint.DrawCheckBox(e.Graphics, box, IsColumnChecked(e.ColumnIndex) ? ButtonState.Checked : ButtonState.Normal);
             var text = new Rectangle(box.Right + 2, e.CellBounds.Y, e.CellBounds.Right - box.Right - 2, e.CellBounds.Height);
             TextRenderer.DrawText(e.Graphics, column.HeaderText, e.CellStyle.Font, text, e.CellStyle.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
@@ -724,11 +747,11 @@ namespace Telerik.WinControls.UI
             var column = ColumnOf(grid.Columns[e.ColumnIndex]) as GridViewCheckBoxColumn;
             if (column == null || !column.EnableHeaderCheckBox) return;
             grid.EndEdit();
-            column.HeaderState = column.HeaderState == ToggleState.On ? ToggleState.Off : ToggleState.On;
-            foreach (var row in rows) row.Cells[column.Index].Value = column.HeaderState == ToggleState.On;
+            var state = IsColumnChecked(column.Index) ? ToggleState.Off : ToggleState.On;
+            foreach (var row in rows) row.Cells[column.Index].Value = state == ToggleState.On;
             grid.InvalidateColumn(column.Index);
             var handler = HeaderCellToggleStateChanged;
-            if (handler != null) handler(this, new GridViewHeaderCellEventArgs(column, column.HeaderState));
+            if (handler != null) handler(this, new GridViewHeaderCellEventArgs(column, state));
         }
     }
 }
