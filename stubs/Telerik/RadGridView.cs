@@ -497,6 +497,7 @@ namespace Telerik.WinControls.UI
         private readonly DataGridView grid = new DataGridView();
         private readonly GridViewTemplate masterTemplate;
         private readonly GridViewRowCollection rows;
+        private DataGridViewCellEventArgs pendingCheckClick;
 
         public event CellFormattingEventHandler CellFormatting;
         public event GridViewCellEventHandler CellClick;
@@ -527,16 +528,24 @@ namespace Telerik.WinControls.UI
             grid.CellFormatting += grid_CellFormatting;
             grid.CellClick += (s, e) =>
             {
-                // Mono toggles a check box cell after its CellClick: the click is passed on once the
-                // toggle is committed, so that what the handler sets stays.
+                // Mono raises CellClick at the press and toggles a check box cell at the release: such
+                // a click is passed on after the release, once the toggle is committed, so that what
+                // the handler sets stays.
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
+                    pendingCheckClick = e;
+                else
+                    RaiseCellEvent(CellClick, e);
+            };
+            grid.MouseUp += (s, e) =>
+            {
+                var click = pendingCheckClick;
+                pendingCheckClick = null;
+                if (click != null)
                     BeginInvoke((Action)(() =>
                     {
                         grid.EndEdit();
-                        RaiseCellEvent(CellClick, e);
+                        RaiseCellEvent(CellClick, click);
                     }));
-                else
-                    RaiseCellEvent(CellClick, e);
             };
             grid.CellDoubleClick += (s, e) => RaiseCellEvent(CellDoubleClick, e);
             grid.CellValueChanged += (s, e) =>
