@@ -14,7 +14,7 @@ namespace FolderProtect
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewBrowseColumn gridViewBrowseColumn1 = new Telerik.WinControls.UI.GridViewBrowseColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
             ((System.Windows.Forms.Control)lblPassword_ReadWrite).Size = new System.Drawing.Size(196, 38);
@@ -362,12 +362,14 @@ namespace FolderProtect
             gridViewTextBoxColumn3.HeaderText = "Type";
             gridViewTextBoxColumn3.Name = "Type";
             gridViewTextBoxColumn3.Width = 100;
-            gridViewBrowseColumn1.HeaderText = "Total Capacity";
-            gridViewBrowseColumn1.Name = "TotalCapacity";
-            gridViewBrowseColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewBrowseColumn1.Width = 100;
+            gridViewTextBoxColumn5.HeaderText = "Total Capacity";
+            gridViewTextBoxColumn5.Name = "TotalCapacity";
+            gridViewTextBoxColumn5.ReadOnly = true;
+            gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewTextBoxColumn5.Width = 100;
             gridViewTextBoxColumn4.HeaderText = "Free Capacity";
             gridViewTextBoxColumn4.Name = "FreeCapacity";
+            gridViewTextBoxColumn4.ReadOnly = true;
             gridViewTextBoxColumn4.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
             gridViewTextBoxColumn4.Width = 100;
             gridRestoreDrive.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
@@ -375,7 +377,7 @@ namespace FolderProtect
             gridViewTextBoxColumn1,
             gridViewTextBoxColumn2,
             gridViewTextBoxColumn3,
-            gridViewBrowseColumn1,
+            gridViewTextBoxColumn5,
             gridViewTextBoxColumn4});
             gridRestoreDrive.MasterTemplate.MultiSelect = true;
             gridRestoreDrive.MasterTemplate.ShowGroupedColumns = true;

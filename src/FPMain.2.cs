@@ -14,7 +14,7 @@ namespace FolderProtect
 			Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
 			Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
 			Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-			Telerik.WinControls.UI.GridViewBrowseColumn gridViewBrowseColumn1 = new Telerik.WinControls.UI.GridViewBrowseColumn();
+			Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
 			Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
 			Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
 			this.txtUpdateEMail.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -562,12 +562,14 @@ namespace FolderProtect
 			gridViewTextBoxColumn3.HeaderText = "Type";
 			gridViewTextBoxColumn3.Name = "Type";
 			gridViewTextBoxColumn3.Width = 100;
-			gridViewBrowseColumn1.HeaderText = "Total Capacity";
-			gridViewBrowseColumn1.Name = "TotalCapacity";
-			gridViewBrowseColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-			gridViewBrowseColumn1.Width = 100;
+			gridViewTextBoxColumn4.HeaderText = "Total Capacity";
+			gridViewTextBoxColumn4.Name = "TotalCapacity";
+			gridViewTextBoxColumn4.ReadOnly = true;
+			gridViewTextBoxColumn4.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+			gridViewTextBoxColumn4.Width = 100;
 			gridViewTextBoxColumn5.HeaderText = "Free Capacity";
 			gridViewTextBoxColumn5.Name = "FreeCapacity";
+			gridViewTextBoxColumn5.ReadOnly = true;
 			gridViewTextBoxColumn5.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 			gridViewTextBoxColumn5.Width = 100;
 			this.gridCreateDrive.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
@@ -575,7 +577,7 @@ namespace FolderProtect
 			gridViewTextBoxColumn1,
 			gridViewTextBoxColumn2,
 			gridViewTextBoxColumn3,
-			gridViewBrowseColumn1,
+			gridViewTextBoxColumn4,
 			gridViewTextBoxColumn5});
 			this.gridCreateDrive.MasterTemplate.MultiSelect = true;
 			this.gridCreateDrive.MasterTemplate.ShowGroupedColumns = true;

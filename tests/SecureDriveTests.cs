@@ -125,6 +125,24 @@ namespace FolderProtect.Tests
         }
 
         [Fact]
+        public void DriveGrids_CapacityCellsOpenNoEditor()
+        {
+            foreach (string szGrid in new[] { "gridCreateDrive", "gridRestoreDrive" })
+            {
+                PickTestDrive(szGrid);
+                DataGridView grid = ((Control)Grid(szGrid)).Controls.OfType<DataGridView>().Single();
+                foreach (string szColumn in new[] { "TotalCapacity", "FreeCapacity" })
+                {
+                    Assert.False(TestEnvironment.UI(() =>
+                    {
+                        grid.CurrentCell = grid.Rows[0].Cells[szColumn];
+                        return grid.BeginEdit(false);
+                    }), szGrid + " " + szColumn);
+                }
+            }
+        }
+
+        [Fact]
         public void Open_TakesEitherPasswordRefusesAWrongOneAndCloses()
         {
             TestEnvironment.AutoAnswer(DialogResult.OK);

@@ -110,11 +110,6 @@ namespace Telerik.WinControls.UI
         public bool EnableHeaderCheckBox { get; set; }
     }
 
-    /// <summary>A column of paths (shown as text).</summary>
-    public partial class GridViewBrowseColumn : GridViewDataColumn
-    {
-    }
-
     /// <summary>A column of DateTime values.</summary>
     public partial class GridViewDateTimeColumn : GridViewDataColumn
     {
