@@ -17,91 +17,91 @@ namespace FolderProtect
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
-            ((System.Windows.Forms.Control)lblPassword_ReadWrite).Size = new System.Drawing.Size(196, 38);
-            ((System.Windows.Forms.Control)lblPassword_ReadWrite).TabIndex = 103;
-            ((System.Windows.Forms.Control)lblPassword_ReadWrite).Text = "Password for read/write";
+            lblPassword_ReadWrite.Size = new System.Drawing.Size(196, 38);
+            lblPassword_ReadWrite.TabIndex = 103;
+            lblPassword_ReadWrite.Text = "Password for read/write";
             lblPassword_ReadWrite.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblPassword_ReadWrite).ThemeName = "ControlDefault";
             // 
             // lblPassword_ReadOnly
             // 
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).AutoSize = false;
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).Location = new System.Drawing.Point(49, 217);
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).Name = "lblPassword_ReadOnly";
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).Size = new System.Drawing.Size(196, 38);
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).TabIndex = 102;
-            ((System.Windows.Forms.Control)lblPassword_ReadOnly).Text = "Password for read only";
+            lblPassword_ReadOnly.AutoSize = false;
+            lblPassword_ReadOnly.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblPassword_ReadOnly.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblPassword_ReadOnly.Location = new System.Drawing.Point(49, 217);
+            lblPassword_ReadOnly.Name = "lblPassword_ReadOnly";
+            lblPassword_ReadOnly.Size = new System.Drawing.Size(196, 38);
+            lblPassword_ReadOnly.TabIndex = 102;
+            lblPassword_ReadOnly.Text = "Password for read only";
             lblPassword_ReadOnly.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblPassword_ReadOnly).ThemeName = "ControlDefault";
             // 
             // lblCreateName
             // 
-            ((System.Windows.Forms.Control)lblCreateName).AutoSize = false;
-            ((System.Windows.Forms.Control)lblCreateName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateName).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateName).Location = new System.Drawing.Point(49, 125);
-            ((System.Windows.Forms.Control)lblCreateName).Name = "lblCreateName";
-            ((System.Windows.Forms.Control)lblCreateName).Size = new System.Drawing.Size(196, 38);
-            ((System.Windows.Forms.Control)lblCreateName).TabIndex = 100;
-            ((System.Windows.Forms.Control)lblCreateName).Text = "Name";
+            lblCreateName.AutoSize = false;
+            lblCreateName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateName.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateName.Location = new System.Drawing.Point(49, 125);
+            lblCreateName.Name = "lblCreateName";
+            lblCreateName.Size = new System.Drawing.Size(196, 38);
+            lblCreateName.TabIndex = 100;
+            lblCreateName.Text = "Name";
             lblCreateName.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblCreateName).ThemeName = "ControlDefault";
             // 
             // lblCreateInfo
             // 
-            ((System.Windows.Forms.Control)lblCreateInfo).AutoSize = false;
-            ((System.Windows.Forms.Control)lblCreateInfo).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateInfo).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateInfo).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblCreateInfo).Name = "lblCreateInfo";
-            ((System.Windows.Forms.Control)lblCreateInfo).Size = new System.Drawing.Size(661, 60);
-            ((System.Windows.Forms.Control)lblCreateInfo).TabIndex = 99;
-            ((System.Windows.Forms.Control)lblCreateInfo).Text = "Do you want to create secure drive for saving secure/privacy data? Then, set Name" +
+            lblCreateInfo.AutoSize = false;
+            lblCreateInfo.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateInfo.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateInfo.Location = new System.Drawing.Point(32, 38);
+            lblCreateInfo.Name = "lblCreateInfo";
+            lblCreateInfo.Size = new System.Drawing.Size(661, 60);
+            lblCreateInfo.TabIndex = 99;
+            lblCreateInfo.Text = "Do you want to create secure drive for saving secure/privacy data? Then, set Name" +
                 " and password for Secure Drive.";
             ((Telerik.WinControls.RadControl)lblCreateInfo).ThemeName = "ControlDefault";
             // 
             // txtPassword_ReadOnly
             // 
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).ImeMode = System.Windows.Forms.ImeMode.Disable;
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).Location = new System.Drawing.Point(251, 223);
+            txtPassword_ReadOnly.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtPassword_ReadOnly.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            txtPassword_ReadOnly.Location = new System.Drawing.Point(251, 223);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtPassword_ReadOnly).MaxLength = 32;
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).Name = "txtPassword_ReadOnly";
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtPassword_ReadOnly).TabIndex = 29;
+            txtPassword_ReadOnly.Name = "txtPassword_ReadOnly";
+            txtPassword_ReadOnly.Size = new System.Drawing.Size(352, 26);
+            txtPassword_ReadOnly.TabIndex = 29;
             ((Telerik.WinControls.RadControl)txtPassword_ReadOnly).ThemeName = "TelerikMetro";
             // 
             // txtPassword_ReadWrite
             // 
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).ImeMode = System.Windows.Forms.ImeMode.Disable;
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).Location = new System.Drawing.Point(251, 176);
+            txtPassword_ReadWrite.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtPassword_ReadWrite.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            txtPassword_ReadWrite.Location = new System.Drawing.Point(251, 176);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtPassword_ReadWrite).MaxLength = 32;
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).Name = "txtPassword_ReadWrite";
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtPassword_ReadWrite).TabIndex = 28;
+            txtPassword_ReadWrite.Name = "txtPassword_ReadWrite";
+            txtPassword_ReadWrite.Size = new System.Drawing.Size(352, 26);
+            txtPassword_ReadWrite.TabIndex = 28;
             ((Telerik.WinControls.RadControl)txtPassword_ReadWrite).ThemeName = "TelerikMetro";
             // 
             // txtCreateName
             // 
-            ((System.Windows.Forms.Control)txtCreateName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtCreateName).Location = new System.Drawing.Point(251, 131);
+            txtCreateName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtCreateName.Location = new System.Drawing.Point(251, 131);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtCreateName).MaxLength = 32;
-            ((System.Windows.Forms.Control)txtCreateName).Name = "txtCreateName";
-            ((System.Windows.Forms.Control)txtCreateName).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtCreateName).TabIndex = 27;
+            txtCreateName.Name = "txtCreateName";
+            txtCreateName.Size = new System.Drawing.Size(352, 26);
+            txtCreateName.TabIndex = 27;
             ((Telerik.WinControls.RadControl)txtCreateName).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)txtCreateName).KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCreateName_KeyPress);
+            txtCreateName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCreateName_KeyPress);
             // 
             // panCreate_Menu
             // 
-            panCreate_Menu.Controls.Add((System.Windows.Forms.Control)lblCreateMenu02);
-            panCreate_Menu.Controls.Add((System.Windows.Forms.Control)lblCreateMenu01);
-            panCreate_Menu.Controls.Add((System.Windows.Forms.Control)lblCreateMenu00);
-            panCreate_Menu.Controls.Add((System.Windows.Forms.Control)picCreateMenuMark);
-            panCreate_Menu.Controls.Add((System.Windows.Forms.Control)shapeContainer1);
+            panCreate_Menu.Controls.Add(lblCreateMenu02);
+            panCreate_Menu.Controls.Add(lblCreateMenu01);
+            panCreate_Menu.Controls.Add(lblCreateMenu00);
+            panCreate_Menu.Controls.Add(picCreateMenuMark);
+            panCreate_Menu.Controls.Add(shapeContainer1);
             panCreate_Menu.Location = new System.Drawing.Point(0, 60);
             panCreate_Menu.Name = "panCreate_Menu";
             panCreate_Menu.Size = new System.Drawing.Size(250, 363);
@@ -109,38 +109,38 @@ namespace FolderProtect
             // 
             // lblCreateMenu02
             // 
-            ((System.Windows.Forms.Control)lblCreateMenu02).AutoSize = false;
-            ((System.Windows.Forms.Control)lblCreateMenu02).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateMenu02).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateMenu02).Location = new System.Drawing.Point(23, 102);
-            ((System.Windows.Forms.Control)lblCreateMenu02).Name = "lblCreateMenu02";
-            ((System.Windows.Forms.Control)lblCreateMenu02).Size = new System.Drawing.Size(212, 41);
-            ((System.Windows.Forms.Control)lblCreateMenu02).TabIndex = 41;
-            ((System.Windows.Forms.Control)lblCreateMenu02).Text = "Create Secure Drive";
+            lblCreateMenu02.AutoSize = false;
+            lblCreateMenu02.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateMenu02.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateMenu02.Location = new System.Drawing.Point(23, 102);
+            lblCreateMenu02.Name = "lblCreateMenu02";
+            lblCreateMenu02.Size = new System.Drawing.Size(212, 41);
+            lblCreateMenu02.TabIndex = 41;
+            lblCreateMenu02.Text = "Create Secure Drive";
             lblCreateMenu02.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblCreateMenu01
             // 
-            ((System.Windows.Forms.Control)lblCreateMenu01).AutoSize = false;
-            ((System.Windows.Forms.Control)lblCreateMenu01).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateMenu01).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateMenu01).Location = new System.Drawing.Point(23, 59);
-            ((System.Windows.Forms.Control)lblCreateMenu01).Name = "lblCreateMenu01";
-            ((System.Windows.Forms.Control)lblCreateMenu01).Size = new System.Drawing.Size(212, 41);
-            ((System.Windows.Forms.Control)lblCreateMenu01).TabIndex = 40;
-            ((System.Windows.Forms.Control)lblCreateMenu01).Text = "Select Drive";
+            lblCreateMenu01.AutoSize = false;
+            lblCreateMenu01.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateMenu01.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateMenu01.Location = new System.Drawing.Point(23, 59);
+            lblCreateMenu01.Name = "lblCreateMenu01";
+            lblCreateMenu01.Size = new System.Drawing.Size(212, 41);
+            lblCreateMenu01.TabIndex = 40;
+            lblCreateMenu01.Text = "Select Drive";
             lblCreateMenu01.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblCreateMenu00
             // 
-            ((System.Windows.Forms.Control)lblCreateMenu00).AutoSize = false;
-            ((System.Windows.Forms.Control)lblCreateMenu00).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateMenu00).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateMenu00).Location = new System.Drawing.Point(23, 16);
-            ((System.Windows.Forms.Control)lblCreateMenu00).Name = "lblCreateMenu00";
-            ((System.Windows.Forms.Control)lblCreateMenu00).Size = new System.Drawing.Size(212, 41);
-            ((System.Windows.Forms.Control)lblCreateMenu00).TabIndex = 39;
-            ((System.Windows.Forms.Control)lblCreateMenu00).Text = "Define name";
+            lblCreateMenu00.AutoSize = false;
+            lblCreateMenu00.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateMenu00.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateMenu00.Location = new System.Drawing.Point(23, 16);
+            lblCreateMenu00.Name = "lblCreateMenu00";
+            lblCreateMenu00.Size = new System.Drawing.Size(212, 41);
+            lblCreateMenu00.TabIndex = 39;
+            lblCreateMenu00.Text = "Define name";
             lblCreateMenu00.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // picCreateMenuMark
@@ -154,14 +154,14 @@ namespace FolderProtect
             // 
             // shapeContainer1
             // 
-            ((System.Windows.Forms.Control)shapeContainer1).Location = new System.Drawing.Point(0, 0);
-            ((System.Windows.Forms.Control)shapeContainer1).Margin = new System.Windows.Forms.Padding(0);
-            ((System.Windows.Forms.Control)shapeContainer1).Name = "shapeContainer1";
+            shapeContainer1.Location = new System.Drawing.Point(0, 0);
+            shapeContainer1.Margin = new System.Windows.Forms.Padding(0);
+            shapeContainer1.Name = "shapeContainer1";
             shapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
             lineShape1});
-            ((System.Windows.Forms.Control)shapeContainer1).Size = new System.Drawing.Size(250, 363);
-            ((System.Windows.Forms.Control)shapeContainer1).TabIndex = 18;
-            ((System.Windows.Forms.Control)shapeContainer1).TabStop = false;
+            shapeContainer1.Size = new System.Drawing.Size(250, 363);
+            shapeContainer1.TabIndex = 18;
+            shapeContainer1.TabStop = false;
             // 
             // lineShape1
             // 
@@ -175,9 +175,9 @@ namespace FolderProtect
             // 
             // panCreate_Bottom
             // 
-            panCreate_Bottom.Controls.Add((System.Windows.Forms.Control)cmdCreatePrev);
-            panCreate_Bottom.Controls.Add((System.Windows.Forms.Control)cmdCreateCancel);
-            panCreate_Bottom.Controls.Add((System.Windows.Forms.Control)cmdCreateNext);
+            panCreate_Bottom.Controls.Add(cmdCreatePrev);
+            panCreate_Bottom.Controls.Add(cmdCreateCancel);
+            panCreate_Bottom.Controls.Add(cmdCreateNext);
             panCreate_Bottom.Location = new System.Drawing.Point(23, 442);
             panCreate_Bottom.Name = "panCreate_Bottom";
             panCreate_Bottom.Size = new System.Drawing.Size(992, 50);
@@ -185,41 +185,41 @@ namespace FolderProtect
             // 
             // cmdCreatePrev
             // 
-            ((System.Windows.Forms.Control)cmdCreatePrev).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdCreatePrev).Location = new System.Drawing.Point(579, 8);
-            ((System.Windows.Forms.Control)cmdCreatePrev).Name = "cmdCreatePrev";
-            ((System.Windows.Forms.Control)cmdCreatePrev).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdCreatePrev).TabIndex = 38;
-            ((System.Windows.Forms.Control)cmdCreatePrev).Text = "Prev";
+            cmdCreatePrev.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdCreatePrev.Location = new System.Drawing.Point(579, 8);
+            cmdCreatePrev.Name = "cmdCreatePrev";
+            cmdCreatePrev.Size = new System.Drawing.Size(120, 32);
+            cmdCreatePrev.TabIndex = 38;
+            cmdCreatePrev.Text = "Prev";
             ((Telerik.WinControls.RadControl)cmdCreatePrev).ThemeName = "TelerikMetro";
             cmdCreatePrev.Click += new System.EventHandler(cmdCreatePrev_Click);
             // 
             // cmdCreateCancel
             // 
-            ((System.Windows.Forms.Control)cmdCreateCancel).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdCreateCancel).Location = new System.Drawing.Point(851, 8);
-            ((System.Windows.Forms.Control)cmdCreateCancel).Name = "cmdCreateCancel";
-            ((System.Windows.Forms.Control)cmdCreateCancel).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdCreateCancel).TabIndex = 40;
-            ((System.Windows.Forms.Control)cmdCreateCancel).Text = "Cancel";
+            cmdCreateCancel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdCreateCancel.Location = new System.Drawing.Point(851, 8);
+            cmdCreateCancel.Name = "cmdCreateCancel";
+            cmdCreateCancel.Size = new System.Drawing.Size(120, 32);
+            cmdCreateCancel.TabIndex = 40;
+            cmdCreateCancel.Text = "Cancel";
             ((Telerik.WinControls.RadControl)cmdCreateCancel).ThemeName = "TelerikMetro";
             cmdCreateCancel.Click += new System.EventHandler(cmdCreateCancel_Click);
             // 
             // cmdCreateNext
             // 
-            ((System.Windows.Forms.Control)cmdCreateNext).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdCreateNext).Location = new System.Drawing.Point(714, 8);
-            ((System.Windows.Forms.Control)cmdCreateNext).Name = "cmdCreateNext";
-            ((System.Windows.Forms.Control)cmdCreateNext).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdCreateNext).TabIndex = 39;
-            ((System.Windows.Forms.Control)cmdCreateNext).Text = "Next";
+            cmdCreateNext.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdCreateNext.Location = new System.Drawing.Point(714, 8);
+            cmdCreateNext.Name = "cmdCreateNext";
+            cmdCreateNext.Size = new System.Drawing.Size(120, 32);
+            cmdCreateNext.TabIndex = 39;
+            cmdCreateNext.Text = "Next";
             ((Telerik.WinControls.RadControl)cmdCreateNext).ThemeName = "TelerikMetro";
             cmdCreateNext.Click += new System.EventHandler(cmdCreateNext_Click);
             // 
             // panCreate_Top
             // 
-            panCreate_Top.Controls.Add((System.Windows.Forms.Control)lblCreateVDSTitle);
-            panCreate_Top.Controls.Add((System.Windows.Forms.Control)cmdToHomeFromCreateVDS);
+            panCreate_Top.Controls.Add(lblCreateVDSTitle);
+            panCreate_Top.Controls.Add(cmdToHomeFromCreateVDS);
             panCreate_Top.Location = new System.Drawing.Point(23, 8);
             panCreate_Top.Name = "panCreate_Top";
             panCreate_Top.Size = new System.Drawing.Size(992, 60);
@@ -227,41 +227,41 @@ namespace FolderProtect
             // 
             // lblCreateVDSTitle
             // 
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).Location = new System.Drawing.Point(262, 23);
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).Name = "lblCreateVDSTitle";
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).Size = new System.Drawing.Size(95, 21);
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).TabIndex = 98;
-            ((System.Windows.Forms.Control)lblCreateVDSTitle).Text = "CreateVDSTitle";
+            lblCreateVDSTitle.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblCreateVDSTitle.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblCreateVDSTitle.Location = new System.Drawing.Point(262, 23);
+            lblCreateVDSTitle.Name = "lblCreateVDSTitle";
+            lblCreateVDSTitle.Size = new System.Drawing.Size(95, 21);
+            lblCreateVDSTitle.TabIndex = 98;
+            lblCreateVDSTitle.Text = "CreateVDSTitle";
             ((Telerik.WinControls.RadControl)lblCreateVDSTitle).ThemeName = "ControlDefault";
             // 
             // cmdToHomeFromCreateVDS
             // 
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).AutoSize = true;
+            cmdToHomeFromCreateVDS.AutoSize = true;
             ((Telerik.WinControls.UI.RadButtonBase)cmdToHomeFromCreateVDS).Image = ((System.Drawing.Image)(resources.GetObject("cmdToHomeFromCreateVDS.Image")));
             ((Telerik.WinControls.UI.RadButtonBase)cmdToHomeFromCreateVDS).ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).Location = new System.Drawing.Point(20, 8);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).Name = "cmdToHomeFromCreateVDS";
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).Size = new System.Drawing.Size(64, 44);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).TabIndex = 45;
+            cmdToHomeFromCreateVDS.Location = new System.Drawing.Point(20, 8);
+            cmdToHomeFromCreateVDS.Name = "cmdToHomeFromCreateVDS";
+            cmdToHomeFromCreateVDS.Size = new System.Drawing.Size(64, 44);
+            cmdToHomeFromCreateVDS.TabIndex = 45;
             ((Telerik.WinControls.RadControl)cmdToHomeFromCreateVDS).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).EnabledChanged += new System.EventHandler(cmdToHome01_EnabledChanged);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).Click += new System.EventHandler(cmdCreateCancel_Click);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).MouseDown += new System.Windows.Forms.MouseEventHandler(cmdToHome01_MouseDown);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).MouseEnter += new System.EventHandler(cmdToHome01_MouseEnter);
-            ((System.Windows.Forms.Control)cmdToHomeFromCreateVDS).MouseLeave += new System.EventHandler(cmdToHome01_MouseLeave);
+            cmdToHomeFromCreateVDS.EnabledChanged += new System.EventHandler(cmdToHome01_EnabledChanged);
+            cmdToHomeFromCreateVDS.Click += new System.EventHandler(cmdCreateCancel_Click);
+            cmdToHomeFromCreateVDS.MouseDown += new System.Windows.Forms.MouseEventHandler(cmdToHome01_MouseDown);
+            cmdToHomeFromCreateVDS.MouseEnter += new System.EventHandler(cmdToHome01_MouseEnter);
+            cmdToHomeFromCreateVDS.MouseLeave += new System.EventHandler(cmdToHome01_MouseLeave);
             // 
             // panRestoreVDS
             // 
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore04);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore03);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore02);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore01);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore00);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore_Menu);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore_Bottom);
-            panRestoreVDS.Controls.Add((System.Windows.Forms.Control)panRestore_Top);
+            panRestoreVDS.Controls.Add(panRestore04);
+            panRestoreVDS.Controls.Add(panRestore03);
+            panRestoreVDS.Controls.Add(panRestore02);
+            panRestoreVDS.Controls.Add(panRestore01);
+            panRestoreVDS.Controls.Add(panRestore00);
+            panRestoreVDS.Controls.Add(panRestore_Menu);
+            panRestoreVDS.Controls.Add(panRestore_Bottom);
+            panRestoreVDS.Controls.Add(panRestore_Top);
             panRestoreVDS.Location = new System.Drawing.Point(259, 0);
             panRestoreVDS.Name = "panRestoreVDS";
             panRestoreVDS.Size = new System.Drawing.Size(55, 118);
@@ -269,9 +269,9 @@ namespace FolderProtect
             // 
             // panRestore04
             // 
-            panRestore04.Controls.Add((System.Windows.Forms.Control)lblRestoreProgress);
-            panRestore04.Controls.Add((System.Windows.Forms.Control)lblRestoreStatus);
-            panRestore04.Controls.Add((System.Windows.Forms.Control)pbRestoreCopyFile);
+            panRestore04.Controls.Add(lblRestoreProgress);
+            panRestore04.Controls.Add(lblRestoreStatus);
+            panRestore04.Controls.Add(pbRestoreCopyFile);
             panRestore04.Location = new System.Drawing.Point(400, 192);
             panRestore04.Name = "panRestore04";
             panRestore04.Size = new System.Drawing.Size(361, 209);
@@ -279,43 +279,43 @@ namespace FolderProtect
             // 
             // lblRestoreProgress
             // 
-            ((System.Windows.Forms.Control)lblRestoreProgress).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreProgress).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreProgress).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreProgress).Location = new System.Drawing.Point(67, 199);
-            ((System.Windows.Forms.Control)lblRestoreProgress).Name = "lblRestoreProgress";
-            ((System.Windows.Forms.Control)lblRestoreProgress).Size = new System.Drawing.Size(138, 38);
-            ((System.Windows.Forms.Control)lblRestoreProgress).TabIndex = 112;
-            ((System.Windows.Forms.Control)lblRestoreProgress).Text = "Progress";
+            lblRestoreProgress.AutoSize = false;
+            lblRestoreProgress.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreProgress.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreProgress.Location = new System.Drawing.Point(67, 199);
+            lblRestoreProgress.Name = "lblRestoreProgress";
+            lblRestoreProgress.Size = new System.Drawing.Size(138, 38);
+            lblRestoreProgress.TabIndex = 112;
+            lblRestoreProgress.Text = "Progress";
             lblRestoreProgress.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRestoreStatus
             // 
-            ((System.Windows.Forms.Control)lblRestoreStatus).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreStatus).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreStatus).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreStatus).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblRestoreStatus).Name = "lblRestoreStatus";
-            ((System.Windows.Forms.Control)lblRestoreStatus).Size = new System.Drawing.Size(670, 149);
-            ((System.Windows.Forms.Control)lblRestoreStatus).TabIndex = 110;
-            ((System.Windows.Forms.Control)lblRestoreStatus).Text = "Restore";
+            lblRestoreStatus.AutoSize = false;
+            lblRestoreStatus.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreStatus.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreStatus.Location = new System.Drawing.Point(32, 38);
+            lblRestoreStatus.Name = "lblRestoreStatus";
+            lblRestoreStatus.Size = new System.Drawing.Size(670, 149);
+            lblRestoreStatus.TabIndex = 110;
+            lblRestoreStatus.Text = "Restore";
             lblRestoreStatus.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // pbRestoreCopyFile
             // 
-            ((System.Windows.Forms.Control)pbRestoreCopyFile).Location = new System.Drawing.Point(212, 206);
-            ((System.Windows.Forms.Control)pbRestoreCopyFile).Name = "pbRestoreCopyFile";
+            pbRestoreCopyFile.Location = new System.Drawing.Point(212, 206);
+            pbRestoreCopyFile.Name = "pbRestoreCopyFile";
             pbRestoreCopyFile.ShowProgressIndicators = true;
-            ((System.Windows.Forms.Control)pbRestoreCopyFile).Size = new System.Drawing.Size(396, 24);
-            ((System.Windows.Forms.Control)pbRestoreCopyFile).TabIndex = 13;
-            ((System.Windows.Forms.Control)pbRestoreCopyFile).Text = "10 %";
+            pbRestoreCopyFile.Size = new System.Drawing.Size(396, 24);
+            pbRestoreCopyFile.TabIndex = 13;
+            pbRestoreCopyFile.Text = "10 %";
             ((Telerik.WinControls.RadControl)pbRestoreCopyFile).ThemeName = "TelerikMetro";
             pbRestoreCopyFile.Value1 = 10;
             // 
             // panRestore03
             // 
-            panRestore03.Controls.Add((System.Windows.Forms.Control)lblRestoreDrive);
-            panRestore03.Controls.Add((System.Windows.Forms.Control)gridRestoreDrive);
+            panRestore03.Controls.Add(lblRestoreDrive);
+            panRestore03.Controls.Add(gridRestoreDrive);
             panRestore03.Location = new System.Drawing.Point(276, 186);
             panRestore03.Name = "panRestore03";
             panRestore03.Size = new System.Drawing.Size(84, 99);
@@ -323,22 +323,22 @@ namespace FolderProtect
             // 
             // lblRestoreDrive
             // 
-            ((System.Windows.Forms.Control)lblRestoreDrive).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreDrive).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreDrive).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreDrive).Location = new System.Drawing.Point(29, 18);
-            ((System.Windows.Forms.Control)lblRestoreDrive).Name = "lblRestoreDrive";
-            ((System.Windows.Forms.Control)lblRestoreDrive).Size = new System.Drawing.Size(670, 62);
-            ((System.Windows.Forms.Control)lblRestoreDrive).TabIndex = 107;
-            ((System.Windows.Forms.Control)lblRestoreDrive).Text = "Select drive that data file saved";
+            lblRestoreDrive.AutoSize = false;
+            lblRestoreDrive.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreDrive.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreDrive.Location = new System.Drawing.Point(29, 18);
+            lblRestoreDrive.Name = "lblRestoreDrive";
+            lblRestoreDrive.Size = new System.Drawing.Size(670, 62);
+            lblRestoreDrive.TabIndex = 107;
+            lblRestoreDrive.Text = "Select drive that data file saved";
             lblRestoreDrive.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreDrive).ThemeName = "ControlDefault";
             // 
             // gridRestoreDrive
             // 
-            ((System.Windows.Forms.Control)gridRestoreDrive).AllowDrop = true;
-            ((System.Windows.Forms.Control)gridRestoreDrive).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)gridRestoreDrive).Location = new System.Drawing.Point(29, 87);
+            gridRestoreDrive.AllowDrop = true;
+            gridRestoreDrive.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            gridRestoreDrive.Location = new System.Drawing.Point(29, 87);
             // 
             // gridRestoreDrive
             // 
@@ -382,11 +382,11 @@ namespace FolderProtect
             gridRestoreDrive.MasterTemplate.MultiSelect = true;
             gridRestoreDrive.MasterTemplate.ShowGroupedColumns = true;
             gridRestoreDrive.MasterTemplate.ViewDefinition = tableViewDefinition1;
-            ((System.Windows.Forms.Control)gridRestoreDrive).Name = "gridRestoreDrive";
+            gridRestoreDrive.Name = "gridRestoreDrive";
             gridRestoreDrive.ShowGroupPanel = false;
             gridRestoreDrive.ShowNoDataText = false;
-            ((System.Windows.Forms.Control)gridRestoreDrive).Size = new System.Drawing.Size(669, 430);
-            ((System.Windows.Forms.Control)gridRestoreDrive).TabIndex = 12;
+            gridRestoreDrive.Size = new System.Drawing.Size(669, 430);
+            gridRestoreDrive.TabIndex = 12;
             ((Telerik.WinControls.RadControl)gridRestoreDrive).ThemeName = "TelerikMetro";
             gridRestoreDrive.CellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(gridCreateDrive_CellFormatting);
             gridRestoreDrive.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(gridRestoreDrive_CellClick);
@@ -394,10 +394,10 @@ namespace FolderProtect
             // 
             // panRestore02
             // 
-            panRestore02.Controls.Add((System.Windows.Forms.Control)txtRestoreName);
-            panRestore02.Controls.Add((System.Windows.Forms.Control)lblRestorePassword);
-            panRestore02.Controls.Add((System.Windows.Forms.Control)lblRestoreSetName);
-            panRestore02.Controls.Add((System.Windows.Forms.Control)lblRestoreTargetName);
+            panRestore02.Controls.Add(txtRestoreName);
+            panRestore02.Controls.Add(lblRestorePassword);
+            panRestore02.Controls.Add(lblRestoreSetName);
+            panRestore02.Controls.Add(lblRestoreTargetName);
             panRestore02.Location = new System.Drawing.Point(479, 86);
             panRestore02.Name = "panRestore02";
             panRestore02.Size = new System.Drawing.Size(69, 94);
@@ -405,62 +405,62 @@ namespace FolderProtect
             // 
             // txtRestoreName
             // 
-            ((System.Windows.Forms.Control)txtRestoreName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtRestoreName).Location = new System.Drawing.Point(211, 129);
+            txtRestoreName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtRestoreName.Location = new System.Drawing.Point(211, 129);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtRestoreName).MaxLength = 32;
-            ((System.Windows.Forms.Control)txtRestoreName).Name = "txtRestoreName";
-            ((System.Windows.Forms.Control)txtRestoreName).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtRestoreName).TabIndex = 112;
+            txtRestoreName.Name = "txtRestoreName";
+            txtRestoreName.Size = new System.Drawing.Size(352, 26);
+            txtRestoreName.TabIndex = 112;
             ((Telerik.WinControls.RadControl)txtRestoreName).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)txtRestoreName).KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtRestoreName_KeyPress);
+            txtRestoreName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtRestoreName_KeyPress);
             // 
             // lblRestorePassword
             // 
-            ((System.Windows.Forms.Control)lblRestorePassword).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestorePassword).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestorePassword).ForeColor = System.Drawing.Color.Red;
-            ((System.Windows.Forms.Control)lblRestorePassword).Location = new System.Drawing.Point(32, 207);
-            ((System.Windows.Forms.Control)lblRestorePassword).Name = "lblRestorePassword";
-            ((System.Windows.Forms.Control)lblRestorePassword).Size = new System.Drawing.Size(649, 76);
-            ((System.Windows.Forms.Control)lblRestorePassword).TabIndex = 111;
-            ((System.Windows.Forms.Control)lblRestorePassword).Text = "Note: The password for the secure drive you are restoring is the same as the pass" +
+            lblRestorePassword.AutoSize = false;
+            lblRestorePassword.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestorePassword.ForeColor = System.Drawing.Color.Red;
+            lblRestorePassword.Location = new System.Drawing.Point(32, 207);
+            lblRestorePassword.Name = "lblRestorePassword";
+            lblRestorePassword.Size = new System.Drawing.Size(649, 76);
+            lblRestorePassword.TabIndex = 111;
+            lblRestorePassword.Text = "Note: The password for the secure drive you are restoring is the same as the pass" +
                 "word for the original secure drive.";
             lblRestorePassword.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestorePassword).ThemeName = "ControlDefault";
             // 
             // lblRestoreSetName
             // 
-            ((System.Windows.Forms.Control)lblRestoreSetName).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreSetName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreSetName).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreSetName).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblRestoreSetName).Name = "lblRestoreSetName";
-            ((System.Windows.Forms.Control)lblRestoreSetName).Size = new System.Drawing.Size(649, 76);
-            ((System.Windows.Forms.Control)lblRestoreSetName).TabIndex = 110;
-            ((System.Windows.Forms.Control)lblRestoreSetName).Text = "Please enter the name of the secure drive to be restored.\\n\\nYou can specify any" +
+            lblRestoreSetName.AutoSize = false;
+            lblRestoreSetName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreSetName.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreSetName.Location = new System.Drawing.Point(32, 38);
+            lblRestoreSetName.Name = "lblRestoreSetName";
+            lblRestoreSetName.Size = new System.Drawing.Size(649, 76);
+            lblRestoreSetName.TabIndex = 110;
+            lblRestoreSetName.Text = "Please enter the name of the secure drive to be restored.\\n\\nYou can specify any" +
                 " name.";
             ((Telerik.WinControls.RadControl)lblRestoreSetName).ThemeName = "ControlDefault";
             // 
             // lblRestoreTargetName
             // 
-            ((System.Windows.Forms.Control)lblRestoreTargetName).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreTargetName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreTargetName).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreTargetName).Location = new System.Drawing.Point(65, 123);
-            ((System.Windows.Forms.Control)lblRestoreTargetName).Name = "lblRestoreTargetName";
-            ((System.Windows.Forms.Control)lblRestoreTargetName).Size = new System.Drawing.Size(140, 38);
-            ((System.Windows.Forms.Control)lblRestoreTargetName).TabIndex = 109;
-            ((System.Windows.Forms.Control)lblRestoreTargetName).Text = "Name :";
+            lblRestoreTargetName.AutoSize = false;
+            lblRestoreTargetName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreTargetName.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreTargetName.Location = new System.Drawing.Point(65, 123);
+            lblRestoreTargetName.Name = "lblRestoreTargetName";
+            lblRestoreTargetName.Size = new System.Drawing.Size(140, 38);
+            lblRestoreTargetName.TabIndex = 109;
+            lblRestoreTargetName.Text = "Name :";
             lblRestoreTargetName.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreTargetName).ThemeName = "ControlDefault";
             // 
             // panRestore01
             // 
-            panRestore01.Controls.Add((System.Windows.Forms.Control)lblRestoreName);
-            panRestore01.Controls.Add((System.Windows.Forms.Control)lblRestoreSize);
-            panRestore01.Controls.Add((System.Windows.Forms.Control)lblRestoreDesc);
-            panRestore01.Controls.Add((System.Windows.Forms.Control)lblRestoreName_c);
-            panRestore01.Controls.Add((System.Windows.Forms.Control)lblRestoreCurSize);
+            panRestore01.Controls.Add(lblRestoreName);
+            panRestore01.Controls.Add(lblRestoreSize);
+            panRestore01.Controls.Add(lblRestoreDesc);
+            panRestore01.Controls.Add(lblRestoreName_c);
+            panRestore01.Controls.Add(lblRestoreCurSize);
             panRestore01.Location = new System.Drawing.Point(388, 92);
             panRestore01.Name = "panRestore01";
             panRestore01.Size = new System.Drawing.Size(74, 85);
@@ -468,74 +468,74 @@ namespace FolderProtect
             // 
             // lblRestoreName
             // 
-            ((System.Windows.Forms.Control)lblRestoreName).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreName).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreName).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreName).Location = new System.Drawing.Point(259, 131);
-            ((System.Windows.Forms.Control)lblRestoreName).Name = "lblRestoreName";
-            ((System.Windows.Forms.Control)lblRestoreName).Size = new System.Drawing.Size(451, 81);
-            ((System.Windows.Forms.Control)lblRestoreName).TabIndex = 110;
-            ((System.Windows.Forms.Control)lblRestoreName).Text = "File Name";
+            lblRestoreName.AutoSize = false;
+            lblRestoreName.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreName.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreName.Location = new System.Drawing.Point(259, 131);
+            lblRestoreName.Name = "lblRestoreName";
+            lblRestoreName.Size = new System.Drawing.Size(451, 81);
+            lblRestoreName.TabIndex = 110;
+            lblRestoreName.Text = "File Name";
             lblRestoreName.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreName).ThemeName = "ControlDefault";
             // 
             // lblRestoreSize
             // 
-            ((System.Windows.Forms.Control)lblRestoreSize).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreSize).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreSize).Location = new System.Drawing.Point(259, 224);
-            ((System.Windows.Forms.Control)lblRestoreSize).Name = "lblRestoreSize";
-            ((System.Windows.Forms.Control)lblRestoreSize).Size = new System.Drawing.Size(50, 21);
-            ((System.Windows.Forms.Control)lblRestoreSize).TabIndex = 111;
-            ((System.Windows.Forms.Control)lblRestoreSize).Text = "file size";
+            lblRestoreSize.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreSize.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreSize.Location = new System.Drawing.Point(259, 224);
+            lblRestoreSize.Name = "lblRestoreSize";
+            lblRestoreSize.Size = new System.Drawing.Size(50, 21);
+            lblRestoreSize.TabIndex = 111;
+            lblRestoreSize.Text = "file size";
             lblRestoreSize.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreSize).ThemeName = "ControlDefault";
             // 
             // lblRestoreDesc
             // 
-            ((System.Windows.Forms.Control)lblRestoreDesc).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreDesc).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreDesc).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreDesc).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblRestoreDesc).Name = "lblRestoreDesc";
-            ((System.Windows.Forms.Control)lblRestoreDesc).Size = new System.Drawing.Size(670, 76);
-            ((System.Windows.Forms.Control)lblRestoreDesc).TabIndex = 107;
-            ((System.Windows.Forms.Control)lblRestoreDesc).Text = "Do you want to restore following file?";
+            lblRestoreDesc.AutoSize = false;
+            lblRestoreDesc.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreDesc.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreDesc.Location = new System.Drawing.Point(32, 38);
+            lblRestoreDesc.Name = "lblRestoreDesc";
+            lblRestoreDesc.Size = new System.Drawing.Size(670, 76);
+            lblRestoreDesc.TabIndex = 107;
+            lblRestoreDesc.Text = "Do you want to restore following file?";
             lblRestoreDesc.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreDesc).ThemeName = "ControlDefault";
             // 
             // lblRestoreName_c
             // 
-            ((System.Windows.Forms.Control)lblRestoreName_c).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreName_c).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreName_c).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreName_c).Location = new System.Drawing.Point(65, 161);
-            ((System.Windows.Forms.Control)lblRestoreName_c).Name = "lblRestoreName_c";
-            ((System.Windows.Forms.Control)lblRestoreName_c).Size = new System.Drawing.Size(163, 21);
-            ((System.Windows.Forms.Control)lblRestoreName_c).TabIndex = 108;
-            ((System.Windows.Forms.Control)lblRestoreName_c).Text = "Name :";
+            lblRestoreName_c.AutoSize = false;
+            lblRestoreName_c.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreName_c.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreName_c.Location = new System.Drawing.Point(65, 161);
+            lblRestoreName_c.Name = "lblRestoreName_c";
+            lblRestoreName_c.Size = new System.Drawing.Size(163, 21);
+            lblRestoreName_c.TabIndex = 108;
+            lblRestoreName_c.Text = "Name :";
             lblRestoreName_c.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreName_c).ThemeName = "ControlDefault";
             // 
             // lblRestoreCurSize
             // 
-            ((System.Windows.Forms.Control)lblRestoreCurSize).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreCurSize).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreCurSize).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreCurSize).Location = new System.Drawing.Point(65, 224);
-            ((System.Windows.Forms.Control)lblRestoreCurSize).Name = "lblRestoreCurSize";
-            ((System.Windows.Forms.Control)lblRestoreCurSize).Size = new System.Drawing.Size(163, 21);
-            ((System.Windows.Forms.Control)lblRestoreCurSize).TabIndex = 109;
-            ((System.Windows.Forms.Control)lblRestoreCurSize).Text = "Size :";
+            lblRestoreCurSize.AutoSize = false;
+            lblRestoreCurSize.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreCurSize.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreCurSize.Location = new System.Drawing.Point(65, 224);
+            lblRestoreCurSize.Name = "lblRestoreCurSize";
+            lblRestoreCurSize.Size = new System.Drawing.Size(163, 21);
+            lblRestoreCurSize.TabIndex = 109;
+            lblRestoreCurSize.Text = "Size :";
             lblRestoreCurSize.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreCurSize).ThemeName = "ControlDefault";
             // 
             // panRestore00
             // 
-            panRestore00.Controls.Add((System.Windows.Forms.Control)txtRestoreFile);
-            panRestore00.Controls.Add((System.Windows.Forms.Control)lblRestoreFile);
-            panRestore00.Controls.Add((System.Windows.Forms.Control)lblRestoreSelectSource);
-            panRestore00.Controls.Add((System.Windows.Forms.Control)cmdRestoreFile);
+            panRestore00.Controls.Add(txtRestoreFile);
+            panRestore00.Controls.Add(lblRestoreFile);
+            panRestore00.Controls.Add(lblRestoreSelectSource);
+            panRestore00.Controls.Add(cmdRestoreFile);
             panRestore00.Location = new System.Drawing.Point(291, 89);
             panRestore00.Name = "panRestore00";
             panRestore00.Size = new System.Drawing.Size(60, 82);
@@ -543,62 +543,62 @@ namespace FolderProtect
             // 
             // txtRestoreFile
             // 
-            ((System.Windows.Forms.Control)txtRestoreFile).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtRestoreFile).Location = new System.Drawing.Point(205, 114);
+            txtRestoreFile.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtRestoreFile.Location = new System.Drawing.Point(205, 114);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtRestoreFile).MaxLength = 1024;
-            ((System.Windows.Forms.Control)txtRestoreFile).Name = "txtRestoreFile";
+            txtRestoreFile.Name = "txtRestoreFile";
             ((Telerik.WinControls.UI.RadTextBoxBase)txtRestoreFile).ReadOnly = true;
-            ((System.Windows.Forms.Control)txtRestoreFile).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtRestoreFile).TabIndex = 107;
+            txtRestoreFile.Size = new System.Drawing.Size(352, 26);
+            txtRestoreFile.TabIndex = 107;
             ((Telerik.WinControls.RadControl)txtRestoreFile).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)txtRestoreFile).KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtRestoreFile_KeyPress);
+            txtRestoreFile.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtRestoreFile_KeyPress);
             // 
             // lblRestoreFile
             // 
-            ((System.Windows.Forms.Control)lblRestoreFile).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreFile).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreFile).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreFile).Location = new System.Drawing.Point(60, 108);
-            ((System.Windows.Forms.Control)lblRestoreFile).Name = "lblRestoreFile";
-            ((System.Windows.Forms.Control)lblRestoreFile).Size = new System.Drawing.Size(135, 38);
-            ((System.Windows.Forms.Control)lblRestoreFile).TabIndex = 106;
-            ((System.Windows.Forms.Control)lblRestoreFile).Text = "File";
+            lblRestoreFile.AutoSize = false;
+            lblRestoreFile.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreFile.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreFile.Location = new System.Drawing.Point(60, 108);
+            lblRestoreFile.Name = "lblRestoreFile";
+            lblRestoreFile.Size = new System.Drawing.Size(135, 38);
+            lblRestoreFile.TabIndex = 106;
+            lblRestoreFile.Text = "File";
             lblRestoreFile.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreFile).ThemeName = "ControlDefault";
             // 
             // lblRestoreSelectSource
             // 
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).Name = "lblRestoreSelectSource";
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).Size = new System.Drawing.Size(670, 62);
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).TabIndex = 105;
-            ((System.Windows.Forms.Control)lblRestoreSelectSource).Text = "Select source file";
+            lblRestoreSelectSource.AutoSize = false;
+            lblRestoreSelectSource.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreSelectSource.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreSelectSource.Location = new System.Drawing.Point(32, 38);
+            lblRestoreSelectSource.Name = "lblRestoreSelectSource";
+            lblRestoreSelectSource.Size = new System.Drawing.Size(670, 62);
+            lblRestoreSelectSource.TabIndex = 105;
+            lblRestoreSelectSource.Text = "Select source file";
             lblRestoreSelectSource.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreSelectSource).ThemeName = "ControlDefault";
             // 
             // cmdRestoreFile
             // 
-            ((System.Windows.Forms.Control)cmdRestoreFile).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdRestoreFile).Location = new System.Drawing.Point(567, 111);
-            ((System.Windows.Forms.Control)cmdRestoreFile).Name = "cmdRestoreFile";
-            ((System.Windows.Forms.Control)cmdRestoreFile).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdRestoreFile).TabIndex = 108;
-            ((System.Windows.Forms.Control)cmdRestoreFile).Text = "File";
+            cmdRestoreFile.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdRestoreFile.Location = new System.Drawing.Point(567, 111);
+            cmdRestoreFile.Name = "cmdRestoreFile";
+            cmdRestoreFile.Size = new System.Drawing.Size(120, 32);
+            cmdRestoreFile.TabIndex = 108;
+            cmdRestoreFile.Text = "File";
             ((Telerik.WinControls.RadControl)cmdRestoreFile).ThemeName = "TelerikMetro";
             cmdRestoreFile.Click += new System.EventHandler(cmdRestoreFile_Click);
             // 
             // panRestore_Menu
             // 
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)lblRestoreMenu04);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)lblRestoreMenu03);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)lblRestoreMenu02);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)lblRestoreMenu01);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)lblRestoreMenu00);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)picRestoreMenuMark);
-            panRestore_Menu.Controls.Add((System.Windows.Forms.Control)shapeContainer2);
+            panRestore_Menu.Controls.Add(lblRestoreMenu04);
+            panRestore_Menu.Controls.Add(lblRestoreMenu03);
+            panRestore_Menu.Controls.Add(lblRestoreMenu02);
+            panRestore_Menu.Controls.Add(lblRestoreMenu01);
+            panRestore_Menu.Controls.Add(lblRestoreMenu00);
+            panRestore_Menu.Controls.Add(picRestoreMenuMark);
+            panRestore_Menu.Controls.Add(shapeContainer2);
             panRestore_Menu.Location = new System.Drawing.Point(9, 109);
             panRestore_Menu.Name = "panRestore_Menu";
             panRestore_Menu.Size = new System.Drawing.Size(250, 291);
@@ -606,62 +606,62 @@ namespace FolderProtect
             // 
             // lblRestoreMenu04
             // 
-            ((System.Windows.Forms.Control)lblRestoreMenu04).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreMenu04).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreMenu04).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreMenu04).Location = new System.Drawing.Point(23, 187);
-            ((System.Windows.Forms.Control)lblRestoreMenu04).Name = "lblRestoreMenu04";
-            ((System.Windows.Forms.Control)lblRestoreMenu04).Size = new System.Drawing.Size(211, 41);
-            ((System.Windows.Forms.Control)lblRestoreMenu04).TabIndex = 48;
-            ((System.Windows.Forms.Control)lblRestoreMenu04).Text = "restore";
+            lblRestoreMenu04.AutoSize = false;
+            lblRestoreMenu04.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreMenu04.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreMenu04.Location = new System.Drawing.Point(23, 187);
+            lblRestoreMenu04.Name = "lblRestoreMenu04";
+            lblRestoreMenu04.Size = new System.Drawing.Size(211, 41);
+            lblRestoreMenu04.TabIndex = 48;
+            lblRestoreMenu04.Text = "restore";
             lblRestoreMenu04.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRestoreMenu03
             // 
-            ((System.Windows.Forms.Control)lblRestoreMenu03).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreMenu03).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreMenu03).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreMenu03).Location = new System.Drawing.Point(23, 145);
-            ((System.Windows.Forms.Control)lblRestoreMenu03).Name = "lblRestoreMenu03";
-            ((System.Windows.Forms.Control)lblRestoreMenu03).Size = new System.Drawing.Size(211, 41);
-            ((System.Windows.Forms.Control)lblRestoreMenu03).TabIndex = 47;
-            ((System.Windows.Forms.Control)lblRestoreMenu03).Text = "Set saving location";
+            lblRestoreMenu03.AutoSize = false;
+            lblRestoreMenu03.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreMenu03.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreMenu03.Location = new System.Drawing.Point(23, 145);
+            lblRestoreMenu03.Name = "lblRestoreMenu03";
+            lblRestoreMenu03.Size = new System.Drawing.Size(211, 41);
+            lblRestoreMenu03.TabIndex = 47;
+            lblRestoreMenu03.Text = "Set saving location";
             lblRestoreMenu03.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRestoreMenu02
             // 
-            ((System.Windows.Forms.Control)lblRestoreMenu02).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreMenu02).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreMenu02).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreMenu02).Location = new System.Drawing.Point(23, 103);
-            ((System.Windows.Forms.Control)lblRestoreMenu02).Name = "lblRestoreMenu02";
-            ((System.Windows.Forms.Control)lblRestoreMenu02).Size = new System.Drawing.Size(211, 41);
-            ((System.Windows.Forms.Control)lblRestoreMenu02).TabIndex = 46;
-            ((System.Windows.Forms.Control)lblRestoreMenu02).Text = "Set secure drive name";
+            lblRestoreMenu02.AutoSize = false;
+            lblRestoreMenu02.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreMenu02.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreMenu02.Location = new System.Drawing.Point(23, 103);
+            lblRestoreMenu02.Name = "lblRestoreMenu02";
+            lblRestoreMenu02.Size = new System.Drawing.Size(211, 41);
+            lblRestoreMenu02.TabIndex = 46;
+            lblRestoreMenu02.Text = "Set secure drive name";
             lblRestoreMenu02.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRestoreMenu01
             // 
-            ((System.Windows.Forms.Control)lblRestoreMenu01).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreMenu01).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreMenu01).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreMenu01).Location = new System.Drawing.Point(23, 60);
-            ((System.Windows.Forms.Control)lblRestoreMenu01).Name = "lblRestoreMenu01";
-            ((System.Windows.Forms.Control)lblRestoreMenu01).Size = new System.Drawing.Size(211, 41);
-            ((System.Windows.Forms.Control)lblRestoreMenu01).TabIndex = 45;
-            ((System.Windows.Forms.Control)lblRestoreMenu01).Text = "confirm source";
+            lblRestoreMenu01.AutoSize = false;
+            lblRestoreMenu01.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreMenu01.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreMenu01.Location = new System.Drawing.Point(23, 60);
+            lblRestoreMenu01.Name = "lblRestoreMenu01";
+            lblRestoreMenu01.Size = new System.Drawing.Size(211, 41);
+            lblRestoreMenu01.TabIndex = 45;
+            lblRestoreMenu01.Text = "confirm source";
             lblRestoreMenu01.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblRestoreMenu00
             // 
-            ((System.Windows.Forms.Control)lblRestoreMenu00).AutoSize = false;
-            ((System.Windows.Forms.Control)lblRestoreMenu00).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreMenu00).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreMenu00).Location = new System.Drawing.Point(23, 18);
-            ((System.Windows.Forms.Control)lblRestoreMenu00).Name = "lblRestoreMenu00";
-            ((System.Windows.Forms.Control)lblRestoreMenu00).Size = new System.Drawing.Size(211, 41);
-            ((System.Windows.Forms.Control)lblRestoreMenu00).TabIndex = 44;
-            ((System.Windows.Forms.Control)lblRestoreMenu00).Text = "Select Source";
+            lblRestoreMenu00.AutoSize = false;
+            lblRestoreMenu00.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreMenu00.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreMenu00.Location = new System.Drawing.Point(23, 18);
+            lblRestoreMenu00.Name = "lblRestoreMenu00";
+            lblRestoreMenu00.Size = new System.Drawing.Size(211, 41);
+            lblRestoreMenu00.TabIndex = 44;
+            lblRestoreMenu00.Text = "Select Source";
             lblRestoreMenu00.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // picRestoreMenuMark
@@ -675,14 +675,14 @@ namespace FolderProtect
             // 
             // shapeContainer2
             // 
-            ((System.Windows.Forms.Control)shapeContainer2).Location = new System.Drawing.Point(0, 0);
-            ((System.Windows.Forms.Control)shapeContainer2).Margin = new System.Windows.Forms.Padding(0);
-            ((System.Windows.Forms.Control)shapeContainer2).Name = "shapeContainer2";
+            shapeContainer2.Location = new System.Drawing.Point(0, 0);
+            shapeContainer2.Margin = new System.Windows.Forms.Padding(0);
+            shapeContainer2.Name = "shapeContainer2";
             shapeContainer2.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
             lineShape2});
-            ((System.Windows.Forms.Control)shapeContainer2).Size = new System.Drawing.Size(250, 291);
-            ((System.Windows.Forms.Control)shapeContainer2).TabIndex = 18;
-            ((System.Windows.Forms.Control)shapeContainer2).TabStop = false;
+            shapeContainer2.Size = new System.Drawing.Size(250, 291);
+            shapeContainer2.TabIndex = 18;
+            shapeContainer2.TabStop = false;
             // 
             // lineShape2
             // 
@@ -696,9 +696,9 @@ namespace FolderProtect
             // 
             // panRestore_Bottom
             // 
-            panRestore_Bottom.Controls.Add((System.Windows.Forms.Control)cmdRestorePrev);
-            panRestore_Bottom.Controls.Add((System.Windows.Forms.Control)cmdRestoreCancel);
-            panRestore_Bottom.Controls.Add((System.Windows.Forms.Control)cmdRestoreNext);
+            panRestore_Bottom.Controls.Add(cmdRestorePrev);
+            panRestore_Bottom.Controls.Add(cmdRestoreCancel);
+            panRestore_Bottom.Controls.Add(cmdRestoreNext);
             panRestore_Bottom.Location = new System.Drawing.Point(20, 413);
             panRestore_Bottom.Name = "panRestore_Bottom";
             panRestore_Bottom.Size = new System.Drawing.Size(917, 50);
@@ -706,41 +706,41 @@ namespace FolderProtect
             // 
             // cmdRestorePrev
             // 
-            ((System.Windows.Forms.Control)cmdRestorePrev).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdRestorePrev).Location = new System.Drawing.Point(579, 8);
-            ((System.Windows.Forms.Control)cmdRestorePrev).Name = "cmdRestorePrev";
-            ((System.Windows.Forms.Control)cmdRestorePrev).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdRestorePrev).TabIndex = 44;
-            ((System.Windows.Forms.Control)cmdRestorePrev).Text = "Prev";
+            cmdRestorePrev.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdRestorePrev.Location = new System.Drawing.Point(579, 8);
+            cmdRestorePrev.Name = "cmdRestorePrev";
+            cmdRestorePrev.Size = new System.Drawing.Size(120, 32);
+            cmdRestorePrev.TabIndex = 44;
+            cmdRestorePrev.Text = "Prev";
             ((Telerik.WinControls.RadControl)cmdRestorePrev).ThemeName = "TelerikMetro";
             cmdRestorePrev.Click += new System.EventHandler(cmdRestorePrev_Click);
             // 
             // cmdRestoreCancel
             // 
-            ((System.Windows.Forms.Control)cmdRestoreCancel).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdRestoreCancel).Location = new System.Drawing.Point(851, 8);
-            ((System.Windows.Forms.Control)cmdRestoreCancel).Name = "cmdRestoreCancel";
-            ((System.Windows.Forms.Control)cmdRestoreCancel).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdRestoreCancel).TabIndex = 46;
-            ((System.Windows.Forms.Control)cmdRestoreCancel).Text = "Cancel";
+            cmdRestoreCancel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdRestoreCancel.Location = new System.Drawing.Point(851, 8);
+            cmdRestoreCancel.Name = "cmdRestoreCancel";
+            cmdRestoreCancel.Size = new System.Drawing.Size(120, 32);
+            cmdRestoreCancel.TabIndex = 46;
+            cmdRestoreCancel.Text = "Cancel";
             ((Telerik.WinControls.RadControl)cmdRestoreCancel).ThemeName = "TelerikMetro";
             cmdRestoreCancel.Click += new System.EventHandler(cmdRestoreCancel_Click);
             // 
             // cmdRestoreNext
             // 
-            ((System.Windows.Forms.Control)cmdRestoreNext).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdRestoreNext).Location = new System.Drawing.Point(714, 8);
-            ((System.Windows.Forms.Control)cmdRestoreNext).Name = "cmdRestoreNext";
-            ((System.Windows.Forms.Control)cmdRestoreNext).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdRestoreNext).TabIndex = 45;
-            ((System.Windows.Forms.Control)cmdRestoreNext).Text = "Next";
+            cmdRestoreNext.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdRestoreNext.Location = new System.Drawing.Point(714, 8);
+            cmdRestoreNext.Name = "cmdRestoreNext";
+            cmdRestoreNext.Size = new System.Drawing.Size(120, 32);
+            cmdRestoreNext.TabIndex = 45;
+            cmdRestoreNext.Text = "Next";
             ((Telerik.WinControls.RadControl)cmdRestoreNext).ThemeName = "TelerikMetro";
             cmdRestoreNext.Click += new System.EventHandler(cmdRestoreNext_Click);
             // 
             // panRestore_Top
             // 
-            panRestore_Top.Controls.Add((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS);
-            panRestore_Top.Controls.Add((System.Windows.Forms.Control)lblRestoreVDSTitle);
+            panRestore_Top.Controls.Add(cmdToHomeFromRestoreVDS);
+            panRestore_Top.Controls.Add(lblRestoreVDSTitle);
             panRestore_Top.Location = new System.Drawing.Point(9, 16);
             panRestore_Top.Name = "panRestore_Top";
             panRestore_Top.Size = new System.Drawing.Size(593, 60);
@@ -748,40 +748,40 @@ namespace FolderProtect
             // 
             // cmdToHomeFromRestoreVDS
             // 
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).AutoSize = true;
+            cmdToHomeFromRestoreVDS.AutoSize = true;
             ((Telerik.WinControls.UI.RadButtonBase)cmdToHomeFromRestoreVDS).Image = ((System.Drawing.Image)(resources.GetObject("cmdToHomeFromRestoreVDS.Image")));
             ((Telerik.WinControls.UI.RadButtonBase)cmdToHomeFromRestoreVDS).ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).Location = new System.Drawing.Point(20, 8);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).Name = "cmdToHomeFromRestoreVDS";
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).Size = new System.Drawing.Size(64, 44);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).TabIndex = 47;
+            cmdToHomeFromRestoreVDS.Location = new System.Drawing.Point(20, 8);
+            cmdToHomeFromRestoreVDS.Name = "cmdToHomeFromRestoreVDS";
+            cmdToHomeFromRestoreVDS.Size = new System.Drawing.Size(64, 44);
+            cmdToHomeFromRestoreVDS.TabIndex = 47;
             ((Telerik.WinControls.RadControl)cmdToHomeFromRestoreVDS).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).EnabledChanged += new System.EventHandler(cmdToHome01_EnabledChanged);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).Click += new System.EventHandler(cmdRestoreCancel_Click);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).MouseDown += new System.Windows.Forms.MouseEventHandler(cmdToHome01_MouseDown);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).MouseEnter += new System.EventHandler(cmdToHome01_MouseEnter);
-            ((System.Windows.Forms.Control)cmdToHomeFromRestoreVDS).MouseLeave += new System.EventHandler(cmdToHome01_MouseLeave);
+            cmdToHomeFromRestoreVDS.EnabledChanged += new System.EventHandler(cmdToHome01_EnabledChanged);
+            cmdToHomeFromRestoreVDS.Click += new System.EventHandler(cmdRestoreCancel_Click);
+            cmdToHomeFromRestoreVDS.MouseDown += new System.Windows.Forms.MouseEventHandler(cmdToHome01_MouseDown);
+            cmdToHomeFromRestoreVDS.MouseEnter += new System.EventHandler(cmdToHome01_MouseEnter);
+            cmdToHomeFromRestoreVDS.MouseLeave += new System.EventHandler(cmdToHome01_MouseLeave);
             // 
             // lblRestoreVDSTitle
             // 
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).Location = new System.Drawing.Point(262, 17);
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).Name = "lblRestoreVDSTitle";
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).Size = new System.Drawing.Size(101, 21);
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).TabIndex = 104;
-            ((System.Windows.Forms.Control)lblRestoreVDSTitle).Text = "RestoreVDSTitle";
+            lblRestoreVDSTitle.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblRestoreVDSTitle.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblRestoreVDSTitle.Location = new System.Drawing.Point(262, 17);
+            lblRestoreVDSTitle.Name = "lblRestoreVDSTitle";
+            lblRestoreVDSTitle.Size = new System.Drawing.Size(101, 21);
+            lblRestoreVDSTitle.TabIndex = 104;
+            lblRestoreVDSTitle.Text = "RestoreVDSTitle";
             lblRestoreVDSTitle.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblRestoreVDSTitle).ThemeName = "ControlDefault";
             // 
             // panBackupVDS
             // 
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup01);
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup02);
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup00);
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup_Menu);
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup_Bottom);
-            panBackupVDS.Controls.Add((System.Windows.Forms.Control)panBackup_Top);
+            panBackupVDS.Controls.Add(panBackup01);
+            panBackupVDS.Controls.Add(panBackup02);
+            panBackupVDS.Controls.Add(panBackup00);
+            panBackupVDS.Controls.Add(panBackup_Menu);
+            panBackupVDS.Controls.Add(panBackup_Bottom);
+            panBackupVDS.Controls.Add(panBackup_Top);
             panBackupVDS.Location = new System.Drawing.Point(119, 3);
             panBackupVDS.Name = "panBackupVDS";
             panBackupVDS.Size = new System.Drawing.Size(81, 114);
@@ -789,10 +789,10 @@ namespace FolderProtect
             // 
             // panBackup01
             // 
-            panBackup01.Controls.Add((System.Windows.Forms.Control)txtBackupFolder);
-            panBackup01.Controls.Add((System.Windows.Forms.Control)lblBackupLocation);
-            panBackup01.Controls.Add((System.Windows.Forms.Control)lblBackupSetFolder);
-            panBackup01.Controls.Add((System.Windows.Forms.Control)cmdBackupFolder);
+            panBackup01.Controls.Add(txtBackupFolder);
+            panBackup01.Controls.Add(lblBackupLocation);
+            panBackup01.Controls.Add(lblBackupSetFolder);
+            panBackup01.Controls.Add(cmdBackupFolder);
             panBackup01.Location = new System.Drawing.Point(364, 89);
             panBackup01.Name = "panBackup01";
             panBackup01.Size = new System.Drawing.Size(66, 88);
@@ -800,57 +800,57 @@ namespace FolderProtect
             // 
             // txtBackupFolder
             // 
-            ((System.Windows.Forms.Control)txtBackupFolder).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)txtBackupFolder).Location = new System.Drawing.Point(212, 114);
+            txtBackupFolder.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            txtBackupFolder.Location = new System.Drawing.Point(212, 114);
             ((Telerik.WinControls.UI.RadTextBoxBase)txtBackupFolder).MaxLength = 1024;
-            ((System.Windows.Forms.Control)txtBackupFolder).Name = "txtBackupFolder";
-            ((System.Windows.Forms.Control)txtBackupFolder).Size = new System.Drawing.Size(352, 26);
-            ((System.Windows.Forms.Control)txtBackupFolder).TabIndex = 106;
+            txtBackupFolder.Name = "txtBackupFolder";
+            txtBackupFolder.Size = new System.Drawing.Size(352, 26);
+            txtBackupFolder.TabIndex = 106;
             ((Telerik.WinControls.RadControl)txtBackupFolder).ThemeName = "TelerikMetro";
-            ((System.Windows.Forms.Control)txtBackupFolder).KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtBackupFolder_KeyPress);
+            txtBackupFolder.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtBackupFolder_KeyPress);
             // 
             // lblBackupLocation
             // 
-            ((System.Windows.Forms.Control)lblBackupLocation).AutoSize = false;
-            ((System.Windows.Forms.Control)lblBackupLocation).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblBackupLocation).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblBackupLocation).Location = new System.Drawing.Point(56, 108);
-            ((System.Windows.Forms.Control)lblBackupLocation).Name = "lblBackupLocation";
-            ((System.Windows.Forms.Control)lblBackupLocation).Size = new System.Drawing.Size(144, 38);
-            ((System.Windows.Forms.Control)lblBackupLocation).TabIndex = 105;
-            ((System.Windows.Forms.Control)lblBackupLocation).Text = "location";
+            lblBackupLocation.AutoSize = false;
+            lblBackupLocation.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblBackupLocation.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblBackupLocation.Location = new System.Drawing.Point(56, 108);
+            lblBackupLocation.Name = "lblBackupLocation";
+            lblBackupLocation.Size = new System.Drawing.Size(144, 38);
+            lblBackupLocation.TabIndex = 105;
+            lblBackupLocation.Text = "location";
             lblBackupLocation.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblBackupLocation).ThemeName = "ControlDefault";
             // 
             // lblBackupSetFolder
             // 
-            ((System.Windows.Forms.Control)lblBackupSetFolder).AutoSize = false;
-            ((System.Windows.Forms.Control)lblBackupSetFolder).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)lblBackupSetFolder).ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
-            ((System.Windows.Forms.Control)lblBackupSetFolder).Location = new System.Drawing.Point(32, 38);
-            ((System.Windows.Forms.Control)lblBackupSetFolder).Name = "lblBackupSetFolder";
-            ((System.Windows.Forms.Control)lblBackupSetFolder).Size = new System.Drawing.Size(670, 62);
-            ((System.Windows.Forms.Control)lblBackupSetFolder).TabIndex = 104;
-            ((System.Windows.Forms.Control)lblBackupSetFolder).Text = "Select target location";
+            lblBackupSetFolder.AutoSize = false;
+            lblBackupSetFolder.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            lblBackupSetFolder.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(64)), ((System.Byte)(64)));
+            lblBackupSetFolder.Location = new System.Drawing.Point(32, 38);
+            lblBackupSetFolder.Name = "lblBackupSetFolder";
+            lblBackupSetFolder.Size = new System.Drawing.Size(670, 62);
+            lblBackupSetFolder.TabIndex = 104;
+            lblBackupSetFolder.Text = "Select target location";
             lblBackupSetFolder.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             ((Telerik.WinControls.RadControl)lblBackupSetFolder).ThemeName = "ControlDefault";
             // 
             // cmdBackupFolder
             // 
-            ((System.Windows.Forms.Control)cmdBackupFolder).Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-            ((System.Windows.Forms.Control)cmdBackupFolder).Location = new System.Drawing.Point(574, 111);
-            ((System.Windows.Forms.Control)cmdBackupFolder).Name = "cmdBackupFolder";
-            ((System.Windows.Forms.Control)cmdBackupFolder).Size = new System.Drawing.Size(120, 32);
-            ((System.Windows.Forms.Control)cmdBackupFolder).TabIndex = 107;
-            ((System.Windows.Forms.Control)cmdBackupFolder).Text = "Folder";
+            cmdBackupFolder.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            cmdBackupFolder.Location = new System.Drawing.Point(574, 111);
+            cmdBackupFolder.Name = "cmdBackupFolder";
+            cmdBackupFolder.Size = new System.Drawing.Size(120, 32);
+            cmdBackupFolder.TabIndex = 107;
+            cmdBackupFolder.Text = "Folder";
             ((Telerik.WinControls.RadControl)cmdBackupFolder).ThemeName = "TelerikMetro";
             cmdBackupFolder.Click += new System.EventHandler(cmdBackupFolder_Click);
             // 
             // panBackup02
             // 
-            panBackup02.Controls.Add((System.Windows.Forms.Control)lblBackupProgress);
-            panBackup02.Controls.Add((System.Windows.Forms.Control)lblBackupStatus);
-            panBackup02.Controls.Add((System.Windows.Forms.Control)pbBackupCopyFile);
+            panBackup02.Controls.Add(lblBackupProgress);
+            panBackup02.Controls.Add(lblBackupStatus);
+            panBackup02.Controls.Add(pbBackupCopyFile);
         }
     }
 }
