@@ -1,21 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
-using Ionic.Zip;
-using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.PowerPacks;
-using Newtonsoft.Json;
-using Telerik.WinControls;
-using Telerik.WinControls.Data;
-using Telerik.WinControls.Layouts;
-using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using Timer = System.Windows.Forms.Timer;
 namespace FolderProtect
 {
     public partial class FPMain : RadForm, IMyFolderProtectCloseInterface

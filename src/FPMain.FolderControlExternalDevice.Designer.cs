@@ -1,19 +1,10 @@
 #region
 
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
-using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-using System.Xml.XPath;
-using FolderProtect.Properties;
-using Microsoft.Win32;
-using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Timer = System.Timers.Timer;
 
 #endregion
 

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace FolderProtect
 {
 	public partial class FPMain : Telerik.WinControls.UI.RadForm, IMyFolderProtectCloseInterface

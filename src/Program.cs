@@ -1,12 +1,9 @@
-using clsSQLite;
-using clsLog;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
-using Telerik.WinControls;
 
 namespace FolderProtect
 {
