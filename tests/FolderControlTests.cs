@@ -9,7 +9,7 @@ using Xunit;
 namespace FolderProtect.Tests
 {
     /// <summary>
-    /// The Folder Control page (J3 user items, J4 predefined folders, J5 other options) through FPMain.
+    /// The Folder Control page (user items, predefined folders, other options) through FPMain.
     /// </summary>
     public class FolderControlTests
     {

@@ -130,7 +130,7 @@ namespace FolderProtect.Tests
             foreach (string szGrid in new[] { "gridCreateDrive", "gridRestoreDrive" })
             {
                 PickTestDrive(szGrid);
-                DataGridView grid = ((Control)Grid(szGrid)).Controls.OfType<DataGridView>().Single();
+                DataGridView grid = Grid(szGrid).Controls.OfType<DataGridView>().Single();
                 foreach (string szColumn in new[] { "TotalCapacity", "FreeCapacity" })
                 {
                     Assert.False(TestEnvironment.UI(() =>
