@@ -311,17 +311,15 @@ namespace FolderProtect
                 // predefined folder
                 for (int x = 0; x < gridPreDefinedFolderControl.Rows.Count; x++)
                 {
-                    string sPath = "";
-                    string sValue = "";
                     // Cell 1 keeps the raw predefined path, which does not depend on language.
                     // Cell 6 is only the translated display text, so re-running this after a
                     // language switch rebuilds it from the same source each time.
-                    sPath = (string)gridPreDefinedFolderControl.Rows[x].Cells[1].Value;
+                    string sPath = (string)gridPreDefinedFolderControl.Rows[x].Cells[1].Value;
                     // Rows with an empty path are left alone, and their display cell keeps its
                     // previous text.
                     if (sPath != "")
                     {
-                        sValue = this.ConvertPreDefinedLanguage("", sPath);
+                        string sValue = this.ConvertPreDefinedLanguage("", sPath);
                         // Index 6 must match the column whose header is set to msg_filepath above.
                         // Moving that column in the designer means changing both places.
                         gridPreDefinedFolderControl.Rows[x].Cells[6].Value = sValue;
@@ -342,8 +340,6 @@ namespace FolderProtect
             cmdLicense.Text = clsLang.clsLang.msg_register_licensekey;
 
             // grid language
-            fType = clsComFile.main.FileFolderType.Error;
-            szMemberType = "";
             // Suspends redrawing while every row's type text is replaced, so the grid repaints
             // once instead of once per row.
             gridFolderControl.BeginUpdate();
