@@ -1,19 +1,13 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 
-#endregion
-
 namespace FolderProtect
 {
     public partial class FPMain : RadForm, IMyFolderProtectCloseInterface
     {
-        #region
-
         /// <summary>
         /// Sets layout, grid columns and event handlers on existing controls, so they must be
         /// created before this runs.
@@ -858,7 +852,5 @@ namespace FolderProtect
             this.lblDeviceDenyAccess.TabIndex = 95;
             this.lblDeviceDenyAccess.Text = "Deny Access";
         }
-
-        #endregion
     }
 }
