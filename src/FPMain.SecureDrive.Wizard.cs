@@ -129,7 +129,7 @@ namespace FolderProtect
             int nPercent = nTotal > 0 ? (int)Math.Min(100, nDone * 100 / nTotal) : 100;
             pbProgress.Value1 = nPercent;
             pbProgress.Text = nPercent + " %";
-            ((Control)pbProgress).Refresh();
+            pbProgress.Refresh();
         }
 
         /// <summary>

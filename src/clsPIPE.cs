@@ -34,9 +34,9 @@ namespace clsPIPE
                     if (szAnswer == null)
                         return false;
                     List<string> lines = new List<string>();
-                    string szLine2;
-                    while ((szLine2 = reader.ReadLine()) != null && szLine2 != END_MARK)
-                        lines.Add(szLine2);
+                    string szResultLine;
+                    while ((szResultLine = reader.ReadLine()) != null && szResultLine != END_MARK)
+                        lines.Add(szResultLine);
                     szResponse = szAnswer;
                     result = lines;
                     return true;

@@ -1,7 +1,6 @@
 // Stand-in for Telerik UI for WinForms (assembly Telerik.WinControls.UI), which no package
 // registry serves: only the types and members that FolderProtect calls, each control built on
 // the matching System.Windows.Forms control. Written from the program's callers; no themes.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
