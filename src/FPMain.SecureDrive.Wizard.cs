@@ -11,12 +11,12 @@ namespace FolderProtect
 {
     public partial class FPMain
     {
-        private int g_nCreateStep;
-        private int g_nBackupStep;
-        private int g_nRestoreStep;
-        private string g_szBackupFilePath;
-        private string g_szRestoreEntry;
-        private long g_nRestoreSize;
+        private int nCreateStep;
+        private int nBackupStep;
+        private int nRestoreStep;
+        private string szBackupFilePath;
+        private string szRestoreEntry;
+        private long nRestoreSize;
 
         #region Wizard panels
         /// <summary>
@@ -166,7 +166,7 @@ namespace FolderProtect
 
         private void SetCreateStep(int nStep)
         {
-            g_nCreateStep = nStep;
+            nCreateStep = nStep;
             SetVDSStep(new Control[] { panCreate00, panCreate01, panCreate02 }, new Control[] { lblCreateMenu00, lblCreateMenu01, lblCreateMenu02 },
                 picCreateMenuMark, panCreate_Top, panCreate_Menu, panCreate_Bottom, nStep);
             cmdCreatePrev.Enabled = nStep > 0;
@@ -182,7 +182,7 @@ namespace FolderProtect
 
         private void cmdCreatePrev_Click(object sender, EventArgs e)
         {
-            SetCreateStep(Math.Max(0, g_nCreateStep - 1));
+            SetCreateStep(Math.Max(0, nCreateStep - 1));
         }
 
         private void cmdCreateCancel_Click(object sender, EventArgs e)
@@ -195,7 +195,7 @@ namespace FolderProtect
             string szMessage = null;
             GridViewRowInfo row = GetCheckedDriveRow(gridCreateDrive);
             string szName = txtCreateName.Text.Trim();
-            if (g_nCreateStep == 0)
+            if (nCreateStep == 0)
             {
                 szMessage = CheckVDSName(szName, null);
                 if (szMessage == null && (txtPassword_ReadWrite.Text == "" || txtPassword_ReadOnly.Text == ""))
@@ -203,7 +203,7 @@ namespace FolderProtect
                     szMessage = clsLang.clsLang.msg_vds_password_empty;
                 }
             }
-            else if (g_nCreateStep == 1)
+            else if (nCreateStep == 1)
             {
                 if (row == null)
                 {
@@ -222,9 +222,9 @@ namespace FolderProtect
             {
                 ShowVDSMessage(szMessage);
             }
-            else if (g_nCreateStep < 2)
+            else if (nCreateStep < 2)
             {
-                SetCreateStep(g_nCreateStep + 1);
+                SetCreateStep(nCreateStep + 1);
             }
             else if (CreateSecureDrive((string)row.Cells[1].Value, szName, (long)txtCreateSize.Value * VDS_GB))
             {
@@ -276,9 +276,9 @@ namespace FolderProtect
             {
                 return;
             }
-            g_szBackupFilePath = (string)row.Cells[0].Value;
+            szBackupFilePath = (string)row.Cells[0].Value;
             lblBackupName.Text = (string)row.Cells[2].Value;
-            lblBackupPhysicalSize.Text = refCommon.GetSizeText(File.Exists(g_szBackupFilePath) ? new FileInfo(g_szBackupFilePath).Length : 0);
+            lblBackupPhysicalSize.Text = refCommon.GetSizeText(File.Exists(szBackupFilePath) ? new FileInfo(szBackupFilePath).Length : 0);
             lblBackupVirtualSize.Text = refCommon.GetSizeText((long)row.Cells[5].Value);
             txtBackupFolder.Text = "";
             ShowVDSWizard(panBackupVDS);
@@ -287,7 +287,7 @@ namespace FolderProtect
 
         private void SetBackupStep(int nStep)
         {
-            g_nBackupStep = nStep;
+            nBackupStep = nStep;
             SetVDSStep(new Control[] { panBackup00, panBackup01, panBackup02 }, new Control[] { lblBackupMenu00, lblBackupMenu01, lblBackupMenu02 },
                 picBackupMenuMark, panBackup_Top, panBackup_Menu, panBackup_Bottom, nStep);
             cmdBackupPrev.Enabled = nStep == 1;
@@ -308,11 +308,11 @@ namespace FolderProtect
 
         private void cmdBackupNext_Click(object sender, EventArgs e)
         {
-            if (g_nBackupStep == 0)
+            if (nBackupStep == 0)
             {
                 SetBackupStep(1);
             }
-            else if (g_nBackupStep == 1)
+            else if (nBackupStep == 1)
             {
                 if (!Directory.Exists(txtBackupFolder.Text))
                 {
@@ -356,15 +356,15 @@ namespace FolderProtect
         /// </summary>
         private void BackupSecureDrive(string szFolder)
         {
-            string szZipFile = Path.Combine(szFolder, Path.GetFileNameWithoutExtension(g_szBackupFilePath) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
+            string szZipFile = Path.Combine(szFolder, Path.GetFileNameWithoutExtension(szBackupFilePath) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".zip");
             try
             {
                 using (ZipFile zip = new ZipFile())
                 {
                     zip.UseZip64WhenSaving = Zip64Option.AsNecessary;
-                    zip.AddEntry(Path.GetFileName(g_szBackupFilePath), (szEntry, target) =>
+                    zip.AddEntry(Path.GetFileName(szBackupFilePath), (szEntry, target) =>
                     {
-                        using (FileStream source = File.OpenRead(g_szBackupFilePath))
+                        using (FileStream source = File.OpenRead(szBackupFilePath))
                         {
                             CopyVDSFile(source, target, source.Length, pbBackupCopyFile);
                         }
@@ -374,7 +374,7 @@ namespace FolderProtect
             }
             catch (Exception ex)
             {
-                new clsLog.main().WriteLogFile("Backup " + g_szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
+                new clsLog.main().WriteLogFile("Backup " + szBackupFilePath + ": " + ex.Message, clsLog.main.LogType.Error);
                 lblBackupStatus.Text = clsLang.clsLang.msg_vds_backup_fail;
                 return;
             }
@@ -398,7 +398,7 @@ namespace FolderProtect
 
         private void SetRestoreStep(int nStep)
         {
-            g_nRestoreStep = nStep;
+            nRestoreStep = nStep;
             SetVDSStep(new Control[] { panRestore00, panRestore01, panRestore02, panRestore03, panRestore04 },
                 new Control[] { lblRestoreMenu00, lblRestoreMenu01, lblRestoreMenu02, lblRestoreMenu03, lblRestoreMenu04 },
                 picRestoreMenuMark, panRestore_Top, panRestore_Menu, panRestore_Bottom, nStep);
@@ -410,7 +410,7 @@ namespace FolderProtect
 
         private void cmdRestorePrev_Click(object sender, EventArgs e)
         {
-            SetRestoreStep(Math.Max(0, g_nRestoreStep - 1));
+            SetRestoreStep(Math.Max(0, nRestoreStep - 1));
         }
 
         private void cmdRestoreCancel_Click(object sender, EventArgs e)
@@ -452,7 +452,7 @@ namespace FolderProtect
             string szMessage = null;
             string szName = txtRestoreName.Text.Trim();
             GridViewRowInfo row = GetCheckedDriveRow(gridRestoreDrive);
-            switch (g_nRestoreStep)
+            switch (nRestoreStep)
             {
                 case 0:
                     szMessage = ReadBackupFile(txtRestoreFile.Text) ? null : clsLang.clsLang.msg_vds_backup_invalid;
@@ -473,8 +473,8 @@ namespace FolderProtect
                 ShowVDSMessage(szMessage);
                 return;
             }
-            SetRestoreStep(g_nRestoreStep + 1);
-            if (g_nRestoreStep == 4)
+            SetRestoreStep(nRestoreStep + 1);
+            if (nRestoreStep == 4)
             {
                 RestoreSecureDrive((string)row.Cells[1].Value, szName);
             }
@@ -494,16 +494,16 @@ namespace FolderProtect
                     {
                         return false;
                     }
-                    g_szRestoreEntry = entry.FileName;
-                    g_nRestoreSize = entry.UncompressedSize;
+                    szRestoreEntry = entry.FileName;
+                    nRestoreSize = entry.UncompressedSize;
                 }
             }
             catch (Exception)
             {
                 return false;
             }
-            lblRestoreName.Text = Path.GetFileNameWithoutExtension(g_szRestoreEntry);
-            lblRestoreSize.Text = refCommon.GetSizeText(g_nRestoreSize);
+            lblRestoreName.Text = Path.GetFileNameWithoutExtension(szRestoreEntry);
+            lblRestoreSize.Text = refCommon.GetSizeText(nRestoreSize);
             txtRestoreName.Text = lblRestoreName.Text;
             return true;
         }
@@ -519,11 +519,11 @@ namespace FolderProtect
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(szFilePath));
                 using (ZipFile zip = ZipFile.Read(txtRestoreFile.Text))
-                using (Stream source = zip[g_szRestoreEntry].OpenReader())
+                using (Stream source = zip[szRestoreEntry].OpenReader())
                 using (FileStream target = new FileStream(szFilePath, FileMode.CreateNew))
                 {
                     bCreated = true;
-                    CopyVDSFile(source, target, g_nRestoreSize, pbRestoreCopyFile);
+                    CopyVDSFile(source, target, nRestoreSize, pbRestoreCopyFile);
                 }
             }
             catch (Exception ex)
@@ -564,7 +564,7 @@ namespace FolderProtect
             lblCreateVDSSize.Text = clsLang.clsLang.msg_vds_set_size;
             lblCreateSize.Text = clsLang.clsLang.msg_maxsize;
             cmdCreatePrev.Text = clsLang.clsLang.msg_vds_prev;
-            cmdCreateNext.Text = g_nCreateStep == 2 ? clsLang.clsLang.msg_vds_create : clsLang.clsLang.msg_vds_next;
+            cmdCreateNext.Text = nCreateStep == 2 ? clsLang.clsLang.msg_vds_create : clsLang.clsLang.msg_vds_next;
             cmdCreateCancel.Text = clsLang.clsLang.msg_cancel;
             InitializeLanguage_DriveGrid(gridCreateDrive);
         }
@@ -584,7 +584,7 @@ namespace FolderProtect
             cmdBackupFolder.Text = clsLang.clsLang.msg_vds_browse;
             lblBackupProgress.Text = clsLang.clsLang.msg_vds_progress;
             cmdBackupPrev.Text = clsLang.clsLang.msg_vds_prev;
-            cmdBackupNext.Text = g_nBackupStep == 2 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            cmdBackupNext.Text = nBackupStep == 2 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
             cmdBackupCancel.Text = clsLang.clsLang.msg_cancel;
         }
 
@@ -608,7 +608,7 @@ namespace FolderProtect
             lblRestoreDrive.Text = clsLang.clsLang.msg_vds_select_drive;
             lblRestoreProgress.Text = clsLang.clsLang.msg_vds_progress;
             cmdRestorePrev.Text = clsLang.clsLang.msg_vds_prev;
-            cmdRestoreNext.Text = g_nRestoreStep == 4 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
+            cmdRestoreNext.Text = nRestoreStep == 4 ? clsLang.clsLang.msg_vds_finish : clsLang.clsLang.msg_vds_next;
             cmdRestoreCancel.Text = clsLang.clsLang.msg_cancel;
             InitializeLanguage_DriveGrid(gridRestoreDrive);
         }

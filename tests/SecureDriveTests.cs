@@ -112,7 +112,7 @@ namespace FolderProtect.Tests
             SetText("txtPassword_ReadWrite", "a");
             SetText("txtPassword_ReadOnly", "b");
             Click("cmdCreateNext_Click");
-            Assert.Equal(0, TestEnvironment.Get<int>(form, "g_nCreateStep"));
+            Assert.Equal(0, TestEnvironment.Get<int>(form, "nCreateStep"));
             Assert.Contains(clsLang.clsLang.msg_vds_name_empty, TestEnvironment.Messages);
 
             SetText("txtCreateName", NewName());
@@ -120,7 +120,7 @@ namespace FolderProtect.Tests
             RadGridView grid = Grid("gridCreateDrive");
             TestEnvironment.UI(() => grid.Rows.Clear());
             Click("cmdCreateNext_Click");
-            Assert.Equal(1, TestEnvironment.Get<int>(form, "g_nCreateStep"));
+            Assert.Equal(1, TestEnvironment.Get<int>(form, "nCreateStep"));
             Assert.Contains(clsLang.clsLang.msg_vds_select_drive, TestEnvironment.Messages);
         }
 
