@@ -20,7 +20,7 @@ namespace FolderProtect
             PD_COL_EXCLUDEPATH = 5, PD_COL_SHOWPATH = 6, PD_COL_INCLUDE = 7, PD_COL_LOCKADMIN = 8, PD_COL_DENYACCESS = 9, PD_COL_READONLY = 10;
 
         // Key, CSIDL (-1: none, resolved from the user profile), known folder id.
-        private static readonly object[][] g_PreDefinedFolders =
+        private static readonly object[][] s_PreDefinedFolders =
         {
             new object[] { "Desktop", 16, "{B4BFCC3A-DB2C-424C-B029-7FE99A87C641}" },
             new object[] { "Documents", 5, "{FDD39AD0-238F-46AF-ADB4-6C85480369C7}" },
@@ -99,7 +99,7 @@ namespace FolderProtect
 
                 if (sqlite.SQL_Select("SELECT Key FROM PreDefinedFolder").Rows.Count == 0)
                 {
-                    foreach (object[] folder in g_PreDefinedFolders)
+                    foreach (object[] folder in s_PreDefinedFolders)
                         sqlite.SQL_Execute("INSERT INTO PreDefinedFolder (Key, CSIDL, KnownFolder, Include, LockAdmin, DenyAccess, ReadOnly) VALUES (@p0, @p1, @p2, 0, 0, 0, 0)",
                             folder[0], folder[1], folder[2]);
                 }

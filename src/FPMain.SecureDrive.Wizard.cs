@@ -261,7 +261,7 @@ namespace FolderProtect
         /// </summary>
         private void txtCreateName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = Array.IndexOf(g_VDSInvalidNameChars, e.KeyChar) >= 0;
+            e.Handled = Array.IndexOf(s_VDSInvalidNameChars, e.KeyChar) >= 0;
         }
         #endregion
 

@@ -18,7 +18,7 @@ namespace FolderProtect
         private const string VDS_FOLDER = "FPSecureDrive";
         private const string VDS_EXTENSION = ".fpv";
         private const long VDS_GB = 1024L * 1024L * 1024L;
-        private static readonly char[] g_VDSInvalidNameChars = "\\/:*?\"<>|".ToCharArray();
+        private static readonly char[] s_VDSInvalidNameChars = "\\/:*?\"<>|".ToCharArray();
 
         #region LoadSecureDrive
         /// <summary>
@@ -343,7 +343,7 @@ namespace FolderProtect
             {
                 return clsLang.clsLang.msg_vds_name_empty;
             }
-            if (szName.IndexOfAny(g_VDSInvalidNameChars) >= 0)
+            if (szName.IndexOfAny(s_VDSInvalidNameChars) >= 0)
             {
                 return clsLang.clsLang.msg_vds_name_invalid;
             }
